@@ -1,0 +1,108 @@
+namespace AppNeg
+{
+    /// <summary>
+    /// Enumerations shared across the business layer. Members set to characters store that
+    /// character's code, so a cast to char gives the single-letter value.
+    /// </summary>
+    public class CNEnumeraciones
+    {
+        public enum enEstadoSINO
+        {
+            enSI = 'S',
+            enNO = 'N'
+        }
+        public enum enEstadosCaja
+        {
+            enAperturaCaja, enCierreCaja, enObtenerSaldos
+        }
+        public enum enEstadoCivil
+        {
+            enSI = 'S',
+            enNO = 'N'
+        }
+        public enum enFomrTablaGenerica
+        {
+            enTipoProducto,
+            enTipoGastosJudiciales
+        }
+        public enum enImprimirExportar { enImprimir, enExportar, enEnviarMail }
+        public enum enPermisosFormularios
+        {
+            /// <summary>
+            /// These letter values probably match permission codes kept as characters, so changing
+            /// a letter changes what is matched.
+            /// </summary>
+            enAgregar = 'A', enModificar = 'M', enBorrar = 'B', enConsultar = 'C', enControlTotal = 'T', enQuitarPermisos = 'Q'
+        }
+        public enum enSolicitudDineroEstados
+        {
+            enSolicitado, enCobrado, enRendido, enTerminado
+        }
+        public enum enTipoBusquedaMovimiento
+        {
+            enBusquedaPorNroOperacion, enBusquedaPorNroVoucher
+        }
+
+        public enum enTipoBusquedaPersona
+        {
+            enPersonasAll, enColaboradoresAll, enProveedorClienteAll, enClientesAll
+        }
+        public enum enTipoCreditoAhorro
+        {
+            enCredito, enAhorro, enAhorroPendiente
+        }
+
+        public enum enTipoCuota
+        {
+            enCuotaFija, enCuotaCreciente, enCuotaDecreciente, enFechaFija,enNoAplica
+        }
+        public enum enTipoEvaluacion
+        {
+            enBalance, enGasto, enIngreso
+        }
+        
+
+        /// <summary>
+        /// The order of members fixes their numeric values. Inserting a member shifts every later
+        /// value and any stored or compared integers.
+        /// </summary>
+        public enum enTipoFiltro
+        {
+            enRegistrosDeHoy, enRegistrosDeUltimaSemana, enRegistrosDeUltimoMes, enFechaEspecifica, enPorCliente, enPorClientePendiente,enPorColaborador
+            , enPorEstado, enRegistrosTodos
+        }
+        public enum enTipoIE
+        {
+            enIngreso,
+            enEgreso
+        }
+        public enum enTipoNombreDia
+        {
+            Abreviado, Completo
+        }
+        public enum enTipoPersonaLavadoActivos
+        {
+            enPersonaFisica, enPersonaANombre, enPersonaAFavor
+        }
+        public enum enTipoSerieNumero
+        {
+            enSerie, enNumero
+        }
+        public enum enTiposPagoCuota
+        {
+            enAfectaPlazoCuota, enAfectaMontoCuota, enPagarTotalPrestamo, enPagarCuota
+        }
+
+        public enum enTotalBaseImponibleIgvDcto
+        {
+            enDcto,enBaseImponible,enIgv,enTotalGeneral
+        }
+
+        public enum enTypeOpenForm
+        {
+            enFormRibbonChildrenMdi
+            , enFormXtraForm
+        }
+
+    }
+}

@@ -1,0 +1,9 @@
+using AppDat;
+
+namespace AppNeg
+{
+	public class ENTCreditoPlanPago :CreditoPlanPago
+	{
+				
+	}
+}

@@ -1,0 +1,10 @@
+namespace AppNeg
+{
+    /// <summary>
+    /// Business-layer wrapper for the Rol entity; adds no members.
+    /// </summary>
+    public class ENTRol : AppDat.Rol
+    {
+
+    }
+}

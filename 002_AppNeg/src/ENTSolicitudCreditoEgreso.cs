@@ -1,0 +1,10 @@
+namespace AppNeg
+{
+    /// <summary>
+    /// Business-layer wrapper for the SolCredEgreso entity under a longer name.
+    /// </summary>
+    public class ENTSolicitudCreditoEgreso : AppDat.SolCredEgreso
+    {
+
+    }
+}

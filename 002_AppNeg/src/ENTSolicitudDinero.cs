@@ -1,0 +1,10 @@
+namespace AppNeg
+{
+    /// <summary>
+    /// Business-layer wrapper for the SolicitudDinero entity; adds no members.
+    /// </summary>
+    public class ENTSolicitudDinero : AppDat.SolicitudDinero
+    {
+
+    }
+}
