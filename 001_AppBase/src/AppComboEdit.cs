@@ -22,7 +22,7 @@ namespace AppBase
     /// </summary>
     public class AppComboEdit : DevExpress.XtraEditors.LookUpEdit
     {
-        private CNTablaGenerica cnTablaGenerica = new CNTablaGenerica(global::WinAppSession.pAppSession);
+        private CNTablaGenerica cnTablaGenerica = new CNTablaGenerica(WinAppSession.pAppSession);
 
         #region Variables PELRENOR
         string _pValueMember;

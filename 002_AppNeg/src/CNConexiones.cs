@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using System.Data.Entity;
-using System.Data.Entity.SqlServer;
+using EntityFramework.MariaDb;
 using System.Linq;
 
 namespace AppNeg
@@ -51,13 +51,13 @@ namespace AppNeg
         {
             string metadataLocal = "res://*/SIFModelEntities.csdl|res://*/SIFModelEntities.ssdl|res://*/SIFModelEntities.msl";
             string CDB = "Data Source=DESKTOP-605793V\\SQLEXPRESS;Initial Catalog=BDCONTROL;Persist Security Info=True;User ID=sa;Password=123";
-            string providerLocal = "System.Data.SqlClient";
+            string providerLocal = "MySqlConnector";
             System.Data.Entity.Core.EntityClient.EntityConnectionStringBuilder entityBuilderLocal
                 = new System.Data.Entity.Core.EntityClient.EntityConnectionStringBuilder();
             entityBuilderLocal.Metadata = metadataLocal;
             entityBuilderLocal.Provider = providerLocal;
             entityBuilderLocal.ProviderConnectionString = "data source=" + CDB;
-            _providerServicesType = typeof(SqlProviderServices);
+            _providerServicesType = typeof(MariaDbProviderServices);
             return entityBuilderLocal.ConnectionString;
         }
         /// <summary>
@@ -70,13 +70,13 @@ namespace AppNeg
             // The parts are joined without escaping, so a value containing ';' or '=' changes the
             // meaning of the connection string.
             string CLocal = "Data Source=" + _NomSer + ";Initial Catalog=" + _BD + ";Persist Security Info=True;User ID=" + _User + ";Password=" + _Pass;
-            string providerLocal = "System.Data.SqlClient";
+            string providerLocal = "MySqlConnector";
             System.Data.Entity.Core.EntityClient.EntityConnectionStringBuilder entityBuilderLocal
                 = new System.Data.Entity.Core.EntityClient.EntityConnectionStringBuilder();
             entityBuilderLocal.Metadata = metadataLocal;
             entityBuilderLocal.Provider = providerLocal;
-            entityBuilderLocal.ProviderConnectionString = "data source=" + CLocal;
-            _providerServicesType = typeof(SqlProviderServices);
+            entityBuilderLocal.ProviderConnectionString = CLocal;
+            _providerServicesType = typeof(MariaDbProviderServices);
             return entityBuilderLocal.ConnectionString;
         }
         public static string mpConnectionStringGen()
@@ -84,13 +84,13 @@ namespace AppNeg
             string metadataLocal = "res://*/SIFModelEntities.csdl|res://*/SIFModelEntities.ssdl|res://*/SIFModelEntities.msl";
             string CLocal = "Data Source=DESKTOP-605793V\\SQLEXPRESS;Initial Catalog=BDSIFISA;Persist Security Info=True;User ID=sa;Password=123";
 
-            string providerLocal = "System.Data.SqlClient";
+            string providerLocal = "MySqlConnector";
             System.Data.Entity.Core.EntityClient.EntityConnectionStringBuilder entityBuilderLocal
                 = new System.Data.Entity.Core.EntityClient.EntityConnectionStringBuilder();
             entityBuilderLocal.Metadata = metadataLocal;
             entityBuilderLocal.Provider = providerLocal;
             entityBuilderLocal.ProviderConnectionString = "data source=" + CLocal;
-            _providerServicesType = typeof(SqlProviderServices);
+            _providerServicesType = typeof(MariaDbProviderServices);
             return entityBuilderLocal.ConnectionString;
         }
     }

@@ -3,8 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Transactions;
 using AppDat;
-using static AppDat.CNConexiones;
-using static AppDat.CNFunciones;
+using static AppNeg.CNConexiones;
+using static AppNeg.CNFunciones;
 using static AppNeg.CNEnumeraciones;
 
 namespace AppNeg

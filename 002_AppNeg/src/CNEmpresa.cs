@@ -3,8 +3,8 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using AppDat;
-using static AppDat.CNConexiones;
-using static AppDat.CNFunciones;
+using static AppNeg.CNConexiones;
+using static AppNeg.CNFunciones;
 
 namespace AppNeg
 {

@@ -157,6 +157,7 @@ namespace AppDat
 	    /// unset.
 	    /// </summary>
 	    public System.Nullable<bool> Totalizable { get; set; }
+	    public System.Nullable<int> Tipo { get; set; }
 
     }
     #endregion

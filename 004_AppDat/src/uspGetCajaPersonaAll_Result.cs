@@ -31,6 +31,10 @@ public class uspGetCajaPersonaAll_Result
 
     public string NombreCaja { get; set; }
 
+    public string Nombres { get; set; }
+
+    public Nullable<bool> Activo { get; set; }
+
 }
 
 }

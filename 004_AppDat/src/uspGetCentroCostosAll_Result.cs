@@ -16,6 +16,10 @@ public class uspGetCentroCostosAll_Result
 
     public string EstadoID { get; set; }
 
+    public string TipoCuentaID { get; set; }
+
+    public Nullable<int> Posicion { get; set; }
+
 }
 
 }

@@ -14,6 +14,8 @@ public class uspGetCiiuAll_Result
 
     public string Descripcion { get; set; }
 
+    public string NroSubSector { get; set; }
+
 }
 
 }

@@ -85,6 +85,10 @@ public class uspGetClientesAll_Result
 
     public Nullable<System.DateTime> FechaInicio { get; set; }
 
+    public string RazonSocial { get; set; }
+
+    public string TipoPersonaDesc { get; set; }
+
 }
 
 }

@@ -10,5 +10,6 @@ namespace AppDat
         public short SucursalID { get; set; }
         public string NombreSucursal { get; set; }
         public string EstadoID { get; set; }
+        public short cod_ruta { get; set; }
     }
 }

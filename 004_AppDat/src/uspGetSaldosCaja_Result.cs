@@ -48,5 +48,7 @@ namespace AppDat
         public string DescriMedioPago { get; set; }
         public string NombreCaja { get; set; }
         public string NombresCompletos { get; set; }
+        public string TipoValor { get; set; }
+        public decimal Total { get; set; }
     }
 }

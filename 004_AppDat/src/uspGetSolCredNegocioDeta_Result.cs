@@ -13,5 +13,7 @@ namespace AppDat
         public decimal PrecioVenta { get; set; }
         public decimal CostoXUnidad { get; set; }
         public decimal VentaXDia { get; set; }
+        public int SolCredNegocioTipoID { get; set; }
+        public decimal Monto { get; set; }
     }
 }

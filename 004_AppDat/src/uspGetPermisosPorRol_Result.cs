@@ -1,0 +1,20 @@
+namespace AppDat
+{
+using System;
+    
+public class uspGetPermisosPorRol_Result
+{
+
+    public Nullable<int> PermisoID { get; set; }
+
+    public short OpcionID { get; set; }
+
+    public string NombreOpcion { get; set; }
+
+    public string DescripcionOpcion { get; set; }
+
+    public Nullable<bool> Acceder { get; set; }
+
+}
+
+}

@@ -1,0 +1,14 @@
+namespace AppDat
+{
+using System;
+    
+public class uspGetSucursalAll_Result
+{
+
+    public short SucursalID { get; set; }
+
+    public string NombreSucursal { get; set; }
+
+}
+
+}
