@@ -123,7 +123,7 @@ namespace AppNeg
 
             // The subtotal is the sum of the amounts of every pending entry, counting both the
             // ones marked above and any that were already pending.
-            decimal _Subtotal = Convert.ToDecimal(_DetalleCredito.Where(q => q.EstadoIDDetalle == CNEnumeraciones.enEstadosCreditoDetalle.Pendiente).Sum(q => q.MontoCuotaDetalle));
+            decimal _Subtotal = Convert.ToDecimal(_DetalleCredito.Where(q => q.EstadoIDDetalle == CNEnumeraciones.EstadosCreditoDetalle.enPendiente).Sum(q => q.MontoCuotaDetalle));
             decimal _Redondeo = CNFunciones.mpObtenerRedondoDecimal(Convert.ToDecimal(_Subtotal)) - Convert.ToDecimal(_Subtotal);
             entGetCreditoPlanPagoAllTotales.pSubtotal = _Subtotal;
             entGetCreditoPlanPagoAllTotales.pRedondeo = _Redondeo;
@@ -132,7 +132,7 @@ namespace AppNeg
             // rounding is 0.03 and the total is 152.40.
             entGetCreditoPlanPagoAllTotales.pTotalGeneral = _Subtotal - (_Redondeo * -1);
             entGetCreditoPlanPagoAllTotales.pENTGetCreditoPlanPagoAll = _DetalleCredito;
-            entGetCreditoPlanPagoAllTotales.pENTGetCreditoPlanPagoAllCuotasAPagar = _DetalleCredito.Where(q => q.EstadoIDDetalle == CNEnumeraciones.enEstadosCreditoDetalle.Pendiente).ToList();
+            entGetCreditoPlanPagoAllTotales.pENTGetCreditoPlanPagoAllCuotasAPagar = _DetalleCredito.Where(q => q.EstadoIDDetalle == CNEnumeraciones.EstadosCreditoDetalle.enPendiente).ToList();
 
             List<ENTGetCreditoPlanPagoAllTotales> entGetCreditoPlanPagoAllTotales1 = new List<ENTGetCreditoPlanPagoAllTotales>();
             entGetCreditoPlanPagoAllTotales1.Add(entGetCreditoPlanPagoAllTotales);
@@ -315,7 +315,7 @@ namespace AppNeg
             int _CantDias = CNFunciones.mpDevolverCantidadDiasEntreDosFechas(Convert.ToDateTime(_CuotaActual.FechaDesdeDetalle), _FechaPago);
 
             // At most one entry may be in the paid state, or SingleOrDefault throws.
-            ENTGetCreditoPlanPagoAll _CuotaUltimaPagada = _DetalleCredito.Where(q => q.EstadoIDDetalle == CNEnumeraciones.enEstadosCreditoDetalle.Pagada).
+            ENTGetCreditoPlanPagoAll _CuotaUltimaPagada = _DetalleCredito.Where(q => q.EstadoIDDetalle == CNEnumeraciones.EstadosCreditoDetalle.enPagada).
                                                                          SingleOrDefault();
             ENTGetTabGenAll_Result _CuotaMoratorios = CNSistema.pTablaGenerica.Where(q => q.ClaveAux == CNEnumeraciones.ClaveAux.K_TIPO_INTERESMORATORIO).SingleOrDefault();
 
@@ -408,8 +408,8 @@ namespace AppNeg
             cuotaNueva.TotalGeneralDetalle = cuotaNueva.MontoCuotaDetalle;
             // Here the amount to pay is the total minus the rounding difference.
             cuotaNueva.TotalAPagar = Convert.ToDecimal(cuotaNueva.MontoCuotaDetalle - cuotaNueva.Redondeo);
-            cuotaNueva.EstadoIDDetalle = CNEnumeraciones.enEstadosCreditoDetalle.Pendiente;
-            cuotaNueva.DescriEstadoDetalle = CNEnumeraciones.enDescEstadosCreditoDetalle.Pendiente;
+            cuotaNueva.EstadoIDDetalle = CNEnumeraciones.EstadosCreditoDetalle.enPendiente;
+            cuotaNueva.DescriEstadoDetalle = CNEnumeraciones.DescEstCred.enPendiente;
 
             return cuotaNueva;
         }
@@ -423,7 +423,7 @@ namespace AppNeg
         {
             if (_DetalleCredito.Count > 0)
             {
-                _DetalleCredito[0].DescriEstadoDetalle = CNEnumeraciones.enDescEstadosCreditoDetalle.Vigente;
+                _DetalleCredito[0].DescriEstadoDetalle = CNEnumeraciones.DescEstCred.enVigente;
                 _DetalleCredito[0].EstadoIDDetalle = CNEnumeraciones.EstadosCreditoDetalle.enVigente;
             }
 
@@ -455,7 +455,7 @@ namespace AppNeg
         public void mpEstadoDesembolsoUpdate(Int32 _CreditoID, Int32 _PlanPagoID, string _EstadoID, DateTime _FechaDesembolso)
         {
             AppDat.BDSIFEntities _entityGral = new AppDat.BDSIFEntities(CNConexiones.mpConnetionDinamyc(this.appSession.CodEmpresa));
-            _entityGral.uspCreditoDesembolsoUpdate(_CreditoID, _PlanPagoID, CNEnumeraciones.EstadosCredito.enDesembolsado, CNEnumeraciones.enEstadosCreditoDetalle.Desembolsado, _FechaDesembolso, appSession.UsuarioID);
+            _entityGral.uspCreditoDesembolsoUpdate(_CreditoID, _PlanPagoID, CNEnumeraciones.EstadosCredito.enDesembolsado, CNEnumeraciones.EstadosCreditoDetalle.enDesembolsado, _FechaDesembolso, appSession.UsuarioID);
         }
 
         /// <summary>

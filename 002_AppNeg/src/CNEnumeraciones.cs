@@ -104,5 +104,21 @@ namespace AppNeg
             , enFormXtraForm
         }
 
+        public enum enEstado { Inactivo, Activo }
+        public enum enMonedas { Soles = 1, Dolares = 2 }
+        public enum enMediosPago { Efectivo = 1 }
+        public static class enDefecto { public const string NO = "NO"; }
+        public static class enEstadoAhorro { public const string Activo = "A"; public const string CancelacionPendiente = "CP"; }
+        public static class EstadosCredito { public const string enVigente = "V"; public const string enDesembolsado = "D"; }
+        public static class EstadosCreditoDetalle
+        {
+            public const string enPendiente = "P", enPagada = "G", enCancelado = "C", enVigente = "V", enDesembolsado = "D";
+        }
+        public static class DescEstCred { public const string enPendiente = "PENDIENTE", enVigente = "VIGENTE"; }
+        public static class ClaveAux
+        {
+            public const string K_TIPO_INTERESMORATORIO = "K_TIPO_INTERESMORATORIO", K_TIPO_CAPITALIZACION = "K_TIPO_CAPITALIZACION";
+        }
+
     }
 }

@@ -47,6 +47,7 @@ namespace AppNeg
             // tell "no register" apart from "not opened yet".
             if (_CajaID == 0) return string.Empty;
 
+            BDSIFEntities objEnt = new BDSIFEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa));
             DbSet<SaldosCaja> _SaldosCaja = objEnt.SaldosCaja;
 
             // If several rows match, the first row's EstadoID decides.

@@ -13,6 +13,7 @@ namespace AppNeg
         public decimal MontoInicial { get; set; }
         public decimal TotalIngresos { get; set; }
         public decimal TotalEgresos { get; set; }
+        public decimal MontoFinal { get; set; }
         public decimal ARendir { get; set; }
         public decimal Rendido { get; set; }
     }

@@ -11,5 +11,6 @@ namespace AppNeg
         public int Orden { get; set; }
         public bool BotonAgregar { get; set; }
         public bool CeldaEditable { get; set; }
+        public decimal MontoSoles { get; set; }
     }
 }

@@ -27,6 +27,10 @@ namespace AppNeg
         public double SubTotal { get; set; }
         public double TotalGeneral { get; set; }
         public double SaldoCapital { get; set; }
+        public double Redondeo { get; set; }
+        public short DiasAtraso { get; set; }
+        public double InteresComp { get; set; }
+        public double InteresMora { get; set; }
         public double MontoSaldoCapitalAPagar { get; set; }
         public string EstadoIDDetalle { get; set; }
         public string DescriEstadoDetalle { get; set; }

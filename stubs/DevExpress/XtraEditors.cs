@@ -68,6 +68,13 @@ namespace DevExpress.XtraEditors
 
         protected override void Select(bool directed, bool forward) => Inner.Select();
 
+        // Focus given to the editor itself passes on to the inner control, which raises GotFocus.
+        protected override void OnGotFocus(EventArgs e)
+        {
+            if (Inner.Focused) base.OnGotFocus(e);
+            else Inner.Focus();
+        }
+
         protected void SetEditValue(object value, bool show)
         {
             if (Equals(editValue, value)) return;
