@@ -146,7 +146,7 @@ namespace AppRep
             // 
             this.lblCuenta.Dpi = 96F;
             this.lblCuenta.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[CuentaCntID]")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[Codigo]")});
             this.lblCuenta.Font = new System.Drawing.Font("Arial", 8.25F);
             this.lblCuenta.LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F);
             this.lblCuenta.Name = "lblCuenta";
