@@ -54,7 +54,8 @@ namespace AppNeg
 
         public enum enTipoCuota
         {
-            enCuotaFija, enCuotaCreciente, enCuotaDecreciente, enFechaFija,enNoAplica
+            enCuotaFija, enCuotaCreciente, enCuotaDecreciente, enFechaFija,enNoAplica,
+            FijaConstante, Flat, Simuladora, ConstM_SA, ConstM_CA, LibreAmortizacionM_SK, LibreAmortizacionM_SA
         }
         public enum enTipoEvaluacion
         {
@@ -69,7 +70,7 @@ namespace AppNeg
         public enum enTipoFiltro
         {
             enRegistrosDeHoy, enRegistrosDeUltimaSemana, enRegistrosDeUltimoMes, enFechaEspecifica, enPorCliente, enPorClientePendiente,enPorColaborador
-            , enPorEstado, enRegistrosTodos
+            , enPorEstado, enRegistrosTodos, Pendientes, Aprobadas, Aplicadas, alumno, docente, personal
         }
         public enum enTipoIE
         {
@@ -90,7 +91,7 @@ namespace AppNeg
         }
         public enum enTiposPagoCuota
         {
-            enAfectaPlazoCuota, enAfectaMontoCuota, enPagarTotalPrestamo, enPagarCuota
+            enAfectaPlazoCuota, enAfectaMontoCuota, enPagarTotalPrestamo, enPagarCuota, Cancelar, vencida, SoloMoraParcial
         }
 
         public enum enTotalBaseImponibleIgvDcto
@@ -106,7 +107,7 @@ namespace AppNeg
 
         public enum enEstado { Inactivo, Activo }
         public enum enMonedas { Soles = 1, Dolares = 2 }
-        public enum enMediosPago { Efectivo = 1 }
+        public enum enMediosPago { Efectivo = 1, ChequeBancario = ConstMedioPago.Diferido, TransferenciaInterbancaria = ConstMedioPago.Transferencia }
         public static class enDefecto { public const string NO = "NO"; }
         public static class enEstadoAhorro { public const string Activo = "A"; public const string CancelacionPendiente = "CP"; }
         public static class EstadosCredito { public const string enVigente = "V"; public const string enDesembolsado = "D"; }
@@ -119,6 +120,8 @@ namespace AppNeg
         {
             public const string K_TIPO_INTERESMORATORIO = "K_TIPO_INTERESMORATORIO", K_TIPO_CAPITALIZACION = "K_TIPO_CAPITALIZACION";
         }
+        public static class Etiquetas { public const string Buscar = "Buscar"; }
+        public static class FiltroBusqueda { public const string Activo = ConstEstado.Activo; }
 
     }
 }

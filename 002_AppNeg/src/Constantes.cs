@@ -66,4 +66,25 @@ namespace AppNeg
     {
         public const string PDOp001 = "Operación grabada";
     }
+
+    /// <summary>
+    /// Record states as the forms name them.
+    /// </summary>
+    public static class Parametro
+    {
+        public const string ESTADO_VIGENTE = ConstEstado.Activo, ESTADO_ELIMINADO = ConstEstado.Inactivo;
+    }
+
+    public static class constantes
+    {
+        public const string STRMENSAJEGRABACIONCORRECTA = EnConstantesdeValidacion.registroGrabado, STRTITULO = "Cyrivex";
+    }
+
+    /// <summary>
+    /// Value and caption fields of the catalogue lookups.
+    /// </summary>
+    public static class Globals
+    {
+        public const string mpMostrarValor = "Item", mpMostrarGlosa = "Descripcion";
+    }
 }

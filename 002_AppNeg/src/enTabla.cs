@@ -8,6 +8,6 @@ namespace AppNeg
         _NotSet, Roles, Sexo, EstadoCivil, NivelInstruccion, TipoDireccion, Paises, Profesion, MedioPago, MedioPagoIngresos,
         MedioPagoEgresos, MedioPagoDesembolso, TipoDocumento, TipoDocumentoIngresos, TipoDocumentoEgresos, TipoContacto,
         EstadoSN, EstadoActivoInactivo, Sucursal, Area, TipoDocPerNatural, TipoDocPerJuridica, TipoDocNegocio,
-        EstadosSolicitudCobrada, TablaGenerica
+        EstadosSolicitudCobrada, TablaGenerica, Moneda, Gastos, TipoCaja, Banco, tbper
     }
 }

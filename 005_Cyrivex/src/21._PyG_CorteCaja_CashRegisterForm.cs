@@ -131,6 +131,22 @@ public sealed partial class CashRegisterForm : XtraFormRibbonBase
         overlayHandle.Close();
     }
 
+    /// <summary>
+    /// Puts the picked date in the session as its process date; with no date, the desk's own
+    /// process date (its opening date while no closing is recorded, else the server date).
+    /// </summary>
+    private void mpActualizarSesionUsuario(DateTime? aFecha)
+    {
+        if (aFecha.HasValue)
+        {
+            WinAppSession.pAppSession.FechaProceso = aFecha.Value;
+            return;
+        }
+        var fechas = new CNCaja(WinAppSession.pAppSession).mpEstablecerFechaProcesoCaja(WinAppSession.pAppSession.CajaID);
+        if (fechas != null)
+            WinAppSession.pAppSession.FechaProceso = fechas.FechaProcesoUltimoCierre == null ? Convert.ToDateTime(fechas.FechaProcesoApertura) : WinAppSession.pAppSession.FechaServer;
+    }
+
     #region Eventos
 
     private void mpCloseForm(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -163,7 +179,7 @@ public sealed partial class CashRegisterForm : XtraFormRibbonBase
         // Closed before the flyout opens because the flyout waits for the user.
         overlayHandle.Close();
 
-        CashClosingControl loForm = new CashClosingControl(loENTGetMovimientosCajaYCierreCaja, CNEnumeraciones.enEstadosCaja.Aperturada);
+        CashClosingControl loForm = new CashClosingControl(loENTGetMovimientosCajaYCierreCaja, CNEnumeraciones.enEstadosCaja.enAperturaCaja);
         // Only an OK result changes button state and reloads; cancelling leaves the screen
         // untouched.
         if (DialogLauncher.ShowUserControlFlyout(this, loForm) == System.Windows.Forms.DialogResult.OK)
@@ -187,7 +203,7 @@ public sealed partial class CashRegisterForm : XtraFormRibbonBase
         overlayHandle.Close();
 
         // Same flow as opening, but the flyout is told the target state is closed.
-        CashClosingControl loForm = new CashClosingControl(loENTGetMovimientosCajaYCierreCaja, CNEnumeraciones.enEstadosCaja.Cerrada);
+        CashClosingControl loForm = new CashClosingControl(loENTGetMovimientosCajaYCierreCaja, CNEnumeraciones.enEstadosCaja.enCierreCaja);
         if (DialogLauncher.ShowUserControlFlyout(this, loForm) == System.Windows.Forms.DialogResult.OK)
         {
             btn_aperturar_caja.Enabled = false;

@@ -133,7 +133,7 @@ public sealed partial class AccountsForm : XtraFormRibbonBase {
 
         // Only an Error status is reported to the user. The tree is not reloaded here.
         AppResult.enStatusCode res = new CNCuenta(WinAppSession.pAppSession).mpAsignarCuentaHijoAPadre(preView.CuentaCntID, CuentaCntID_Source).StatusCode;
-        if (res == AppResult.enStatusCode.Error) {
+        if (res == AppResult.enStatusCode.ERROR) {
             DialogLauncher.ShowErrorFlyout();
         }
     }

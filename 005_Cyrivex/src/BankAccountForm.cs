@@ -1,3 +1,4 @@
+using Cyrivex;
 using AppBase;
 using AppDat;
 using AppNeg;

@@ -88,10 +88,10 @@ public sealed class CajaManagementForm : XtraFormRibbonBase
         this.peListaREL.Clear();
         // Task.FromResult wraps an already computed value, so mpObtenerCajasAll runs synchronously
         // on the UI thread; the await only unwraps it and does not move the work off the thread.
-        var _task = await Task.FromResult(_CNCaja.mpObtenerCajasAll());
+        var _task = await Task.FromResult(_CNCaja.mpObtenerCajasAll(0));
 
         // (1.2) Obtenemos el Listado de personas en una caja.
-        var _task1 = await Task.FromResult(_CNCajaPersona.mpObtenerCajaPersonas());
+        var _task1 = await Task.FromResult(_CNCajaPersona.mpObtenerCajaPersonas(0, 0));
 
         // peListaREL must be assigned before the grid DataSource changes, because rebinding can
         // raise FocusedRowObjectChanged, which filters peListaREL.

@@ -41,7 +41,7 @@ public sealed partial class CashClosingControl : XtraUserControlBase
 		grvConsolidadoLleno.ExpandAllGroups();
 		// An opening shows the initial amount and "A rendir" columns, and a closing shows the
 		// final amount and "Rendido" columns instead.
-		if (genEstadoCaja == AppNeg.CNEnumeraciones.enEstadosCaja.Abierta)
+		if (genEstadoCaja == AppNeg.CNEnumeraciones.enEstadosCaja.enAperturaCaja)
 		{
 			col_Rendido.Visible = false;
 			col_Monto_final.Visible = false;
@@ -95,7 +95,7 @@ public sealed partial class CashClosingControl : XtraUserControlBase
 			// Reads the grid's current data source, which mvLoad set to the "M" rows only, not the
 			// full DatosSaldosCaja list.
 			List<ENTGetSaldosCaja> list = (rgdSaldosCaja.DataSource as IEnumerable<ENTGetSaldosCaja>).ToList();
-			if (genEstadoCaja == AppNeg.CNEnumeraciones.enEstadosCaja.Abierta)
+			if (genEstadoCaja == AppNeg.CNEnumeraciones.enEstadosCaja.enAperturaCaja)
 			{
 				// When opening, the top totals grid is rebuilt from every balance row, not just
 				// the filtered "M" rows the user sees.
@@ -169,7 +169,7 @@ public sealed partial class CashClosingControl : XtraUserControlBase
 			{
 				value = Convert.ToDateTime(list[0].FechaProceso);
 			}
-			if (genEstadoCaja == AppNeg.CNEnumeraciones.enEstadosCaja.Abierta)
+			if (genEstadoCaja == AppNeg.CNEnumeraciones.enEstadosCaja.enAperturaCaja)
 			{
 				List<ENTSaldosCaja> list4 = oCNSaldosCaja.mpAsignacionDatosParaGrabar(list, list2, value);
 				if (oCNSaldosCaja.mpGrabarAperturaCaja(list4).StatusCode == AppNeg.AppResult.enStatusCode.OK)

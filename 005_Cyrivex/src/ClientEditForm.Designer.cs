@@ -828,7 +828,7 @@ sealed partial class ClientEditForm
         this.documentTypeCombo.Properties.NullValuePrompt = "NroDoc.Id.";
         this.documentTypeCombo.Properties.SearchMode = DevExpress.XtraEditors.Controls.SearchMode.OnlyInPopup;
         this.documentTypeCombo.pSeleccionarTodos = false;
-        this.documentTypeCombo.pTabla = AppNeg.enTabla.Ninguno;
+        this.documentTypeCombo.pTabla = AppNeg.enTabla._NotSet;
         this.documentTypeCombo.pTextoTodos = "(Todos)";
         this.documentTypeCombo.pUbicarPrimerItem = true;
         this.documentTypeCombo.pValueMember = "";
@@ -895,7 +895,7 @@ sealed partial class ClientEditForm
         this.subsectorCombo.Properties.NullText = "";
         this.subsectorCombo.Properties.NullValuePrompt = "Sector...Institucional..Id...";
         this.subsectorCombo.pSeleccionarTodos = false;
-        this.subsectorCombo.pTabla = AppNeg.enTabla.SubsectorEconomico;
+        this.subsectorCombo.pTabla = AppNeg.enTabla.TablaGenerica;
         this.subsectorCombo.pTextoTodos = "(Todos)";
         this.subsectorCombo.pUbicarPrimerItem = true;
         this.subsectorCombo.pValueMember = "";

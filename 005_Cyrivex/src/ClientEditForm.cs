@@ -139,13 +139,13 @@ public sealed partial class ClientEditForm : AppBase.XtraFormRibbonBase
         {
             case AppNeg.enTipoPersona.Natural:
                 {
-                    documentTypeCombo.pTabla = AppNeg.enTabla.TipoDocumentoIdentidadPersonaNatural;
+                    documentTypeCombo.pTabla = AppNeg.enTabla.TipoDocPerNatural;
                     this.documentTypeCombo.EditValue = 1;//DNI
                     break;
                 }
             case AppNeg.enTipoPersona.Juridica:
                 {
-                    documentTypeCombo.pTabla = AppNeg.enTabla.TipoDocumentoIdentidadPersonaJuridica;
+                    documentTypeCombo.pTabla = AppNeg.enTabla.TipoDocPerJuridica;
                     this.documentTypeCombo.EditValue = 6;//RUC
                     break;
                 }

@@ -248,7 +248,7 @@ public sealed partial class ColaboradorAssignmentForm : XtraFormRibbonBase
 
         var lo_CNPersonaSucursal = new CNPersonaSucursal(WinAppSession.pAppSession);
         var lo_Resultado = lo_CNPersonaSucursal.mpGrabarPersonaSucursal(lo_lst_PersistLinea);
-        if (lo_Resultado.StatusCode == AppResult.enStatusCode.AppOk)
+        if (lo_Resultado.StatusCode == AppResult.enStatusCode.OK)
         {
             // The switch grid is rebuilt from pm_lst_PersonaSucursals, which is loaded in
             // mpCargarGrillas and not changed by this save.

@@ -50,7 +50,7 @@ public sealed partial class ContactEditorControl : XtraUserControl
         AppResult pResult = cn.mpGrabarContacto(entity);
 
         // On any status other than Success, no message is shown and the list is not reloaded here.
-        if (pResult.StatusCode == AppResult.enStatusCode.Success)
+        if (pResult.StatusCode == AppResult.enStatusCode.OK)
         {
             XtraMessageBox.Show("Se registro el contacto satisfactoriamente.", "Operación culminada", MessageBoxButtons.OK, MessageBoxIcon.Information);
             _frmPersona.LoadContacts(Convert.ToInt32(entity.PersonaID));

@@ -34,7 +34,6 @@ using AppBase;
 using AppDat;
 using AppNeg;
 
-using AppBase.Properties;
 
 using System.Linq;
 

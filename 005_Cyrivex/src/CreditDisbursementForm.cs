@@ -261,7 +261,7 @@ public sealed class CreditDisbursementForm : XtraFormRibbonBase
 			}
 			// The form closes with OK only after a successful save. On failure it stays open with
 			// its data intact, so the user can try again.
-			if (new CNCredito(WinAppSession.pAppSession).mpGrabarDatosDesembolso(credit).StatusCode == AppResult.enStatusCode.Success)
+			if (new CNCredito(WinAppSession.pAppSession).mpGrabarDatosDesembolso(credit).StatusCode == AppResult.enStatusCode.OK)
 			{
 				XtraMessageBox.Show("El credito fue solicitado exitosamente.", StringResources.aaa(1668261132), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 				base.DialogResult = DialogResult.OK;
@@ -880,7 +880,7 @@ public sealed class CreditDisbursementForm : XtraFormRibbonBase
 		currencyComboEdit.Properties.NullText = string.Empty;
 		currencyComboEdit.Properties.NullValuePrompt = StringResources.aaa(1668280009);
 		currencyComboEdit.pSeleccionarTodos = false;
-		currencyComboEdit.pTabla = enTabla.TablaGeneral;
+		currencyComboEdit.pTabla = enTabla.TablaGenerica;
 		currencyComboEdit.pTextoTodos = StringResources.aaa(1668265245);
 		currencyComboEdit.pUbicarPrimerItem = true;
 		currencyComboEdit.pValueMember = StringResources.aaa(1668280046);
@@ -915,7 +915,7 @@ public sealed class CreditDisbursementForm : XtraFormRibbonBase
 		installmentTypeComboEdit.Properties.NullText = string.Empty;
 		installmentTypeComboEdit.Properties.NullValuePrompt = StringResources.aaa(1668230595);
 		installmentTypeComboEdit.pSeleccionarTodos = false;
-		installmentTypeComboEdit.pTabla = enTabla.TablaGeneral;
+		installmentTypeComboEdit.pTabla = enTabla.TablaGenerica;
 		installmentTypeComboEdit.pTextoTodos = StringResources.aaa(1668265245);
 		installmentTypeComboEdit.pUbicarPrimerItem = true;
 		installmentTypeComboEdit.pValueMember = StringResources.aaa(1668280046);
@@ -936,7 +936,7 @@ public sealed class CreditDisbursementForm : XtraFormRibbonBase
 		paymentFormComboEdit.Properties.NullText = string.Empty;
 		paymentFormComboEdit.Properties.NullValuePrompt = StringResources.aaa(1668227588);
 		paymentFormComboEdit.pSeleccionarTodos = false;
-		paymentFormComboEdit.pTabla = enTabla.TablaGeneral;
+		paymentFormComboEdit.pTabla = enTabla.TablaGenerica;
 		paymentFormComboEdit.pTextoTodos = StringResources.aaa(1668265245);
 		paymentFormComboEdit.pUbicarPrimerItem = true;
 		paymentFormComboEdit.pValueMember = StringResources.aaa(1668280046);

@@ -1,3 +1,5 @@
+using Cyrivex.Pages.Modals.CompraVenta.SubpForm;
+using Cyrivex;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -150,7 +152,7 @@ public sealed class CreditEvaluationForm : XtraFormRibbonBase
     private void ListarEvaluacionIngresos()
     {
         CNSolicitudCreditoEvaluacion cn = new CNSolicitudCreditoEvaluacion(WinAppSession.pAppSession);
-        List<ENTGetSolicitudCreditoTipoEvalAll_Result> xEntObservacion = cn.mlObtenerEvaluacionTipos(CNEnumeraciones.enTipoEvaluacion.Ingreso, 0, entGetSolicitudCredito.SolicitudCreditoID);
+        List<ENTGetSolicitudCreditoTipoEvalAll_Result> xEntObservacion = cn.mlObtenerEvaluacionTipos(CNEnumeraciones.enTipoEvaluacion.enIngreso, 0, entGetSolicitudCredito.SolicitudCreditoID);
         gvEvaluacionResumen.DataSource = xEntObservacion.Where(x => x.Tipo == 2).ToList();
         gvEvaluacionResumen.ExpandAll();
 
@@ -168,7 +170,7 @@ public sealed class CreditEvaluationForm : XtraFormRibbonBase
         CreditRequestForm xSolicitudCliente;
         CreditRequestPicker xSolicitudCreditoDetalle;
 
-        xPersonaBuscar = new PersonSearchForm(CNEnumeraciones.enTipoBusquedaPersona.Cliente);
+        xPersonaBuscar = new PersonSearchForm(CNEnumeraciones.enTipoBusquedaPersona.enClientesAll);
 
         if (xPersonaBuscar.ShowDialog() == DialogResult.OK)
         {
@@ -195,7 +197,7 @@ public sealed class CreditEvaluationForm : XtraFormRibbonBase
     /// </summary>
     private void btSolicitudNueva_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
     {
-        PersonSearchForm xPersonaBuscar = new PersonSearchForm(CNEnumeraciones.enTipoBusquedaPersona.Cliente);
+        PersonSearchForm xPersonaBuscar = new PersonSearchForm(CNEnumeraciones.enTipoBusquedaPersona.enClientesAll);
 
         if (xPersonaBuscar.ShowDialog() == DialogResult.OK)
         {
@@ -492,7 +494,7 @@ public sealed class CreditEvaluationForm : XtraFormRibbonBase
         entEval.MontoSoles = _MontoEvaluacion;
         entEval.SolicitudCreditoID = entGetSolicitudCredito.SolicitudCreditoID;
 
-        EvaluationItemControl _ControlLinkMontoDolares = new EvaluationItemControl(entEval, TipoMonedaEvaluacion);
+        CreditEvaluationItemDialog _ControlLinkMontoDolares = new CreditEvaluationItemDialog(entEval, TipoMonedaEvaluacion);
         FlyoutAction a = new FlyoutAction();
 
         FlyoutProperties p = new FlyoutProperties();
@@ -522,7 +524,7 @@ public sealed class CreditEvaluationForm : XtraFormRibbonBase
         entEval.MontoDolares = _MontoEvaluacion;
         entEval.SolicitudCreditoID = entGetSolicitudCredito.SolicitudCreditoID;
 
-         EvaluationItemControl _ControlLinkMontoDolares = new EvaluationItemControl(entEval, TipoMonedaEvaluacion);
+         CreditEvaluationItemDialog _ControlLinkMontoDolares = new CreditEvaluationItemDialog(entEval, TipoMonedaEvaluacion);
          FlyoutAction a = new FlyoutAction();
 
          FlyoutProperties p = new FlyoutProperties();
@@ -568,7 +570,7 @@ public sealed class CreditEvaluationForm : XtraFormRibbonBase
         CNSolicitudCreditoEvaluacion _CNSolicitudCreditoEvaluacion = new CNSolicitudCreditoEvaluacion(WinAppSession.pAppSession);
         List<ENTGetSolicitudCreditoTipoEvalAll_Result> _ListEvaluacion = new List<ENTGetSolicitudCreditoTipoEvalAll_Result>();
 
-        List<ENTGetSolicitudCreditoTipoEvalAll_Result> xEntObservacion = _CNSolicitudCreditoEvaluacion.mlObtenerEvaluacionTipos(CNEnumeraciones.enTipoEvaluacion.Ingreso, 0, entGetSolicitudCredito.SolicitudCreditoID);
+        List<ENTGetSolicitudCreditoTipoEvalAll_Result> xEntObservacion = _CNSolicitudCreditoEvaluacion.mlObtenerEvaluacionTipos(CNEnumeraciones.enTipoEvaluacion.enIngreso, 0, entGetSolicitudCredito.SolicitudCreditoID);
      
         _ListEvaluacion.AddRange(xEntObservacion);
 

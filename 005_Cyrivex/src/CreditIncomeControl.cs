@@ -113,7 +113,7 @@ public sealed class CreditIncomeControl : AppBase.XtraUserControlBase
 		lst[0].PersonaIDNegocio = Convert.ToInt32(lueNegocio.EditValue);
 		lst[0].TipoIngresoID = StringResources.aaa(1668254709);
 		var res = negocio.mpGrabarSolicitudCreditoIngreso(lst[0]);
-		if (res.StatusCode == AppResult.enStatusCode.Ok)
+		if (res.StatusCode == AppResult.enStatusCode.OK)
 		{
 			XtraMessageBox.Show(StringResources.aaa(1668264158), StringResources.aaa(1668261132), MessageBoxButtons.OK, MessageBoxIcon.Information);
 			// The cast yields null when the control is not hosted in a FlyoutDialog, and the next
@@ -147,7 +147,7 @@ public sealed class CreditIncomeControl : AppBase.XtraUserControlBase
 		// new business for the client and reloads the list when that form returns OK.
 		if (e.Button.Index == 1)
 		{
-			if (new ClientEditForm(null, AppNeg.enTipoPersona.Juridico, Convert.ToInt32(solicitudCredito.PersonaIDCliente)).ShowDialog() == DialogResult.OK)
+			if (new ClientEditForm(null, AppNeg.enTipoPersona.Juridica, Convert.ToInt32(solicitudCredito.PersonaIDCliente)).ShowDialog() == DialogResult.OK)
 			{
 				mpLoadDataCombos();
 			}
@@ -309,7 +309,7 @@ public sealed class CreditIncomeControl : AppBase.XtraUserControlBase
 		cbSectorEconomico.Properties.NullText = string.Empty;
 		cbSectorEconomico.Properties.NullValuePrompt = StringResources.aaa(1668275181);
 		cbSectorEconomico.pSeleccionarTodos = false;
-		cbSectorEconomico.pTabla = AppNeg.enTabla.SectorEconomico;
+		cbSectorEconomico.pTabla = AppNeg.enTabla.TablaGenerica;
 		cbSectorEconomico.pTextoTodos = StringResources.aaa(1668265245);
 		cbSectorEconomico.pUbicarPrimerItem = true;
 		cbSectorEconomico.pValueMember = string.Empty;

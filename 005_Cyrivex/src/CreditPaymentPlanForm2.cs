@@ -1,3 +1,4 @@
+using Cyrivex.Pages.Modals.Creditos.SubFormEliminarCredito;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -123,10 +124,10 @@ public sealed class CreditPaymentPlanForm2 : XtraFormRibbonBase
     /// </summary>
     private void btnNuevoPlanPago_ItemClick(object sender, ItemClickEventArgs e)
     {
-        PersonSearchForm ofrmBusPersona = new PersonSearchForm(CNEnumeraciones.enTipoBusquedaPersona.porCliente);
+        PersonSearchForm ofrmBusPersona = new PersonSearchForm(CNEnumeraciones.enTipoBusquedaPersona.enClientesAll);
         if (ofrmBusPersona.ShowDialog() == DialogResult.OK)
         {
-            CreditSelectorControl oucCreditoAhorro = new CreditSelectorControl(((uspGetClientesAll_Result)ofrmBusPersona.SelectedClient).PersonaID, CNEnumeraciones.enTipoCreditoAhorro.credito);
+            CreditSelectorControl oucCreditoAhorro = new CreditSelectorControl(((uspGetClientesAll_Result)ofrmBusPersona.SelectedClient).PersonaID, CNEnumeraciones.enTipoCreditoAhorro.enCredito);
             if (DialogLauncher.ShowUserControlFlyout(this, oucCreditoAhorro) == DialogResult.OK)
             {
                 // Confirming without picking a credit leaves the screen unchanged and shows no
@@ -200,7 +201,7 @@ public sealed class CreditPaymentPlanForm2 : XtraFormRibbonBase
 
     private void btnPagarCuota_ItemClick(object sender, ItemClickEventArgs e)
     {
-        mpEvaluarPago(CNEnumeraciones.enTiposPagoCuota.cuota);
+        mpEvaluarPago(CNEnumeraciones.enTiposPagoCuota.enPagarCuota);
     }
 
     /// <summary>
@@ -240,7 +241,7 @@ public sealed class CreditPaymentPlanForm2 : XtraFormRibbonBase
             // false and are told apart only inside the dialog and the plan logic.
             if (enTipoPago == CNEnumeraciones.enTiposPagoCuota.vencida)
                 EsVencida = true;
-            else if (enTipoPago == CNEnumeraciones.enTiposPagoCuota.cancelada)
+            else if (enTipoPago == CNEnumeraciones.enTiposPagoCuota.Cancelar)
                 EsCancelada = true;
 
             // The plan is read back from the grid, not from olstPlanPago, so the new plan is built
@@ -292,7 +293,7 @@ public sealed class CreditPaymentPlanForm2 : XtraFormRibbonBase
  
     private void btnPagarTotal_ItemClick(object sender, ItemClickEventArgs e)
     {
-        mpEvaluarPago(CNEnumeraciones.enTiposPagoCuota.totalPagar);                        
+        mpEvaluarPago(CNEnumeraciones.enTiposPagoCuota.enPagarTotalPrestamo);                        
     }
 
     private void btnPagarCuotaVencidas_ItemClick(object sender, ItemClickEventArgs e)
@@ -302,7 +303,7 @@ public sealed class CreditPaymentPlanForm2 : XtraFormRibbonBase
 
     private void btnPagarCancelacion_ItemClick(object sender, ItemClickEventArgs e)
     {
-        mpEvaluarPago(CNEnumeraciones.enTiposPagoCuota.cancelada);
+        mpEvaluarPago(CNEnumeraciones.enTiposPagoCuota.Cancelar);
     }
 
     /// <summary>

@@ -780,7 +780,7 @@ partial class CreditPaymentPlanForm3
         new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
         cboMoneda.Properties.NullText = "";
         cboMoneda.Properties.NullValuePrompt = StringResources.aaa(1668280009);
-        cboMoneda.pTabla = AppNeg.enTabla.TablaGeneral;
+        cboMoneda.pTabla = AppNeg.enTabla.TablaGenerica;
         cboMoneda.pValueMember = StringResources.aaa(1668280046);
         cboMoneda.Size = new System.Drawing.Size(254, 20);
         cboMoneda.StyleController = layoutControl1;
@@ -817,7 +817,7 @@ partial class CreditPaymentPlanForm3
         new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
         cboTipoCuota.Properties.NullText = "";
         cboTipoCuota.Properties.NullValuePrompt = StringResources.aaa(1668230595);
-        cboTipoCuota.pTabla = AppNeg.enTabla.TablaGeneral;
+        cboTipoCuota.pTabla = AppNeg.enTabla.TablaGenerica;
         cboTipoCuota.pValueMember = StringResources.aaa(1668280046);
         cboTipoCuota.Size = new System.Drawing.Size(254, 20);
         cboTipoCuota.StyleController = layoutControl1;
@@ -838,7 +838,7 @@ partial class CreditPaymentPlanForm3
         new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
         cboFormaPago.Properties.NullText = "";
         cboFormaPago.Properties.NullValuePrompt = StringResources.aaa(1668227588);
-        cboFormaPago.pTabla = AppNeg.enTabla.TablaGeneral;
+        cboFormaPago.pTabla = AppNeg.enTabla.TablaGenerica;
         cboFormaPago.pValueMember = StringResources.aaa(1668280046);
         cboFormaPago.Size = new System.Drawing.Size(254, 20);
         cboFormaPago.StyleController = layoutControl1;

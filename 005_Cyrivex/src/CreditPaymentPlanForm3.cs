@@ -142,7 +142,7 @@ public sealed partial class CreditPaymentPlanForm3 : XtraFormRibbonBase
             switch (Convert.ToString(cboTipoCuota.EditValue).Trim())
             {
                 case "0":
-                    _enTipocuota = CNEnumeraciones.enTipoCuota.Fija;
+                    _enTipocuota = CNEnumeraciones.enTipoCuota.enCuotaFija;
                     break;
                 case "1":
                     _enTipocuota = CNEnumeraciones.enTipoCuota.FijaConstante;
@@ -179,7 +179,7 @@ public sealed partial class CreditPaymentPlanForm3 : XtraFormRibbonBase
     }
     void btnSeleccionarCliente_ItemClick(object sender, ItemClickEventArgs e)
     {
-        PersonSearchForm _ventana = new PersonSearchForm(AppNeg.CNEnumeraciones.enTipoBusquedaPersona.Natural);
+        PersonSearchForm _ventana = new PersonSearchForm(AppNeg.CNEnumeraciones.enTipoBusquedaPersona.enClientesAll);
         if (_ventana.ShowDialog() == DialogResult.OK)
         {
             txtCliente.EditValue = _ventana.SelectedClient.NombresCompletos;

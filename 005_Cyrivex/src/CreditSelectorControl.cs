@@ -40,7 +40,7 @@ public sealed partial class CreditSelectorControl : XtraUserControlBase
         // Any kind other than Credito or Ahorro shows every record for the customer, unfiltered.
         switch (tipoCreditoAhorro)
         {
-            case enTipoCreditoAhorro.Credito:
+            case enTipoCreditoAhorro.enCredito:
                 lblTitulo.Text = "Creditos Disponibles";
                 lblSubtituloBase.Text = "Selecciona el crédito y dale clic en OK";
 
@@ -50,7 +50,7 @@ public sealed partial class CreditSelectorControl : XtraUserControlBase
 
                 break;
 
-            case enTipoCreditoAhorro.Ahorro:
+            case enTipoCreditoAhorro.enAhorro:
                 lblTitulo.Text = "Ahorros Disponibles";
                 lblSubtituloBase.Text = "Selecciona el ahorro y dale clic en OK";
 

@@ -88,7 +88,7 @@ public sealed partial class CreditoGastoForm : XtraFormRibbonBase
 
         // Only SAVE closes the form with DialogResult.OK so the caller can refresh; any other
         // status leaves the entered data in place for correction.
-        if (objResult.StatusCode == AppResult.enStatusCode.SAVE)
+        if (objResult.StatusCode == AppResult.enStatusCode.OK)
         {
             //Mostrar mensaje
             XtraMessageBox.Show("El registro se grabó de forma correcta...!", "Success", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -118,7 +118,7 @@ public sealed partial class CreditoGastoForm : XtraFormRibbonBase
     {
         // The expense list is rebound only when the catalogue returns OK, so items added there
         // appear without reopening this form.
-        GenericTableForm modal = new GenericTableForm(CNEnumeraciones.enFomrTablaGenerica.enDatosPerJuridica);
+        GenericTableForm2 modal = new GenericTableForm2(CNEnumeraciones.enFomrTablaGenerica.enTipoGastosJudiciales);
 
         if (modal.ShowDialog() == DialogResult.OK)
         {

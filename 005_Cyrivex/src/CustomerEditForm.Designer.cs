@@ -153,11 +153,11 @@ public sealed class CustomerEditForm : AppBase.XtraFormRibbonBase
         switch (psTipoPersona)
         {
             case enTipoPersona.Natural:
-                appComboTipoDocumento.pTabla = enTabla.TipoDocumentoIdentidadNatural;
+                appComboTipoDocumento.pTabla = enTabla.TipoDocPerNatural;
                 appComboTipoDocumento.EditValue = 1;
                 break;
             case enTipoPersona.Juridica:
-                appComboTipoDocumento.pTabla = enTabla.TipoDocumentoIdentidadJuridica;
+                appComboTipoDocumento.pTabla = enTabla.TipoDocPerJuridica;
                 appComboTipoDocumento.EditValue = 6;
                 break;
             default:
@@ -1771,7 +1771,7 @@ public sealed class CustomerEditForm : AppBase.XtraFormRibbonBase
         new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
         this.appCboGradoIns.Properties.NullText = "";
         this.appCboGradoIns.Properties.NullValuePrompt = StringResources.aaa(1668265450);
-        this.appCboGradoIns.pTabla = AppNeg.enTabla.GradoInstruccion;
+        this.appCboGradoIns.pTabla = AppNeg.enTabla.NivelInstruccion;
         this.appCboGradoIns.pValueMember = StringResources.aaa(1668255044);
         this.appCboGradoIns.Size = new System.Drawing.Size(234, 20);
         this.appCboGradoIns.TabIndex = 23;
@@ -1809,7 +1809,7 @@ public sealed class CustomerEditForm : AppBase.XtraFormRibbonBase
         this.appComboNacionalidad.Properties.DropDownRows = 10;
         this.appComboNacionalidad.Properties.NullText = "";
         this.appComboNacionalidad.Properties.NullValuePrompt = StringResources.aaa(1668255112);
-        this.appComboNacionalidad.pTabla = AppNeg.enTabla.Nacionalidad;
+        this.appComboNacionalidad.pTabla = AppNeg.enTabla.Paises;
         this.appComboNacionalidad.pValueMember = StringResources.aaa(1668255122);
         this.appComboNacionalidad.Size = new System.Drawing.Size(162, 20);
         this.appComboNacionalidad.TabIndex = 6;

@@ -150,17 +150,17 @@ public sealed class DialogLauncher
 		// opened.
 		switch (pTipoEnvio)
 		{
-		case CNEnumeraciones.enImprimirExportar.Imprimir:
+		case CNEnumeraciones.enImprimirExportar.enImprimir:
 			MainRibbonForm.GetBackstageContentMain().Controls.Add(pUControl);
 			MainRibbonForm.GetSharedRibbon().ShowApplicationButtonContentControl();
 			MainRibbonForm.GetBackstageTabFirst().Selected = true;
 			break;
-		case CNEnumeraciones.enImprimirExportar.Guardar_pdf:
+		case CNEnumeraciones.enImprimirExportar.enExportar:
 			MainRibbonForm.GetBackstageContentSecond().Controls.Add(pUControl);
 			MainRibbonForm.GetSharedRibbon().ShowApplicationButtonContentControl();
 			MainRibbonForm.GetBackstageTabSecond().Selected = true;
 			break;
-		case CNEnumeraciones.enImprimirExportar.Enviar_mail:
+		case CNEnumeraciones.enImprimirExportar.enEnviarMail:
 			MainRibbonForm.GetBackstageContentThird().Controls.Add(pUControl);
 			MainRibbonForm.GetSharedRibbon().ShowApplicationButtonContentControl();
 			MainRibbonForm.GetBackstageTabThird().Selected = true;

@@ -15,6 +15,7 @@ using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraTreeList.Columns;
 using AppNeg;
+using static AppNeg.CNEnumeraciones;
 using AppDat;
 using AppRep;
 using AppBase;

@@ -5,7 +5,6 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraLayout.Utils;
 using AppNeg;
 using System.Windows.Forms;
-using AppNeg.Util;
 
 /// <summary>
 /// Panel with no child controls of its own; it keeps only what the base control provides.

@@ -132,14 +132,14 @@ public sealed class GenericTableForm2 : XtraFormRibbonBase
         // had.
         switch (this.formType)
         {
-            case CNEnumeraciones.enFomrTablaGenerica.ftgTipoProducto:
+            case CNEnumeraciones.enFomrTablaGenerica.enTipoProducto:
                 // Each call fetches a fresh list and replaces the grid's data source, so the grid
                 // shows the stored state after an add or edit.
                 var tiposProducto = new CNProducto(WinAppSession.pAppSession).mpObtenerTiposProducto();
                 this.gridTables.DataSource = tiposProducto;
                 break;
 
-            case CNEnumeraciones.enFomrTablaGenerica.ftgTipoGastoJudicial:
+            case CNEnumeraciones.enFomrTablaGenerica.enTipoGastosJudiciales:
                 var tiposGasto = new CNCreditoGasto(WinAppSession.pAppSession).mpObtenerTiposGastoJudicial();
                 this.gridTables.DataSource = tiposGasto;
                 break;
@@ -160,12 +160,12 @@ public sealed class GenericTableForm2 : XtraFormRibbonBase
 
         switch (this.formType)
         {
-            case CNEnumeraciones.enFomrTablaGenerica.ftgTipoProducto:
+            case CNEnumeraciones.enFomrTablaGenerica.enTipoProducto:
                 control.SetTitle("Nuevo Producto");
                 control.SetSubtitle("Producto");
                 break;
 
-            case CNEnumeraciones.enFomrTablaGenerica.ftgTipoGastoJudicial:
+            case CNEnumeraciones.enFomrTablaGenerica.enTipoGastosJudiciales:
                 control.SetTitle("Nuevo Gasto Judicial");
                 control.SetSubtitle("Gasto Judicial");
                 break;
@@ -182,13 +182,13 @@ public sealed class GenericTableForm2 : XtraFormRibbonBase
 
             switch (this.formType)
             {
-                case CNEnumeraciones.enFomrTablaGenerica.ftgTipoProducto:
+                case CNEnumeraciones.enFomrTablaGenerica.enTipoProducto:
                     // Identificador tells the save which table the entry belongs to. For any other
                     // form type it is left unset.
                     entidad.Identificador = "PRODUCTO";
                     break;
 
-                case CNEnumeraciones.enFomrTablaGenerica.ftgTipoGastoJudicial:
+                case CNEnumeraciones.enFomrTablaGenerica.enTipoGastosJudiciales:
                     entidad.Identificador = "JUDICIAL";
                     break;
 
@@ -203,7 +203,7 @@ public sealed class GenericTableForm2 : XtraFormRibbonBase
 
             // The list is reloaded only when the save returns ok. Any other status leaves the grid
             // unchanged and shows no message.
-            if (tablaGenerica.mpGrabarTablaGenerica(entidad).StatusCode == AppResult.enStatusCode.ok)
+            if (tablaGenerica.mpGrabarTablaGenerica(entidad).StatusCode == AppResult.enStatusCode.OK)
             {
                 this.LoadData();
             }
@@ -228,14 +228,14 @@ public sealed class GenericTableForm2 : XtraFormRibbonBase
 
         switch (this.formType)
         {
-            case CNEnumeraciones.enFomrTablaGenerica.ftgTipoProducto:
+            case CNEnumeraciones.enFomrTablaGenerica.enTipoProducto:
                 // These titles and subtitles are the same ones AddItem_Click uses for the same
                 // form type.
                 control.SetTitle("Nuevo Producto");
                 control.SetSubtitle("Producto");
                 break;
 
-            case CNEnumeraciones.enFomrTablaGenerica.ftgTipoGastoJudicial:
+            case CNEnumeraciones.enFomrTablaGenerica.enTipoGastosJudiciales:
                 control.SetTitle("Nuevo Gasto Judicial");
                 control.SetSubtitle("Gasto Judicial");
                 break;
@@ -255,11 +255,11 @@ public sealed class GenericTableForm2 : XtraFormRibbonBase
 
             switch (this.formType)
             {
-                case CNEnumeraciones.enFomrTablaGenerica.ftgTipoProducto:
+                case CNEnumeraciones.enFomrTablaGenerica.enTipoProducto:
                     entidad.Identificador = "PRODUCTO";
                     break;
 
-                case CNEnumeraciones.enFomrTablaGenerica.ftgTipoGastoJudicial:
+                case CNEnumeraciones.enFomrTablaGenerica.enTipoGastosJudiciales:
                     entidad.Identificador = "JUDICIAL";
                     break;
 

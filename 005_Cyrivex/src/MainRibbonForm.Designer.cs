@@ -1,3 +1,4 @@
+using Cyrivex;
 using AppBase;
 using AppNeg;
 using DevExpress.Data.Filtering;
@@ -236,7 +237,7 @@ public sealed class MainRibbonForm : XtraFormRibbonBase
     {
         switch (typeOfWindow)
         {
-            case CNEnumeraciones.enTypeOpenForm.AperturaNormal:
+            case CNEnumeraciones.enTypeOpenForm.enFormRibbonChildrenMdi:
                 IOverlaySplashScreenHandle openSplashScreen = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions(opacity: 100 / 255d));
                 pXtraFormRibbonBase.MdiParent = this;
                 pXtraFormRibbonBase.Show();
@@ -246,7 +247,7 @@ public sealed class MainRibbonForm : XtraFormRibbonBase
                 }
                 openSplashScreen.Close();
                 break;
-            case CNEnumeraciones.enTypeOpenForm.AperturaDialogo:
+            case CNEnumeraciones.enTypeOpenForm.enFormXtraForm:
                 IOverlaySplashScreenHandle openSplashScreen1 = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions(opacity: 100 / 255d));
                 pXtraFormSimpleBase.pSplash = openSplashScreen1;
                 pXtraFormSimpleBase.ShowDialog();
@@ -263,19 +264,19 @@ public sealed class MainRibbonForm : XtraFormRibbonBase
     private void barButtonItem12_ItemClick(object sender, ItemClickEventArgs e)
     {
         ClientListForm form = new ClientListForm();
-        SeleccionFormToShow(CNEnumeraciones.enTypeOpenForm.AperturaNormal, form, null);
+        SeleccionFormToShow(CNEnumeraciones.enTypeOpenForm.enFormRibbonChildrenMdi, form, null);
     }
 
     private void barButtonItem18_ItemClick(object sender, ItemClickEventArgs e)
     {
         ColaboradorAssignmentForm form = new ColaboradorAssignmentForm();
-        SeleccionFormToShow(CNEnumeraciones.enTypeOpenForm.AperturaNormal, form, null);
+        SeleccionFormToShow(CNEnumeraciones.enTypeOpenForm.enFormRibbonChildrenMdi, form, null);
     }
 
     private void barButtonItem25_ItemClick(object sender, ItemClickEventArgs e)
     {
         RouteManagementForm form = new RouteManagementForm();
-        SeleccionFormToShow(CNEnumeraciones.enTypeOpenForm.AperturaNormal, form, null);
+        SeleccionFormToShow(CNEnumeraciones.enTypeOpenForm.enFormRibbonChildrenMdi, form, null);
     }
 
     private void FormMdi_FormClosing(object sender, FormClosingEventArgs e)
@@ -286,79 +287,79 @@ public sealed class MainRibbonForm : XtraFormRibbonBase
     private void barButtonItem33_ItemClick(object sender, ItemClickEventArgs e)
     {
         CajaManagementForm form = new CajaManagementForm();
-        SeleccionFormToShow(CNEnumeraciones.enTypeOpenForm.AperturaNormal, form, null);
+        SeleccionFormToShow(CNEnumeraciones.enTypeOpenForm.enFormRibbonChildrenMdi, form, null);
     }
 
     private void barButtonItem38_ItemClick(object sender, ItemClickEventArgs e)
     {
         CostCenterForm form = new CostCenterForm();
-        SeleccionFormToShow(CNEnumeraciones.enTypeOpenForm.AperturaNormal, form, null);
+        SeleccionFormToShow(CNEnumeraciones.enTypeOpenForm.enFormRibbonChildrenMdi, form, null);
     }
 
     private void barButtonItem39_ItemClick(object sender, ItemClickEventArgs e)
     {
         AccountsForm form = new AccountsForm();
-        SeleccionFormToShow(CNEnumeraciones.enTypeOpenForm.AperturaNormal, form, null);
+        SeleccionFormToShow(CNEnumeraciones.enTypeOpenForm.enFormRibbonChildrenMdi, form, null);
     }
 
     private void barButtonItem40_ItemClick(object sender, ItemClickEventArgs e)
     {
         BankAccountForm form = new BankAccountForm();
-        SeleccionFormToShow(CNEnumeraciones.enTypeOpenForm.AperturaNormal, form, null);
+        SeleccionFormToShow(CNEnumeraciones.enTypeOpenForm.enFormRibbonChildrenMdi, form, null);
     }
 
     private void barButtonItem41_ItemClick(object sender, ItemClickEventArgs e)
     {
         CashRegisterForm form = new CashRegisterForm();
-        SeleccionFormToShow(CNEnumeraciones.enTypeOpenForm.AperturaNormal, form, null);
+        SeleccionFormToShow(CNEnumeraciones.enTypeOpenForm.enFormRibbonChildrenMdi, form, null);
     }
 
     private void barButtonItem45_ItemClick(object sender, ItemClickEventArgs e)
     {
         MoneyRequestsForm form = new MoneyRequestsForm();
-        SeleccionFormToShow(CNEnumeraciones.enTypeOpenForm.AperturaNormal, form, null);
+        SeleccionFormToShow(CNEnumeraciones.enTypeOpenForm.enFormRibbonChildrenMdi, form, null);
     }
 
     private void barButtonItem47_ItemClick(object sender, ItemClickEventArgs e)
     {
         PaymentPlanForm3 form = new PaymentPlanForm3();
-        SeleccionFormToShow(CNEnumeraciones.enTypeOpenForm.AperturaNormal, form, null);
+        SeleccionFormToShow(CNEnumeraciones.enTypeOpenForm.enFormRibbonChildrenMdi, form, null);
     }
 
     private void barButtonItem48_ItemClick(object sender, ItemClickEventArgs e)
     {
         MoneyRequestForm3 form = new MoneyRequestForm3();
-        SeleccionFormToShow(CNEnumeraciones.enTypeOpenForm.AperturaNormal, form, null);
+        SeleccionFormToShow(CNEnumeraciones.enTypeOpenForm.enFormRibbonChildrenMdi, form, null);
     }
 
     private void barButtonItem49_ItemClick(object sender, ItemClickEventArgs e)
     {
         ReportRibbonForm form = new ReportRibbonForm();
-        SeleccionFormToShow(CNEnumeraciones.enTypeOpenForm.AperturaNormal, form, null);
+        SeleccionFormToShow(CNEnumeraciones.enTypeOpenForm.enFormRibbonChildrenMdi, form, null);
     }
 
     private void barButtonItem50_ItemClick(object sender, ItemClickEventArgs e)
     {
         DateRangeReportForm form = new DateRangeReportForm();
-        SeleccionFormToShow(CNEnumeraciones.enTypeOpenForm.AperturaNormal, form, null);
+        SeleccionFormToShow(CNEnumeraciones.enTypeOpenForm.enFormRibbonChildrenMdi, form, null);
     }
 
     private void barButtonItem51_ItemClick(object sender, ItemClickEventArgs e)
     {
-        ProductBranchForm2 form = new ProductBranchForm2();
-        SeleccionFormToShow(CNEnumeraciones.enTypeOpenForm.AperturaNormal, form, null);
+        ProductBranchForm form = new ProductBranchForm();
+        SeleccionFormToShow(CNEnumeraciones.enTypeOpenForm.enFormRibbonChildrenMdi, form, null);
     }
 
     private void barButtonItem52_ItemClick(object sender, ItemClickEventArgs e)
     {
         CreditPaymentPlanForm3 form = new CreditPaymentPlanForm3();
-        SeleccionFormToShow(CNEnumeraciones.enTypeOpenForm.AperturaNormal, form, null);
+        SeleccionFormToShow(CNEnumeraciones.enTypeOpenForm.enFormRibbonChildrenMdi, form, null);
     }
 
     private void barButtonItem53_ItemClick(object sender, ItemClickEventArgs e)
     {
         CreditPlanForm form = new CreditPlanForm();
-        SeleccionFormToShow(CNEnumeraciones.enTypeOpenForm.AperturaNormal, form, null);
+        SeleccionFormToShow(CNEnumeraciones.enTypeOpenForm.enFormRibbonChildrenMdi, form, null);
     }
 
     private void backstageViewClientControl1_Load(object sender, EventArgs e)
@@ -369,44 +370,43 @@ public sealed class MainRibbonForm : XtraFormRibbonBase
     private void barButtonItem42_ItemClick(object sender, ItemClickEventArgs e)
     {
         SavingsForm2 form = new SavingsForm2();
-        SeleccionFormToShow(CNEnumeraciones.enTypeOpenForm.AperturaNormal, form, null);
+        SeleccionFormToShow(CNEnumeraciones.enTypeOpenForm.enFormRibbonChildrenMdi, form, null);
     }
 
     private void barButtonItem44_ItemClick(object sender, ItemClickEventArgs e)
     {
         CreditPaymentPlanForm2 form = new CreditPaymentPlanForm2();
-        SeleccionFormToShow(CNEnumeraciones.enTypeOpenForm.AperturaNormal, form, null);
+        SeleccionFormToShow(CNEnumeraciones.enTypeOpenForm.enFormRibbonChildrenMdi, form, null);
     }
 
     private void barButtonItem43_ItemClick(object sender, ItemClickEventArgs e)
     {
         PaymentPlanForm2 form = new PaymentPlanForm2();
-        SeleccionFormToShow(CNEnumeraciones.enTypeOpenForm.AperturaNormal, form, null);
+        SeleccionFormToShow(CNEnumeraciones.enTypeOpenForm.enFormRibbonChildrenMdi, form, null);
     }
 
     private void barButtonItem54_ItemClick(object sender, ItemClickEventArgs e)
     {
         SavingsForm2 form = new SavingsForm2();
-        SeleccionFormToShow(CNEnumeraciones.enTypeOpenForm.AperturaNormal, form, null);
+        SeleccionFormToShow(CNEnumeraciones.enTypeOpenForm.enFormRibbonChildrenMdi, form, null);
     }
 
     private void barButtonItem56_ItemClick(object sender, ItemClickEventArgs e)
     {
         RolePermissionsForm form = new RolePermissionsForm(GetRibbonStructure());
-        SeleccionFormToShow(CNEnumeraciones.enTypeOpenForm.AperturaNormal, form, null);
+        SeleccionFormToShow(CNEnumeraciones.enTypeOpenForm.enFormRibbonChildrenMdi, form, null);
     }
 
     private void barButtonItem57_ItemClick(object sender, ItemClickEventArgs e)
     {
         CreditExpenseForm form = new CreditExpenseForm();
-        SeleccionFormToShow(CNEnumeraciones.enTypeOpenForm.AperturaNormal, form, null);
+        SeleccionFormToShow(CNEnumeraciones.enTypeOpenForm.enFormRibbonChildrenMdi, form, null);
     }
 
     private void barrole_LinkClicked(object sender, ItemClickEventArgs e)
     {
 
-        ExchangeRateForm f = new ExchangeRateForm();
-        f.ShowDialog();
+        DialogLauncher.ShowUserControlFlyout(this, new ExchangeRateControl());
     }
 
 
@@ -421,7 +421,7 @@ public sealed class MainRibbonForm : XtraFormRibbonBase
     private void btnRefresh_ItemClick(object sender, ItemClickEventArgs e)
     {
         CreditEvaluationForm form = new CreditEvaluationForm();
-        SeleccionFormToShow(CNEnumeraciones.enTypeOpenForm.AperturaNormal, form, null);
+        SeleccionFormToShow(CNEnumeraciones.enTypeOpenForm.enFormRibbonChildrenMdi, form, null);
     }
 
     private void barButtonItem9_ItemClick_1(object sender, ItemClickEventArgs e)

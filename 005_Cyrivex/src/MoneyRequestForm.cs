@@ -1,3 +1,4 @@
+using Cyrivex.PlaniFinanciera.PlanificacionFinanciera.Anual;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -252,7 +253,7 @@ public sealed partial class MoneyRequestForm : AppBase.XtraFormRibbonBase
         }
         else
         {
-            PersonSearchForm VCManEnt = new PersonSearchForm(CNEnumeraciones.enTipoBusquedaPersona.ePacientes);
+            PersonSearchForm VCManEnt = new PersonSearchForm(CNEnumeraciones.enTipoBusquedaPersona.enPersonasAll);
 
             if (VCManEnt.ShowDialog() == DialogResult.OK)
             {
@@ -308,7 +309,7 @@ public sealed partial class MoneyRequestForm : AppBase.XtraFormRibbonBase
         int iPersonaID = Convert.ToInt32(dPersonaID);
         // The filter delegate is created once and kept in a static field. Later calls reuse it
         // instead of allocating a new one.
-        List<ENTGetPlanificarPagoAll> sList = new CNEgresoPlan(WinAppSession.pAppSession).mpObtenerPlanificacionPagoAll(CNEnumeraciones.enTipoFiltro.TODOS, iPersonaID, 0, vDescri)
+        List<ENTGetPlanificarPagoAll> sList = new CNEgresoPlan(WinAppSession.pAppSession).mpObtenerPlanificacionPagoAll(CNEnumeraciones.enTipoFiltro.enRegistrosTodos, iPersonaID, 0, vDescri)
             .Where(PredicateCache.Predicate ?? (PredicateCache.Predicate = new Func<ENTGetPlanificarPagoAll, bool>(PredicateCache.Instance.ans)))
             .ToList();
 
@@ -365,7 +366,7 @@ public sealed partial class MoneyRequestForm : AppBase.XtraFormRibbonBase
 
         string vDescri = string.Empty;
 
-        List<ENTGetPlanificarPagoAll> sList = new CNEgresoPlan(WinAppSession.pAppSession).mpObtenerPlanificacionPagoAll(CNEnumeraciones.enTipoFiltro.TODOS, Convert.ToInt32(iPersonaID), Convert.ToInt32(iSolicitudID), vDescri);
+        List<ENTGetPlanificarPagoAll> sList = new CNEgresoPlan(WinAppSession.pAppSession).mpObtenerPlanificacionPagoAll(CNEnumeraciones.enTipoFiltro.enRegistrosTodos, Convert.ToInt32(iPersonaID), Convert.ToInt32(iSolicitudID), vDescri);
 
         if (sList.Count > 0 ) 
         {
@@ -908,7 +909,7 @@ public sealed partial class MoneyRequestForm : AppBase.XtraFormRibbonBase
         this.cbxMonedaID.Properties.NullValuePrompt = StringResources.aaa(1668250470);
         this.cbxMonedaID.Properties.NullValuePromptShowForEmptyValue = true;
         this.cbxMonedaID.Properties.ShowNullValuePromptWhenFocused = true;
-        this.cbxMonedaID.pTabla = AppNeg.enTabla.Parametros;
+        this.cbxMonedaID.pTabla = AppNeg.enTabla.TablaGenerica;
         this.cbxMonedaID.pValueMember = StringResources.aaa(1668280046);
         this.cbxMonedaID.Size = new System.Drawing.Size(212, 20);
         this.cbxMonedaID.TabIndex = 2;
@@ -1010,7 +1011,7 @@ public sealed partial class MoneyRequestForm : AppBase.XtraFormRibbonBase
         this.cbxTipoSolicitudID.Properties.NullValuePrompt = StringResources.aaa(1668236106);
         this.cbxTipoSolicitudID.Properties.NullValuePromptShowForEmptyValue = true;
         this.cbxTipoSolicitudID.Properties.ShowNullValuePromptWhenFocused = true;
-        this.cbxTipoSolicitudID.pTabla = AppNeg.enTabla.Parametros;
+        this.cbxTipoSolicitudID.pTabla = AppNeg.enTabla.TablaGenerica;
         this.cbxTipoSolicitudID.pValueMember = StringResources.aaa(1668280046);
         this.cbxTipoSolicitudID.Size = new System.Drawing.Size(444, 20);
         this.cbxTipoSolicitudID.TabIndex = 0;
@@ -1032,7 +1033,7 @@ public sealed partial class MoneyRequestForm : AppBase.XtraFormRibbonBase
         this.cbxEstado.Properties.NullValuePrompt = StringResources.aaa(1668236106);
         this.cbxEstado.Properties.NullValuePromptShowForEmptyValue = true;
         this.cbxEstado.Properties.ShowNullValuePromptWhenFocused = true;
-        this.cbxEstado.pTabla = AppNeg.enTabla.Parametros;
+        this.cbxEstado.pTabla = AppNeg.enTabla.TablaGenerica;
         this.cbxEstado.pValueMember = StringResources.aaa(1668280046);
         this.cbxEstado.Size = new System.Drawing.Size(444, 20);
         this.cbxEstado.TabIndex = 97;

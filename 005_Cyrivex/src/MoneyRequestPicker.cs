@@ -75,7 +75,7 @@ public sealed class MoneyRequestPicker : AppBase.XtraUserControlBase
 
 		// Only requests not yet approved are loaded; the list replaces the designer's
 		// BindingSource as data source.
-		System.Collections.Generic.List<AppNeg.ENTGetSolicitudesDineroAll> requests = new AppNeg.CNSolicitudDinero(AppBase.WinAppSession.pAppSession).mpObtenerSolicitudesDineroAll(AppNeg.CNEnumeraciones.enTipoFiltro.NOAprobados, 0, StringResources.aaa(1668230268));
+		System.Collections.Generic.List<AppNeg.ENTGetSolicitudesDineroAll> requests = new AppNeg.CNSolicitudDinero(AppBase.WinAppSession.pAppSession).mpObtenerSolicitudesDineroAll(AppNeg.CNEnumeraciones.enTipoFiltro.enRegistrosTodos, 0, StringResources.aaa(1668230268));
 		gridControl.DataSource = requests;
 		// Expands after binding so every status group opens with its rows visible; before binding
 		// there are no groups to expand.

@@ -18,6 +18,10 @@ public sealed partial class PaymentPlanDialog : XtraUserControlBase
     /// </summary>
     public decimal AmountToPay = 0;
     public decimal RemainingBalance = 0;
+    /// <summary>
+    /// The instalment the payment starts from: that of the key entity.
+    /// </summary>
+    public short? NroCuota => _entCLavesPrincipales.NroCuota;
 
     CNEnumeraciones.enTiposPagoCuota _enTiposPagoCuota;
 
@@ -41,7 +45,7 @@ public sealed partial class PaymentPlanDialog : XtraUserControlBase
         lblFechaProceso.Text = _entCLavesPrincipales.CodigoCredito;
         switch (_enTiposPagoCuota)
         {
-            case CNEnumeraciones.enTiposPagoCuota.Parcial:
+            case CNEnumeraciones.enTiposPagoCuota.enAfectaPlazoCuota:
                 txtMonto.Enabled = true;
                 btVerEditarCuotasPagar.Visible = true;
                 btMontoManualTotalDetalle.Visible = false;
@@ -58,7 +62,7 @@ public sealed partial class PaymentPlanDialog : XtraUserControlBase
                 // A full cancellation fixes the amount to the credit's total and locks the editor.
                 txtMonto.EditValue = _entCLavesPrincipales.TotalCancelacionCredito;
                 break;
-            case CNEnumeraciones.enTiposPagoCuota.DesEnCuotasRestantes:
+            case CNEnumeraciones.enTiposPagoCuota.enAfectaMontoCuota:
                 txtMonto.Enabled = false;
                 btVerEditarCuotasPagar.Visible = false;
                 btMontoManualTotalDetalle.Visible = true;
@@ -93,7 +97,7 @@ public sealed partial class PaymentPlanDialog : XtraUserControlBase
         // sends both flags false, the same as Cancelar.
         switch (_enTiposPagoCuota)
         {
-            case CNEnumeraciones.enTiposPagoCuota.Parcial:
+            case CNEnumeraciones.enTiposPagoCuota.enAfectaPlazoCuota:
                 CancelacionParcial = true;
                 DesEnCuotasRestantes = false;
                 break;
@@ -105,7 +109,7 @@ public sealed partial class PaymentPlanDialog : XtraUserControlBase
                 CancelacionParcial = false;
                 DesEnCuotasRestantes = false;
                 break;
-            case CNEnumeraciones.enTiposPagoCuota.DesEnCuotasRestantes:
+            case CNEnumeraciones.enTiposPagoCuota.enAfectaMontoCuota:
                 CancelacionParcial = false;
                 DesEnCuotasRestantes = false;
                 break;

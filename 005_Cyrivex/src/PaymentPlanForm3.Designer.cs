@@ -207,7 +207,7 @@ public sealed class PaymentPlanForm3 : AppBase.XtraFormRibbonBase
         switch (filterRadioGroup.SelectedIndex)
         {
             case 0:
-                filterType = CNEnumeraciones.enTipoFiltro.todos;
+                filterType = CNEnumeraciones.enTipoFiltro.enRegistrosTodos;
                 break;
             case 1:
                 filterType = CNEnumeraciones.enTipoFiltro.alumno;

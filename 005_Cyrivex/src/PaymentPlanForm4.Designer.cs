@@ -268,7 +268,7 @@ public sealed class PaymentPlanForm4 : XtraFormRibbonBase
 
 	private void PersonEdit_ButtonClick(object sender, ButtonPressedEventArgs e)
 	{
-		PersonSearchForm searchForm = new PersonSearchForm(CNEnumeraciones.enTipoBusquedaPersona.Todos);
+		PersonSearchForm searchForm = new PersonSearchForm(CNEnumeraciones.enTipoBusquedaPersona.enPersonasAll);
 		if (searchForm.ShowDialog() == DialogResult.OK)
 		{
 			string text = ((uspGetPersonasAll_Result)searchForm.SelectedPerson).ApellidoPaterno + StringResources.aaa(1668257398) + ((uspGetPersonasAll_Result)searchForm.SelectedPerson).ApellidoMaterno + StringResources.aaa(1668257398) + ((uspGetPersonasAll_Result)searchForm.SelectedPerson).Nombres;

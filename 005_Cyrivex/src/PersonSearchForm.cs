@@ -42,7 +42,7 @@ public sealed partial class PersonSearchForm : XtraFormSimpleBase
         {
             switch (this.searchType)
             {
-                case CNEnumeraciones.enTipoBusquedaPersona.Personas:
+                case CNEnumeraciones.enTipoBusquedaPersona.enPersonasAll:
                     ENTGetPersonasAll persona;
                     // The cast holds only because LoadResultsAsync bound a list of this same type
                     // for the current search type; both switches must stay in step.
@@ -60,7 +60,7 @@ public sealed partial class PersonSearchForm : XtraFormSimpleBase
                     this.DialogResult = DialogResult.OK;
                     this.Close();
                     break;
-                case CNEnumeraciones.enTipoBusquedaPersona.Colaborador:
+                case CNEnumeraciones.enTipoBusquedaPersona.enColaboradoresAll:
                     ENTGetColaboradorAll colaborador;
                     colaborador = (ENTGetColaboradorAll) this.gridView.GetFocusedRow();
                     if (colaborador is null)
@@ -70,7 +70,7 @@ public sealed partial class PersonSearchForm : XtraFormSimpleBase
                     this.DialogResult = DialogResult.OK;
                     this.Close();
                     break;                
-                case CNEnumeraciones.enTipoBusquedaPersona.Cliente:
+                case CNEnumeraciones.enTipoBusquedaPersona.enClientesAll:
                     ENTGetClientesAll cliente;
                     cliente = (ENTGetClientesAll) this.gridView.GetFocusedRow();
                     if (cliente is null)
@@ -123,7 +123,7 @@ public sealed partial class PersonSearchForm : XtraFormSimpleBase
             // ********************************************************
             switch (this.searchType)
             {
-                case CNEnumeraciones.enTipoBusquedaPersona.Personas:
+                case CNEnumeraciones.enTipoBusquedaPersona.enPersonasAll:
                     List<ENTGetPersonasAll> personas = personaLogic.mpObtenerPersonaAll(0, searchText);
                     // Each search replaces the grid's DataSource with a new list, so earlier
                     // results are discarded.
@@ -134,7 +134,7 @@ public sealed partial class PersonSearchForm : XtraFormSimpleBase
                         this.gridControl.Focus();
                         
                     break;
-                case CNEnumeraciones.enTipoBusquedaPersona.Colaborador:
+                case CNEnumeraciones.enTipoBusquedaPersona.enColaboradoresAll:
                     // This call takes no search term, so the full employee list is loaded whatever
                     // was typed.
                     List<ENTGetColaboradorAll> colaboradores = colaboradorLogic.mpObtenerColaboradoresAll();
@@ -142,7 +142,7 @@ public sealed partial class PersonSearchForm : XtraFormSimpleBase
                     if (colaboradores.Count > 0)
                         this.gridControl.Focus();
                     break;
-                case CNEnumeraciones.enTipoBusquedaPersona.Cliente:
+                case CNEnumeraciones.enTipoBusquedaPersona.enClientesAll:
                     List<ENTGetClientesAll> clientes = clienteLogic.mpObtenerClientesAll(0, searchText);
                     this.gridControl.DataSource = clientes;
                     if (clientes.Count > 0)

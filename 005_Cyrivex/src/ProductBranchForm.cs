@@ -180,7 +180,7 @@ public sealed class ProductBranchForm : XtraFormRibbonBase {
     Close();
   }
   private void productTypesButton_ItemClick(object sender, ItemClickEventArgs e) {
-    GenericTableForm form = new GenericTableForm(enFomrTablaGenerica.Producto);
+    GenericTableForm2 form = new GenericTableForm2(enFomrTablaGenerica.enTipoProducto);
     form.ShowDialog();
   }
   /// <summary>

@@ -215,7 +215,7 @@ public sealed class ProductEditForm : XtraFormRibbonBase
             
 		// On success the form closes with DialogResult.OK. On failure it stays open with the
 		// user's input kept and an error flyout is shown.
-		if (new CNProducto(WinAppSession.pAppSession).mpGrabarProducto(producto).StatusCode == AppResult.enStatusCode.Ejecuto)
+		if (new CNProducto(WinAppSession.pAppSession).mpGrabarProducto(producto).StatusCode == AppResult.enStatusCode.OK)
 		{
 			XtraMessageBox.Show(StringResources.aaa(1668264158), StringResources.aaa(1668261132), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 			base.DialogResult = DialogResult.OK;
@@ -782,7 +782,7 @@ public sealed class ProductEditForm : XtraFormRibbonBase
 		this.cboCurrency.Properties.NullText = "";
 		this.cboCurrency.Properties.NullValuePrompt = StringResources.aaa(1668280009);
 		this.cboCurrency.pSeleccionarTodos = false;
-		this.cboCurrency.pTabla = AppNeg.enTabla.Ninguna;
+		this.cboCurrency.pTabla = AppNeg.enTabla._NotSet;
 		this.cboCurrency.pTextoTodos = "Todos";
 		this.cboCurrency.pUbicarPrimerItem = true;
 		this.cboCurrency.pValueMember = StringResources.aaa(1668280046);
@@ -966,7 +966,7 @@ public sealed class ProductEditForm : XtraFormRibbonBase
 		this.cboProductType.Properties.NullText = "";
 		this.cboProductType.Properties.NullValuePrompt = StringResources.aaa(1668280009);
 		this.cboProductType.pSeleccionarTodos = false;
-		this.cboProductType.pTabla = AppNeg.enTabla.Ninguna;
+		this.cboProductType.pTabla = AppNeg.enTabla._NotSet;
 		this.cboProductType.pTextoTodos = "Todos";
 		this.cboProductType.pUbicarPrimerItem = true;
 		this.cboProductType.pValueMember = StringResources.aaa(1668280046);
@@ -994,7 +994,7 @@ public sealed class ProductEditForm : XtraFormRibbonBase
 		this.cboModality.Properties.NullText = "";
 		this.cboModality.Properties.NullValuePrompt = StringResources.aaa(1668251083);
 		this.cboModality.pSeleccionarTodos = false;
-		this.cboModality.pTabla = AppNeg.enTabla.Ninguna;
+		this.cboModality.pTabla = AppNeg.enTabla._NotSet;
 		this.cboModality.pTextoTodos = "Todos";
 		this.cboModality.pUbicarPrimerItem = true;
 		this.cboModality.pValueMember = StringResources.aaa(1668280046);
@@ -1023,7 +1023,7 @@ public sealed class ProductEditForm : XtraFormRibbonBase
 		this.cboMovementType.Properties.NullText = "";
 		this.cboMovementType.Properties.NullValuePrompt = StringResources.aaa(1668248110);
 		this.cboMovementType.pSeleccionarTodos = false;
-		this.cboMovementType.pTabla = AppNeg.enTabla.Ninguna;
+		this.cboMovementType.pTabla = AppNeg.enTabla._NotSet;
 		this.cboMovementType.pTextoTodos = "Todos";
 		this.cboMovementType.pUbicarPrimerItem = true;
 		this.cboMovementType.pValueMember = StringResources.aaa(1668280046);

@@ -30,7 +30,7 @@ internal static class Program
         Application.SetCompatibleTextRenderingDefault(false);
         // The splash is shown before the single-instance check, so a second instance also shows it
         // before warning.
-        SplashScreenManager.ShowForm(typeof(ProgressWaitForm));
+        SplashScreenManager.ShowForm(typeof(Cyrivex.WaitProgressForm));
 
         // Zero timeout: a second instance fails at once instead of waiting for the first to exit.
         if (_m.WaitOne(TimeSpan.Zero, true))

@@ -109,8 +109,8 @@ public sealed class RegistrationForm : System.Windows.Forms.Form
         var cn = new AppNeg.CNEmpresa(new AppNeg.AppSession());
         var en = cn.mpObtenerEmpresas();
         cboEmpresa.DataSource = en;
-        cboEmpresa.DisplayMember = "razonsocial";
-        cboEmpresa.ValueMember = "esquema";
+        cboEmpresa.DisplayMember = "NombreEmpresa";
+        cboEmpresa.ValueMember = "EmpresaID";
     }
     #region Windows Form Designer generated code
     /// <summary>

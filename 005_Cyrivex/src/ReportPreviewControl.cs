@@ -95,21 +95,21 @@ public sealed class ReportPreviewControl : XtraUserControl
         // leaves visibility unchanged.
         switch (enImprimirExportar)
         {
-            case CNEnumeraciones.enImprimirExportar.Imprimir:
+            case CNEnumeraciones.enImprimirExportar.enImprimir:
                 {
                     this.controlImpresora.Visible = true;
                     this.controlOutlook.Visible = false;
                     this.controlExportacion.Visible = false;
                     break;
                 }
-            case CNEnumeraciones.enImprimirExportar.Exportar:
+            case CNEnumeraciones.enImprimirExportar.enExportar:
                 {
                     this.controlImpresora.Visible = false;
                     this.controlOutlook.Visible = false;
                     this.controlExportacion.Visible = true;
                     break;
                 }
-            case CNEnumeraciones.enImprimirExportar.EnviarComprobanteFEOutlook:
+            case CNEnumeraciones.enImprimirExportar.enEnviarMail:
                 {
                     this.controlImpresora.Visible = false;
                     this.controlExportacion.Visible = false;

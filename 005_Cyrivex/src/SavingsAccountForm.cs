@@ -182,7 +182,7 @@ public sealed class SavingsAccountForm : XtraFormRibbonBase
     /// </summary>
     private void SearchPromoter()
     {
-        var searchForm = new PersonSearchForm(CNEnumeraciones.enTipoBusquedaPersona.eColaborador);
+        var searchForm = new PersonSearchForm(CNEnumeraciones.enTipoBusquedaPersona.enColaboradoresAll);
         if (searchForm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
         {
             var str = searchForm.SelectedEmployee.ApellidoPaterno + StringResources.aaa(1668257398) + searchForm.SelectedEmployee.ApellidoMaterno + StringResources.aaa(1668257398) + searchForm.SelectedEmployee.Nombres;
@@ -864,7 +864,7 @@ public sealed class SavingsAccountForm : XtraFormRibbonBase
         new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
         this.cboCurrency.Properties.NullText = "";
         this.cboCurrency.Properties.NullValuePrompt = StringResources.aaa(1668280009);
-        this.cboCurrency.pTabla = AppNeg.enTabla.eMonedaTipoCambio;
+        this.cboCurrency.pTabla = AppNeg.enTabla.TablaGenerica;
         this.cboCurrency.pValueMember = StringResources.aaa(1668280046);
         this.cboCurrency.Size = new System.Drawing.Size(182, 20);
         this.cboCurrency.TabIndex = 3;

@@ -153,7 +153,7 @@ partial class SavingsDetailControl
         this.slktTipoDoc.Properties.NullValuePrompt = StringResources.aaa(1668197114);
         this.slktTipoDoc.Properties.SearchMode = DevExpress.XtraEditors.Controls.SearchMode.OnlyInPopup;
         this.slktTipoDoc.pSeleccionarTodos = false;
-        this.slktTipoDoc.pTabla = AppNeg.enTabla.TipoDocumentoIdentidad;
+        this.slktTipoDoc.pTabla = AppNeg.enTabla.TipoDocPerNatural;
         this.slktTipoDoc.pTextoTodos = StringResources.aaa(1668265245);
         this.slktTipoDoc.pUbicarPrimerItem = true;
         this.slktTipoDoc.pValueMember = StringResources.aaa(1668264092);
@@ -259,7 +259,7 @@ partial class SavingsDetailControl
         this.slktTipoDoc2.Properties.NullValuePrompt = StringResources.aaa(1668197114);
         this.slktTipoDoc2.Properties.SearchMode = DevExpress.XtraEditors.Controls.SearchMode.OnlyInPopup;
         this.slktTipoDoc2.pSeleccionarTodos = false;
-        this.slktTipoDoc2.pTabla = AppNeg.enTabla.TipoDocumentoIdentidad;
+        this.slktTipoDoc2.pTabla = AppNeg.enTabla.TipoDocPerNatural;
         this.slktTipoDoc2.pTextoTodos = StringResources.aaa(1668265245);
         this.slktTipoDoc2.pUbicarPrimerItem = true;
         this.slktTipoDoc2.pValueMember = StringResources.aaa(1668264092);
@@ -331,7 +331,7 @@ partial class SavingsDetailControl
         this.slktTipoDoc3.Properties.NullValuePrompt = StringResources.aaa(1668197114);
         this.slktTipoDoc3.Properties.SearchMode = DevExpress.XtraEditors.Controls.SearchMode.OnlyInPopup;
         this.slktTipoDoc3.pSeleccionarTodos = false;
-        this.slktTipoDoc3.pTabla = AppNeg.enTabla.TipoDocumentoIdentidad;
+        this.slktTipoDoc3.pTabla = AppNeg.enTabla.TipoDocPerNatural;
         this.slktTipoDoc3.pTextoTodos = StringResources.aaa(1668265245);
         this.slktTipoDoc3.pUbicarPrimerItem = true;
         this.slktTipoDoc3.pValueMember = StringResources.aaa(1668264092);

@@ -53,15 +53,15 @@ public sealed partial class SavingsDetailControl : AppBase.XtraUserControlBase
 
         switch (enTipoPersonaLavadoActivos)
         {
-            case CNEnumeraciones.enTipoPersonaLavadoActivos.intDepositante:
+            case CNEnumeraciones.enTipoPersonaLavadoActivos.enPersonaFisica:
                 tipoDocumentoIdentidadID = Convert.ToInt16(slktTipoDoc.EditValue);
                 txtnumeroDoc = txtNumeroDoc.Text.Trim();
                 break;
-            case CNEnumeraciones.enTipoPersonaLavadoActivos.intDemandante:
+            case CNEnumeraciones.enTipoPersonaLavadoActivos.enPersonaANombre:
                 tipoDocumentoIdentidadID = Convert.ToInt16(slktTipoDoc2.EditValue);
                 txtnumeroDoc = txtNumeroDoc2.Text.Trim();
                 break;
-            case CNEnumeraciones.enTipoPersonaLavadoActivos.intResponsable:
+            case CNEnumeraciones.enTipoPersonaLavadoActivos.enPersonaAFavor:
                 tipoDocumentoIdentidadID = Convert.ToInt16(slktTipoDoc3.EditValue);
                 txtnumeroDoc = txtNumeroDoc3.Text.Trim();
                 break;
@@ -81,7 +81,7 @@ public sealed partial class SavingsDetailControl : AppBase.XtraUserControlBase
             // that found it. Only the remove button unlocks them.
             switch (enTipoPersonaLavadoActivos)
             {
-                case CNEnumeraciones.enTipoPersonaLavadoActivos.intDepositante:
+                case CNEnumeraciones.enTipoPersonaLavadoActivos.enPersonaFisica:
                     txtApePaterno.Tag = ((uspGetClientesAll_Result)v_lstPersona[0]).PersonaID;
                     txtApePaterno.EditValue = ((uspGetClientesAll_Result)v_lstPersona[0]).NombresCompletos;
                     txtNumeroDoc.Enabled = false;
@@ -89,7 +89,7 @@ public sealed partial class SavingsDetailControl : AppBase.XtraUserControlBase
                     btnBuscarNum.Enabled = false;
                     btnQuitarTabla.Enabled = true;
                     break;
-                case CNEnumeraciones.enTipoPersonaLavadoActivos.intDemandante:
+                case CNEnumeraciones.enTipoPersonaLavadoActivos.enPersonaANombre:
                     txtApePaterno2.Tag = ((uspGetClientesAll_Result)v_lstPersona[0]).PersonaID;
                     txtApePaterno2.EditValue = ((uspGetClientesAll_Result)v_lstPersona[0]).NombresCompletos;
                     slktTipoDoc2.Enabled = false;
@@ -98,7 +98,7 @@ public sealed partial class SavingsDetailControl : AppBase.XtraUserControlBase
                     btnQuitarTabla2.Enabled = true;
 
                     break;
-                case CNEnumeraciones.enTipoPersonaLavadoActivos.intResponsable:
+                case CNEnumeraciones.enTipoPersonaLavadoActivos.enPersonaAFavor:
                     txtApePaterno3.Tag = ((uspGetClientesAll_Result)v_lstPersona[0]).PersonaID;
                     txtApePaterno3.EditValue = ((uspGetClientesAll_Result)v_lstPersona[0]).NombresCompletos;
 
@@ -121,7 +121,7 @@ public sealed partial class SavingsDetailControl : AppBase.XtraUserControlBase
         // pre-filled with the same type and number.
         switch (enTipoPersonaLavadoActivos)
         {
-            case CNEnumeraciones.enTipoPersonaLavadoActivos.intDepositante:
+            case CNEnumeraciones.enTipoPersonaLavadoActivos.enPersonaFisica:
                 var frmRegistrarClientePersona = new CustomerEditForm(tipoDocumentoIdentidadID, txtnumeroDoc);
                 if (frmRegistrarClientePersona.ShowDialog() == DialogResult.OK)
                 {
@@ -134,7 +134,7 @@ public sealed partial class SavingsDetailControl : AppBase.XtraUserControlBase
                     btnQuitarTabla.Enabled = true;
                 }
                 break;
-            case CNEnumeraciones.enTipoPersonaLavadoActivos.intDemandante:
+            case CNEnumeraciones.enTipoPersonaLavadoActivos.enPersonaANombre:
                 var frmRegistrarClientePersona2 = new CustomerEditForm(tipoDocumentoIdentidadID, txtnumeroDoc);
                 if (frmRegistrarClientePersona2.ShowDialog() == DialogResult.OK)
                 {
@@ -144,7 +144,7 @@ public sealed partial class SavingsDetailControl : AppBase.XtraUserControlBase
                     btnQuitarTabla2.Enabled = true;
                 }
                 break;
-            case CNEnumeraciones.enTipoPersonaLavadoActivos.intResponsable:
+            case CNEnumeraciones.enTipoPersonaLavadoActivos.enPersonaAFavor:
                 var frmRegistrarClientePersona3 = new CustomerEditForm(tipoDocumentoIdentidadID, txtnumeroDoc);
                 if (frmRegistrarClientePersona3.ShowDialog() == DialogResult.OK)
                 {
@@ -160,17 +160,17 @@ public sealed partial class SavingsDetailControl : AppBase.XtraUserControlBase
 
     void btnBuscarNum_Click(object sender, EventArgs e)
     {
-        subTraerPersona(CNEnumeraciones.enTipoPersonaLavadoActivos.intDepositante);
+        subTraerPersona(CNEnumeraciones.enTipoPersonaLavadoActivos.enPersonaFisica);
     }
 
     void btnBuscarNum2_Click(object sender, EventArgs e)
     {
-        subTraerPersona(CNEnumeraciones.enTipoPersonaLavadoActivos.intDemandante);
+        subTraerPersona(CNEnumeraciones.enTipoPersonaLavadoActivos.enPersonaANombre);
     }
 
     void btnBuscarNum3_Click(object sender, EventArgs e)
     {
-        subTraerPersona(CNEnumeraciones.enTipoPersonaLavadoActivos.intResponsable);
+        subTraerPersona(CNEnumeraciones.enTipoPersonaLavadoActivos.enPersonaAFavor);
     }
 
     /// <summary>

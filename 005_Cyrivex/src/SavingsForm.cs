@@ -124,7 +124,7 @@ public sealed class SavingsForm : XtraFormRibbonBase
 
         // Only client.PersonaID changes between calls. The list is rebuilt on every load, so the
         // focused row goes back to the first row.
-        _Lista = _CNAhorro.mpObtenerAhorrosAll(0, null, CNEnumeraciones.enTipoFiltro.PorClienteAll, client.PersonaID, 0, string.Empty);
+        _Lista = _CNAhorro.mpObtenerAhorrosAll(0, null, CNEnumeraciones.enTipoFiltro.enPorCliente, client.PersonaID, 0, string.Empty);
 
         gridControl.DataSource = _Lista;
     }
@@ -212,7 +212,7 @@ public sealed class SavingsForm : XtraFormRibbonBase
 
     private void Search_ItemClick(object sender, ItemClickEventArgs e)
     {
-        PersonSearchForm _Persona = new PersonSearchForm(CNEnumeraciones.enTipoBusquedaPersona.Cliente);
+        PersonSearchForm _Persona = new PersonSearchForm(CNEnumeraciones.enTipoBusquedaPersona.enClientesAll);
 
         // On Cancel, the current client and grid stay as they were.
         if (_Persona.ShowDialog() == DialogResult.OK)

@@ -129,7 +129,7 @@ public sealed class SavingsForm2 : XtraFormRibbonBase
 
     private void btnBuscar_ItemClick(object sender, ItemClickEventArgs e)
     {
-        PersonSearchForm frmBuscar = new PersonSearchForm(CNEnumeraciones.enTipoBusquedaPersona.Socio);
+        PersonSearchForm frmBuscar = new PersonSearchForm(CNEnumeraciones.enTipoBusquedaPersona.enClientesAll);
         if ((frmBuscar.ShowDialog() == System.Windows.Forms.DialogResult.OK))
         {
             //Obtiene datos del cliente
@@ -139,7 +139,7 @@ public sealed class SavingsForm2 : XtraFormRibbonBase
 
             // The account picker opens only after a member is accepted. Cancelling it resets the
             // whole screen, including the member just chosen.
-            CreditSelectorControl ucBuscarCuenta = new CreditSelectorControl(((uspGetClientesAll_Result)frmBuscar.SelectedClient).PersonaID, CNEnumeraciones.enTipoCreditoAhorro.Ahorro);
+            CreditSelectorControl ucBuscarCuenta = new CreditSelectorControl(((uspGetClientesAll_Result)frmBuscar.SelectedClient).PersonaID, CNEnumeraciones.enTipoCreditoAhorro.enAhorro);
             if (System.Windows.Forms.DialogResult.OK == DialogLauncher.ShowUserControlFlyout(this, ucBuscarCuenta))
             {
                 //Guarda el id de la cuenta de ahorro seleccionada
@@ -233,7 +233,7 @@ public sealed class SavingsForm2 : XtraFormRibbonBase
         List<ENTGetAhorrosAll_Result> oClienteSeleccionado = new List<ENTGetAhorrosAll_Result>();
         // Reloads the account through the single-account filter. If nothing comes back, the click
         // does nothing and shows no message.
-        oClienteSeleccionado = oCNAhorro.mpObtenerAhorrosAll(intCredAhoID, null, CNEnumeraciones.enTipoFiltro.UnaCuenta, intPersonaID, 0, string.Empty);
+        oClienteSeleccionado = oCNAhorro.mpObtenerAhorrosAll(intCredAhoID, null, CNEnumeraciones.enTipoFiltro.enPorCliente, intPersonaID, 0, string.Empty);
 
         if (oClienteSeleccionado.Count > 0)
         {
@@ -292,7 +292,7 @@ public sealed class SavingsForm2 : XtraFormRibbonBase
                 AppResult appRes = oCNIngreso.mpGrabarIngresoAhorro(ucDepositarAhorro.CreatedIngreso);
                 ovrHandle.Close();
 
-                if (appRes.StatusCode == AppResult.enStatusCode.Success)
+                if (appRes.StatusCode == AppResult.enStatusCode.OK)
                 {
                     DevExpress.XtraEditors.XtraMessageBox.Show(StringResources.aaa(1668272513), StringResources.aaa(1668261132), MessageBoxButtons.OK, MessageBoxIcon.Information);
 
@@ -333,7 +333,7 @@ public sealed class SavingsForm2 : XtraFormRibbonBase
 
         //OBTENGO LOS MOVIENTOS DEL AHORRO
         List<ENTGetAhorrosAll_Result> oClienteSeleccionado = new List<ENTGetAhorrosAll_Result>();
-        oClienteSeleccionado = oCNAhorro.mpObtenerAhorrosAll(intCredAhoID, null, CNEnumeraciones.enTipoFiltro.UnaCuenta, intPersonaID, 0, string.Empty);
+        oClienteSeleccionado = oCNAhorro.mpObtenerAhorrosAll(intCredAhoID, null, CNEnumeraciones.enTipoFiltro.enPorCliente, intPersonaID, 0, string.Empty);
 
         if (oClienteSeleccionado.Count > 0)
         {
@@ -366,7 +366,7 @@ public sealed class SavingsForm2 : XtraFormRibbonBase
                 AppResult appRes = oCNEgreso.mpGrabarEgresoAhorro(ucRetirarAhorro.Withdrawal);
                 ovrHandle.Close();
 
-                if (appRes.StatusCode == AppResult.enStatusCode.Success)
+                if (appRes.StatusCode == AppResult.enStatusCode.OK)
                 {
                     DevExpress.XtraEditors.XtraMessageBox.Show(StringResources.aaa(1668272569), StringResources.aaa(1668261132), MessageBoxButtons.OK, MessageBoxIcon.Information);
 

@@ -116,7 +116,7 @@ public sealed class SolicitudRendicionView : XtraUserControlBase
 
         // The taxable base is worked out again from the stored total and flag, not read from the
         // subtotal field.
-        rendicion.BaseImponible = new decimal?(cNFunciones.mpDevolverTotalSubtotalIgvDcto(CNEnumeraciones.enTotalBaseImponibleIgvDcto.eBaseImponible, Convert.ToDecimal(rendicion.Importe), Convert.ToBoolean(rendicion.IncluyeIgv)));
+        rendicion.BaseImponible = new decimal?(cNFunciones.mpDevolverTotalSubtotalIgvDcto(CNEnumeraciones.enTotalBaseImponibleIgvDcto.enBaseImponible, Convert.ToDecimal(rendicion.Importe), Convert.ToBoolean(rendicion.IncluyeIgv)));
 
         CNSolicitudRendicion cNSolicitudRendicion = new CNSolicitudRendicion(WinAppSession.pAppSession);
 
@@ -167,7 +167,7 @@ public sealed class SolicitudRendicionView : XtraUserControlBase
 
     private void OnProveedorButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
     {
-        PersonSearchForm personSearchForm = new PersonSearchForm(CNEnumeraciones.enTipoBusquedaPersona.eTodosPersona);
+        PersonSearchForm personSearchForm = new PersonSearchForm(CNEnumeraciones.enTipoBusquedaPersona.enPersonasAll);
 
         if (personSearchForm.ShowDialog() == DialogResult.OK)
         {
@@ -229,7 +229,7 @@ public sealed class SolicitudRendicionView : XtraUserControlBase
 
             if (incluyeIgv)
             {
-                subtotal = cNFunciones.mpDevolverTotalSubtotalIgvDcto(CNEnumeraciones.enTotalBaseImponibleIgvDcto.eBaseImponible, importe, true);
+                subtotal = cNFunciones.mpDevolverTotalSubtotalIgvDcto(CNEnumeraciones.enTotalBaseImponibleIgvDcto.enBaseImponible, importe, true);
             }
             else
             {
@@ -238,11 +238,11 @@ public sealed class SolicitudRendicionView : XtraUserControlBase
 
             if (incluyeIgv)
             {
-                igv = cNFunciones.mpDevolverTotalSubtotalIgvDcto(CNEnumeraciones.enTotalBaseImponibleIgvDcto.eMonto, importe, true);
+                igv = cNFunciones.mpDevolverTotalSubtotalIgvDcto(CNEnumeraciones.enTotalBaseImponibleIgvDcto.enIgv, importe, true);
             }
             else
             {
-                igv = cNFunciones.mpDevolverTotalSubtotalIgvDcto(CNEnumeraciones.enTotalBaseImponibleIgvDcto.eMonto, importe, false);
+                igv = cNFunciones.mpDevolverTotalSubtotalIgvDcto(CNEnumeraciones.enTotalBaseImponibleIgvDcto.enIgv, importe, false);
             }
 
             // For type 1 the total is rebuilt as base plus tax rather than kept as quantity ×

@@ -139,7 +139,7 @@ public sealed class CreditPlanForm : XtraFormRibbonBase
     /// </summary>
     private void mpSeleccionarCliente(object sender, ItemClickEventArgs e)
     {
-        PersonSearchForm _modal = new PersonSearchForm(CNEnumeraciones.enTipoBusquedaPersona.ClienteXCreditoAprobar);
+        PersonSearchForm _modal = new PersonSearchForm(CNEnumeraciones.enTipoBusquedaPersona.enClientesAll);
         if (_modal.ShowDialog() == DialogResult.OK)
         {
             _cliente = _modal.SelectedClient;

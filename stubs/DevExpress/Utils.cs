@@ -1,9 +1,11 @@
-// Stands in for DevExpress Utils and Data: shared enums, PointFloat and the field reader that editors and reports use.
+// Stands in for DevExpress Utils and Data: shared enums, appearance and image settings, PointFloat and the field reader that editors and reports use.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
+using System.Drawing;
+using System.Drawing.Drawing2D;
 using System.Globalization;
 using System.Windows.Forms;
 
@@ -21,6 +23,134 @@ namespace DevExpress.Utils
         public float X { get; set; }
         public float Y { get; set; }
     }
+
+    public enum VertAlignment { Default, Top, Center, Bottom }
+
+    public enum WordWrap { Default, Wrap, NoWrap }
+
+    public enum Trimming { Default, None, Character, Word, EllipsisCharacter, EllipsisWord, EllipsisPath }
+
+    public enum ToolTipAnchor { Default, Object, Cursor }
+
+    public enum Locations { Default, Left, Top, Right, Bottom }
+
+    public enum GroupStyle { Default, Inherited, Light, Title, Card }
+
+    public struct KeyShortcut
+    {
+        public KeyShortcut(Keys key) { Key = key; }
+        public Keys Key { get; }
+    }
+
+    // Appearance settings are held, not drawn, except where a control copies them onto itself.
+    public class TextOptions
+    {
+        public HorzAlignment HAlignment { get; set; }
+        public VertAlignment VAlignment { get; set; }
+        public WordWrap WordWrap { get; set; }
+        public Trimming Trimming { get; set; }
+    }
+
+    public class AppearanceOptions
+    {
+        public bool UseFont { get; set; }
+        public bool UseForeColor { get; set; }
+        public bool UseBackColor { get; set; }
+        public bool UseTextOptions { get; set; }
+        public bool UseImage { get; set; }
+    }
+
+    public class AppearanceObject
+    {
+        public Font Font { get; set; }
+        public Color ForeColor { get; set; }
+        public Color BackColor { get; set; }
+        public LinearGradientMode GradientMode { get; set; }
+        public Image Image { get; set; }
+        public AppearanceOptions Options { get; } = new AppearanceOptions();
+        public TextOptions TextOptions { get; } = new TextOptions();
+    }
+
+    public class SerializableAppearanceObject : AppearanceObject { }
+
+    public class ImageUri
+    {
+        public string Uri { get; set; }
+    }
+
+    public class ImageOptions
+    {
+        public Image Image { get; set; }
+        public Svg.SvgImage SvgImage { get; set; }
+        public Size SvgImageSize { get; set; }
+        public ImageUri ImageUri { get; } = new ImageUri();
+        public object Images { get; set; }
+    }
+
+    // The images of an ImageCollection, each with an optional key name.
+    public class ImageCollectionImages : List<Image>
+    {
+        readonly List<string> keys = new List<string>();
+
+        public void SetKeyName(int index, string name)
+        {
+            while (keys.Count <= index) keys.Add("");
+            keys[index] = name;
+        }
+    }
+
+    // The serialized images of a collection, as the resources give them.
+    [Serializable]
+    public class ImageCollectionStreamer
+    {
+        public List<Image> Images { get; } = new List<Image>();
+    }
+
+    public class ImageCollection : Component, ISupportInitialize
+    {
+        public ImageCollection() { }
+
+        public ImageCollection(IContainer container) { container?.Add(this); }
+
+        public ImageCollectionImages Images { get; } = new ImageCollectionImages();
+
+        public ImageCollectionStreamer ImageStream
+        {
+            get { var streamer = new ImageCollectionStreamer(); streamer.Images.AddRange(Images); return streamer; }
+            set { Images.Clear(); if (value != null) Images.AddRange(value.Images); }
+        }
+
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    public class ToolTipItem
+    {
+        public string Text { get; set; }
+    }
+
+    public class ToolTipTitleItem : ToolTipItem { }
+
+    public class SuperToolTip
+    {
+        public List<ToolTipItem> Items { get; } = new List<ToolTipItem>();
+    }
+}
+
+namespace DevExpress.Utils.Svg
+{
+    // Vector art from the resources; with no art shipped, the designer's casts read null.
+    public class SvgImage { }
+}
+
+namespace DevExpress.Utils.Behaviors
+{
+    public class BehaviorManager : Component
+    {
+        public BehaviorManager() { }
+
+        public BehaviorManager(IContainer container) { container?.Add(this); }
+    }
 }
 
 namespace DevExpress.Utils.Drawing
@@ -31,6 +161,8 @@ namespace DevExpress.Utils.Drawing
 namespace DevExpress.Data
 {
     public enum ColumnSortOrder { None, Ascending, Descending }
+
+    public enum SummaryItemType { Sum, Min, Max, Count, Average, Custom, None }
 
     // Reads rows and named fields from any data source (lists, DataTables, objects).
     internal static class DataFields
@@ -75,3 +207,18 @@ namespace DevExpress.Data
         }
     }
 }
+
+namespace DevExpress.Data.Mask
+{
+    public class NumericMaskManager { }
+}
+
+// Namespaces that the forms open with using directives but take no type from.
+namespace DevExpress.Data.Filtering { static class UsedByUsingsOnly { } }
+namespace DevExpress.Data.Linq { static class UsedByUsingsOnly { } }
+namespace DevExpress.Utils.Base { static class UsedByUsingsOnly { } }
+namespace DevExpress.Utils.Controls { static class UsedByUsingsOnly { } }
+namespace DevExpress.XtraEditors.ButtonPanel { static class UsedByUsingsOnly { } }
+namespace DevExpress.XtraEditors.DXErrorProvider { static class UsedByUsingsOnly { } }
+namespace DevExpress.XtraEditors.Filtering { static class UsedByUsingsOnly { } }
+namespace DevExpress.XtraLayout.Filtering { static class UsedByUsingsOnly { } }

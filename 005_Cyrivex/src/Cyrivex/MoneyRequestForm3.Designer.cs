@@ -503,7 +503,7 @@ namespace Cyrivex
             this.bbse_varBalancearEn.Properties.NullValuePrompt = StringResources.aaa(1668250146);
             this.bbse_varBalancearEn.Properties.NullValuePromptShowForEmptyValue = true;
             this.bbse_varBalancearEn.Properties.ShowNullValuePromptWhenFocused = true;
-            this.bbse_varBalancearEn.pTabla = AppNeg.enTabla.Monedas;
+            this.bbse_varBalancearEn.pTabla = AppNeg.enTabla.Moneda;
             this.bbse_varBalancearEn.pValueMember = StringResources.aaa(1668253421);
             this.bbse_varBalancearEn.Size = new System.Drawing.Size(197, 20);
             this.bbse_varBalancearEn.StyleController = this.lc_Filtros;

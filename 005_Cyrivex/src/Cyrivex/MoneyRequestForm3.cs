@@ -107,7 +107,7 @@ namespace Cyrivex
             switch (rgp_CriterioFiltro.SelectedIndex)
             {
                 case 0:
-                    mpv_TipoFiltro = CNEnumeraciones.enTipoFiltro.Todos;
+                    mpv_TipoFiltro = CNEnumeraciones.enTipoFiltro.enRegistrosTodos;
                     break;
                 case 1:
                     mpv_TipoFiltro = CNEnumeraciones.enTipoFiltro.Pendientes;

@@ -228,7 +228,7 @@ namespace Presentation
             this.cboTipoGarantia.Properties.NullText = "";
             this.cboTipoGarantia.Properties.NullValuePrompt = StringResources.aaa(1668268510);
             this.cboTipoGarantia.pSeleccionarTodos = false;
-            this.cboTipoGarantia.pTabla = AppNeg.enTabla.Catalogo;
+            this.cboTipoGarantia.pTabla = AppNeg.enTabla.TablaGenerica;
             this.cboTipoGarantia.pTextoTodos = StringResources.aaa(1668265245);
             this.cboTipoGarantia.pUbicarPrimerItem = true;
             this.cboTipoGarantia.pValueMember = StringResources.aaa(1668280046);
@@ -249,7 +249,7 @@ namespace Presentation
             this.cboMoneda.Properties.NullText = "";
             this.cboMoneda.Properties.NullValuePrompt = StringResources.aaa(1668280009);
             this.cboMoneda.pSeleccionarTodos = false;
-            this.cboMoneda.pTabla = AppNeg.enTabla.Catalogo;
+            this.cboMoneda.pTabla = AppNeg.enTabla.TablaGenerica;
             this.cboMoneda.pTextoTodos = StringResources.aaa(1668265245);
             this.cboMoneda.pUbicarPrimerItem = true;
             this.cboMoneda.pValueMember = StringResources.aaa(1668280046);

@@ -202,7 +202,7 @@ namespace Cyrivex.Rpt.Solicitudes
             cboTipo.Properties.NullText = string.Empty;
             cboTipo.Properties.NullValuePrompt = StringResources.aaa(1668268510);
             cboTipo.pSeleccionarTodos = false;
-            cboTipo.pTabla = enTabla.TablaGeneral;
+            cboTipo.pTabla = enTabla.TablaGenerica;
             cboTipo.pTextoTodos = StringResources.aaa(1668265245);
             cboTipo.pUbicarPrimerItem = true;
             cboTipo.pValueMember = StringResources.aaa(1668280046);
@@ -223,7 +223,7 @@ namespace Cyrivex.Rpt.Solicitudes
             cboDetalle.Properties.NullText = string.Empty;
             cboDetalle.Properties.NullValuePrompt = StringResources.aaa(1668280009);
             cboDetalle.pSeleccionarTodos = false;
-            cboDetalle.pTabla = enTabla.TablaGeneral;
+            cboDetalle.pTabla = enTabla.TablaGenerica;
             cboDetalle.pTextoTodos = StringResources.aaa(1668265245);
             cboDetalle.pUbicarPrimerItem = true;
             cboDetalle.pValueMember = StringResources.aaa(1668280046);

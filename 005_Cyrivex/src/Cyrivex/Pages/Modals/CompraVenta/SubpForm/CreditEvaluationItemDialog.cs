@@ -18,6 +18,15 @@ namespace Cyrivex.Pages.Modals.CompraVenta.SubpForm
             InitializeComponent();
             _lksolicitudtipoeval = rlksolicitudtipoeval;
         }
+        /// <summary>
+        /// Opened from an amount cell: the currency of that cell (1 soles, else dollars) and its
+        /// amount are preset.
+        /// </summary>
+        public CreditEvaluationItemDialog(ENTGetSolicitudCreditoTipoEvalAll_Result rlksolicitudtipoeval, byte tipoMoneda) : this(rlksolicitudtipoeval)
+        {
+            appComboEdit1.EditValue = tipoMoneda;
+            textEdit2.EditValue = tipoMoneda == 1 ? rlksolicitudtipoeval.MontoSoles : rlksolicitudtipoeval.MontoDolares;
+        }
         void btnOk_Click(object sender, EventArgs e)
         {
             CNSolicitudCreditoEvaluacion oBll = new CNSolicitudCreditoEvaluacion(WinAppSession.pAppSession);
@@ -34,7 +43,7 @@ namespace Cyrivex.Pages.Modals.CompraVenta.SubpForm
             entidad.Monto = System.Convert.ToDecimal(this.textEdit2.EditValue);
             entidad.Descripcion = System.Convert.ToString(this.textEdit1.EditValue).Trim();
             var result = oBll.mlGrabarItemBalance(entidad);
-            if (result.StatusCode == AppResult.enStatusCode.Sucess)
+            if (result.StatusCode == AppResult.enStatusCode.OK)
             {
                 // Assumes this control is hosted directly in a flyout dialog; any other parent
                 // makes the cast null and the next line throws.
