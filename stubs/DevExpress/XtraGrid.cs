@@ -229,7 +229,6 @@ namespace DevExpress.XtraGrid
                 if (Table.CurrentCell is DataGridViewCheckBoxCell && Table.IsCurrentCellDirty) Table.CommitEdit(DataGridViewDataErrorContexts.Commit);
             };
             Table.RowValidating += (s, e) => View?.InEvent(() => View.RowValidating(e));
-            Table.UserAddedRow += (s, e) => View?.InEvent(() => View.UserAddedRow(e));
             Table.CellBeginEdit += (s, e) => View?.CellBeginEdit(e);
             Table.CellClick += (s, e) => View?.CellClick(e);
             Table.ColumnHeaderMouseClick += (s, e) => View?.HeaderClick(e);
@@ -866,7 +865,20 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal void CellValuePushed(DataGridViewCellValueEventArgs e)
         {
-            if (e.RowIndex >= Rows.Count || e.ColumnIndex >= shown.Count) return;
+            if (e.ColumnIndex >= shown.Count) return;
+            // A value typed in the new-item row adds an item to the data source.
+            if (e.RowIndex == Rows.Count && Table.AllowUserToAddRows)
+            {
+                Writing = true;
+                object item;
+                try { item = NewItem(GridControl.DataSource, true); }
+                finally { Writing = false; }
+                if (item == null) return;
+                Rows.Add(item);
+                Focus(Rows.Count - 1, false);
+                InitNewRow?.Invoke(this, new InitNewRowEventArgs());
+            }
+            if (e.RowIndex >= Rows.Count) return;
             Write(e.RowIndex, shown[e.ColumnIndex], e.Value);
             CellData.ValueEdited(GridControl, CellEdit(e.RowIndex, shown[e.ColumnIndex]), e.Value);
         }
@@ -931,18 +943,6 @@ namespace DevExpress.XtraGrid.Views.Base
         internal void RowValidating(DataGridViewCellCancelEventArgs e)
         {
             if (!populating && modified && e.RowIndex < Rows.Count && !Validate(e.RowIndex)) e.Cancel = true;
-        }
-
-        internal void UserAddedRow(DataGridViewRowEventArgs e)
-        {
-            Writing = true;
-            object item;
-            try { item = NewItem(GridControl.DataSource, true); }
-            finally { Writing = false; }
-            if (item == null) return;
-            Rows.Add(item);
-            modified = true;
-            InitNewRow?.Invoke(this, new InitNewRowEventArgs());
         }
 
         internal void HeaderClick(DataGridViewCellMouseEventArgs e)

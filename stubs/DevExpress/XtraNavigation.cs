@@ -77,9 +77,12 @@ namespace DevExpress.XtraBars.Navigation
         }
     }
 
-    public class TabPane : TabControl, INavigationBarClient
+    public class TabPane : TabControl, INavigationBarClient, ISupportInitialize
     {
         public TabPane() { Pages = new NavigationPageCollection(this); }
+
+        public void BeginInit() { }
+        public void EndInit() { }
 
         public NavigationPageCollection Pages { get; }
         public NavigationPageProperties PageProperties { get; } = new NavigationPageProperties();
@@ -127,8 +130,11 @@ namespace DevExpress.XtraBars.Navigation
     }
 
     // A button per entry of its client (a NavBarControl, TabPane or NavigationPane).
-    public class OfficeNavigationBar : ToolStrip
+    public class OfficeNavigationBar : ToolStrip, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
+
         INavigationBarClient client;
 
         public OfficeNavigationBar()
@@ -315,8 +321,11 @@ namespace DevExpress.XtraNavBar
 namespace DevExpress.XtraTabbedMdi
 {
     // Shows the MDI children of its parent one at a time, filling the parent (as tabbed pages do).
-    public class XtraTabbedMdiManager : Component
+    public class XtraTabbedMdiManager : Component, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
+
         Form mdiParent;
 
         public XtraTabbedMdiManager() { }

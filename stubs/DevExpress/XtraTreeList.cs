@@ -114,10 +114,9 @@ namespace DevExpress.XtraTreeList
             table.CellFormatting += (s, e) =>
             {
                 if (e.RowIndex < 0 || e.RowIndex >= visible.Count || e.ColumnIndex >= shown.Count) return;
-                TreeListColumn column = shown[e.ColumnIndex];
-                if (table.Columns[e.ColumnIndex] is DataGridViewTextBoxColumn || table.Columns[e.ColumnIndex] is DataGridViewButtonColumn)
+                if (table.Columns[e.ColumnIndex] is DataGridViewTextBoxColumn)
                 {
-                    e.Value = CellData.Text(e.Value, null, CellEdit(visible[e.RowIndex], column));
+                    e.Value = CellData.Format(e.Value, null);
                     e.FormattingApplied = true;
                 }
                 if (e.ColumnIndex == 0) e.CellStyle.Padding = new Padding((visible[e.RowIndex].Level + 1) * Indent, 0, 0, 0);

@@ -26,7 +26,7 @@ namespace DevExpress.XtraVerticalGrid
             table.ReadOnly = true;
             table.ColumnHeadersVisible = false;
             table.RowHeadersVisible = false;
-            table.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+            table.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
             Controls.Add(table);
             Rows = new VGridRows(this);
         }
