@@ -3,8 +3,11 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
 using System.Linq;
+using System.Windows.Forms;
+using AppBase;
 using AppDat;
 using AppNeg;
+using DevExpress.XtraEditors;
 using Xunit;
 
 // The business classes keep the session catalogues in static lists that these tests and others set.
@@ -39,13 +42,59 @@ namespace Tests
             return sesion;
         }
 
+        static bool Ingresa(LoginForm login, string password)
+        {
+            ((TextEdit)login.Controls.Find("txtUsuario", true)[0]).EditValue = Usuario;
+            ((TextEdit)login.Controls.Find("txtPassword", true)[0]).EditValue = password;
+            // A refused login shows a message box; the timer closes it as a user would.
+            var cierre = new Timer { Interval = 300 };
+            cierre.Tick += (o, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) if (f != login) f.Close(); };
+            cierre.Start();
+            ((SimpleButton)login.Controls.Find("btnIngresar", true)[0]).PerformClick();
+            cierre.Stop();
+            return login.DialogResult == DialogResult.OK;
+        }
+
         [Fact]
-        public void TheSeededUserLogsInAndAWrongPasswordIsRefused()
+        public void TheLoginFormOpensTheSessionOnlyForTheRightPassword()
+        {
+            Sesion();
+            WinAppSession.pAppSession = null;
+            using (var login = new LoginForm("SIF"))
+            {
+                login.Show();
+                Assert.False(Ingresa(login, "otra"));
+                Assert.True(login.Visible);
+                Assert.Null(WinAppSession.pAppSession);
+
+                Assert.True(Ingresa(login, Password));
+                AppSession sesion = WinAppSession.pAppSession;
+                Assert.Equal("01", sesion.CodEmpresa);
+                Assert.Equal(1, sesion.UsuarioID);
+                Assert.Equal("ADMINISTRADOR SISTEMA USUARIO", sesion.NombresCompletosUsuario);
+                Assert.Equal(1, sesion.CajaID);
+                Assert.Equal(1, sesion.SucursalID);
+                Assert.Equal(sesion.FechaServer.Date, sesion.FechaProceso);
+            }
+        }
+
+        [Fact]
+        public void AppComboEditListsASeededCatalogueAndHandsBackTheChosenValue()
         {
             AppSession sesion = Ingresar();
-            Assert.Equal(1, sesion.UsuarioID);
-            Assert.Equal("ADMINISTRADOR SISTEMA USUARIO", sesion.NombresCompletosUsuario);
-            Assert.Null(Ingresar("otra"));
+            new CNSistema(sesion).InicializarSistema(sesion);
+            WinAppSession.pAppSession = sesion;
+            using (var form = new Form())
+            {
+                var combo = new AppComboEdit { pTabla = enTabla.Sexo };
+                form.Controls.Add(combo);
+                form.Show();
+
+                var filas = ((DataTable)combo.Properties.DataSource).Rows.Cast<DataRow>();
+                Assert.Equal(new[] { "MASCULINO", "FEMENINO" }, filas.Select(r => r["_Descripcion"]));
+                combo.ItemIndex = 1;
+                Assert.Equal(filas.ElementAt(1)["_Codigo"], combo.EditValue);
+            }
         }
 
         [Fact]
@@ -75,8 +124,6 @@ namespace Tests
             new CNSistema(sesion).InicializarSistema(sesion);
             var tablas = new CNTablaGenerica(sesion);
 
-            Assert.Equal(new[] { "MASCULINO", "FEMENINO" }, tablas.mpLlenarTabla(enTabla.Sexo).Rows.Cast<DataRow>().Select(r => r["_Descripcion"]));
-            Assert.Equal("_Codigo", tablas.pCampoAGuardar);
             Assert.Equal("ADMINISTRADOR", tablas.mpLlenarTabla(enTabla.Roles).Rows[0]["_Descripcion"]);
             Assert.Equal("1", tablas.mpLlenarTabla(enTabla.Sucursal).Rows[0]["_Codigo"]);
             Assert.Equal(4, tablas.mpLlenarTabla(enTabla.TablaGenerica, ConstTG.Tg000004.identificador).Rows.Count);
