@@ -1,23 +1,15 @@
-using DevExpress.XtraReports.UI;
 using AppNeg;
 
 namespace AppRep
 {
     /// <summary>
-    /// Cuentas de ahorro de un cliente: código, producto, moneda y tasa.
+    /// Ahorros de un cliente: las mismas columnas que sus créditos, con su propio título.
     /// </summary>
-    public partial class rptAhorrosCliente : DevExpress.XtraReports.UI.XtraReport
+    public class rptAhorrosCliente : rptCreditosCliente
     {
-        public rptAhorrosCliente()
+        public rptAhorrosCliente(AppSession appSession) : base(appSession)
         {
-            InitializeComponent();
-        }
-
-        public rptAhorrosCliente(AppSession appSession)
-        {
-            InitializeComponent();
-            // The logo is read from the session once, when the report is built.
-            this.picImagen.Image = appSession.LogoEmpresa;
+            lblTitulo.Text = "Ahorros del Cliente";
         }
     }
 }

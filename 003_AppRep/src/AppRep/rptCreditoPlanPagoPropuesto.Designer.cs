@@ -11,7 +11,7 @@ namespace AppRep
         private GroupHeaderBand groupHeaderBand1;
         private DetailBand detailBand1;
         private XRPictureBox picImagen;
-        private XRLabel lblTitulo;
+        protected XRLabel lblTitulo;
         private XRLine lin1;
         private XRLabel lblNroCuotaDetalleCaption;
         private XRLabel lblNroCuotaDetalle;

@@ -1,23 +1,15 @@
-using DevExpress.XtraReports.UI;
 using AppNeg;
 
 namespace AppRep
 {
     /// <summary>
-    /// Plan de pagos de una simulación de crédito: una fila por cuota.
+    /// Plan de pagos de una simulación de crédito: el plan propuesto con su propio título.
     /// </summary>
-    public partial class rptCreditoPlanPagoSimulador : DevExpress.XtraReports.UI.XtraReport
+    public class rptCreditoPlanPagoSimulador : rptCreditoPlanPagoPropuesto
     {
-        public rptCreditoPlanPagoSimulador()
+        public rptCreditoPlanPagoSimulador(AppSession appSession) : base(appSession)
         {
-            InitializeComponent();
-        }
-
-        public rptCreditoPlanPagoSimulador(AppSession appSession)
-        {
-            InitializeComponent();
-            // The logo is read from the session once, when the report is built.
-            this.picImagen.Image = appSession.LogoEmpresa;
+            lblTitulo.Text = "Simulación de Plan de Pagos";
         }
     }
 }
