@@ -59,7 +59,7 @@ namespace AppBase
             panelControl2Base.Dock = DockStyle.Left;
             btOk.Text = "OK";
             btClose.Text = "CERRAR";
-            btClose.Click += (s, e) => mpCancelar();
+            btClose.Click += (s, e) => mpCerrar(DialogResult.Cancel);
             Controls.AddRange(new Control[] { lblTitulo, lblSubtituloBase, btOk, btClose, panelControl2Base, separatorControl1Base, separatorControl2Base });
         }
 
@@ -76,12 +76,15 @@ namespace AppBase
             mvLoad();
         }
 
-        private void mpCancelar()
+        /// <summary>
+        /// Closes the flyout or form that holds the panel with the result given.
+        /// </summary>
+        protected void mpCerrar(DialogResult resultado)
         {
             Form f = FindForm();
             if (f == null)
                 return;
-            f.DialogResult = DialogResult.Cancel;
+            f.DialogResult = resultado;
             f.Close();
         }
     }

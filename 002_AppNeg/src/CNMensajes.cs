@@ -10,6 +10,6 @@ namespace AppNeg
 
     public static class CNMensajeServidor
     {
-        public const string RegGrabado = "Registro grabado";
+        public const string RegGrabado = EnConstantesdeValidacion.registroGrabado;
     }
 }

@@ -64,7 +64,7 @@ namespace AppNeg
 
     public static class Error
     {
-        public const string PDOp001 = "Operación grabada";
+        public const string PDOp001 = CNResMensaje.ConfirmarOperacion_Grabar;
     }
 
     /// <summary>

@@ -37,9 +37,7 @@ public sealed class CostCenterControl : AppBase.XtraUserControlBase
             XtraMessageBox.Show("Ingrese la descripción", "Cyrivex", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             return;
         }
-        Form f = FindForm();
-        f.DialogResult = DialogResult.OK;
-        f.Close();
+        mpCerrar(DialogResult.OK);
     }
 
     private void InitializeComponent()

@@ -39,9 +39,7 @@ public sealed partial class CreditRequestPicker : XtraUserControlBase
         SelectedRequest = gvSolicitudes.GetFocusedRow() as ENTGetSolicitudCreditoAll_Result;
         if (SelectedRequest == null)
             return;
-        Form f = FindForm();
-        f.DialogResult = DialogResult.OK;
-        f.Close();
+        mpCerrar(DialogResult.OK);
     }
 
     private void gvSolicitudes_DoubleClick(object sender, EventArgs e)

@@ -32,9 +32,7 @@ public sealed class ProcessDateDialog : XtraUserControlBase
             return;
         }
         ProcessDate = deFecha.DateTime.Date;
-        Form f = FindForm();
-        f.DialogResult = DialogResult.OK;
-        f.Close();
+        mpCerrar(DialogResult.OK);
     }
 
     private void InitializeComponent()

@@ -58,8 +58,6 @@ public sealed partial class SavingsDepositPanel : XtraUserControlBase
         ingreso.Vuelto = mpVuelto();
         CreatedIngreso = ingreso;
 
-        Form f = FindForm();
-        f.DialogResult = DialogResult.OK;
-        f.Close();
+        mpCerrar(DialogResult.OK);
     }
 }
