@@ -21,37 +21,18 @@ namespace Tests
     /// </summary>
     public class DatabaseTests
     {
-        const string Usuario = "1", Password = "admin";
+        const string Usuario = TestDb.Usuario, Password = TestDb.Password;
 
-        static AppSession Sesion()
-        {
-            // The running program loads the company list through BDGENEntities(), whose connection is
-            // named by a hidden string (c.al) that cannot be decoded, so the list gets the test company.
-            var s = ConfigurationManager.AppSettings;
-            CNEmpresa.pEmpresa = new List<EmpresaVELVENO>
-            {
-                new EmpresaVELVENO { EmpresaID = "01", Codigo = "SIF", NomSer = s["DbServer"], NomBd = s["DbName"], NomUser = s["DbUser"], PassBd = s["DbPassword"] }
-            };
-            return new AppSession { CodEmpresa = "01" };
-        }
+        static AppSession Sesion() => TestDb.Empresa();
 
-        static AppSession Ingresar(string password = Password)
-        {
-            AppSession sesion = new CNPersona(Sesion()).mpVerificarPersona(Usuario, password);
-            if (sesion != null) sesion.CodEmpresa = "01";
-            return sesion;
-        }
+        static AppSession Ingresar(string password = Password) => TestDb.Ingresar(password);
 
         static bool Ingresa(LoginForm login, string password)
         {
             ((TextEdit)login.Controls.Find("txtUsuario", true)[0]).EditValue = Usuario;
             ((TextEdit)login.Controls.Find("txtPassword", true)[0]).EditValue = password;
-            // A refused login shows a message box; the timer closes it as a user would.
-            var cierre = new Timer { Interval = 300 };
-            cierre.Tick += (o, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) if (f != login) f.Close(); };
-            cierre.Start();
-            ((SimpleButton)login.Controls.Find("btnIngresar", true)[0]).PerformClick();
-            cierre.Stop();
+            // A refused login shows a message box, closed as a user would.
+            TestDb.Respondiendo(() => ((SimpleButton)login.Controls.Find("btnIngresar", true)[0]).PerformClick());
             return login.DialogResult == DialogResult.OK;
         }
 

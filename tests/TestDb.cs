@@ -1,0 +1,70 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Linq;
+using System.Windows.Forms;
+using AppBase;
+using AppDat;
+using AppNeg;
+using MySqlConnector;
+
+namespace Tests
+{
+    /// <summary>The seeded company's session and the stored rows that the job tests read back.</summary>
+    static class TestDb
+    {
+        public const string Usuario = "1", Password = "admin";
+
+        public static AppSession Empresa()
+        {
+            // The running program loads the company list through BDGENEntities(), whose connection is
+            // named by a hidden string (c.al) that cannot be decoded, so the list gets the test company.
+            var s = ConfigurationManager.AppSettings;
+            CNEmpresa.pEmpresa = new List<EmpresaVELVENO>
+            {
+                new EmpresaVELVENO { EmpresaID = "01", Codigo = "SIF", NomSer = s["DbServer"], NomBd = s["DbName"], NomUser = s["DbUser"], PassBd = s["DbPassword"] }
+            };
+            return new AppSession { CodEmpresa = "01" };
+        }
+
+        public static AppSession Ingresar(string password = Password)
+        {
+            AppSession sesion = new CNPersona(Empresa()).mpVerificarPersona(Usuario, password);
+            if (sesion != null) sesion.CodEmpresa = "01";
+            return sesion;
+        }
+
+        /// <summary>The session as the login leaves it for the main window: catalogues loaded.</summary>
+        public static AppSession Sesion()
+        {
+            AppSession sesion = Ingresar();
+            new CNSistema(sesion).InicializarSistema(sesion);
+            WinAppSession.pAppSession = sesion;
+            return sesion;
+        }
+
+        /// <summary>The first column of the first row of a query whose values are @p0, @p1, …</summary>
+        public static object Scalar(string sql, params object[] valores)
+        {
+            var s = ConfigurationManager.AppSettings;
+            using (var cn = new MySqlConnection($"Server={s["DbServer"]};Database={s["DbName"]};User ID={s["DbUser"]};Password={s["DbPassword"]}"))
+            using (var cmd = new MySqlCommand(sql, cn))
+            {
+                for (int i = 0; i < valores.Length; i++) cmd.Parameters.AddWithValue("@p" + i, valores[i]);
+                cn.Open();
+                object valor = cmd.ExecuteScalar();
+                return valor == DBNull.Value ? null : valor;
+            }
+        }
+
+        /// <summary>Runs a step that may open message boxes or dialogs; each window that it opens is closed as a user would.</summary>
+        public static void Respondiendo(Action paso)
+        {
+            var antes = Application.OpenForms.Cast<Form>().ToList();
+            var cierre = new Timer { Interval = 300 };
+            cierre.Tick += (o, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) if (!antes.Contains(f)) f.Close(); };
+            cierre.Start();
+            try { paso(); } finally { cierre.Stop(); }
+        }
+    }
+}
