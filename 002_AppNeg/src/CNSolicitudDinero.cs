@@ -69,6 +69,17 @@ namespace AppNeg
                     // stored procedure receives that value rather than a null for "all records".
                     _SolDin = mpGetSolicitudesDineroAll(null, null, _PersonaID, _EstadoID).ToList();
                     break;
+                // The state filters list every date in the state that the undo steps below write:
+                // requested "S", collected "C", settled "R".
+                case CNEnumeraciones.enTipoFiltro.Pendientes:
+                    _SolDin = mpGetSolicitudesDineroAll(null, null, _PersonaID, "S").ToList();
+                    break;
+                case CNEnumeraciones.enTipoFiltro.Aprobadas:
+                    _SolDin = mpGetSolicitudesDineroAll(null, null, _PersonaID, "C").ToList();
+                    break;
+                case CNEnumeraciones.enTipoFiltro.Aplicadas:
+                    _SolDin = mpGetSolicitudesDineroAll(null, null, _PersonaID, "R").ToList();
+                    break;
             }
 
             return _SolDin;

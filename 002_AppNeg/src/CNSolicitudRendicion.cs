@@ -110,7 +110,7 @@ namespace AppNeg
 
         /// <summary>
         /// Copies each incoming row into an insert entity and writes all of them in one
-        /// transaction. IncluyeIgv is not copied, so the insert receives that property's default.
+        /// transaction.
         /// </summary>
         public bool mpGrabarRendicion(List<ENTGetSolicitudRendicionAll> _Rendicion)
         {
@@ -126,6 +126,7 @@ namespace AppNeg
                 _ENTSR.SerieDoc = item.SerieDoc;
                 _ENTSR.NumeroDoc = item.NumeroDoc;
                 _ENTSR.Glosa = item.GlosaRendicion;
+                _ENTSR.IncluyeIgv = item.IncluyeIgv;
                 _ENTSR.Cantidad = item.Cantidad;
                 _ENTSR.Precio = item.Precio;
                 _ENTSR.Importe = item.Importe;

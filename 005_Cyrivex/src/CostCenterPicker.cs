@@ -22,12 +22,12 @@ public sealed class CostCenterPicker : AppBase.XtraUserControlBase
     #region Atributos
 
     /// <summary>
-    /// Tracked from FocusedNodeChanged and read on double-click.
+    /// Tracked from FocusedNodeChanged and read on OK or double-click.
     /// </summary>
     TreeListNode _CurrentNode;
 
     /// <summary>
-    /// Remains null when the dialog closes through either button.
+    /// Set by OK or a double-click; remains null when the dialog is closed.
     /// </summary>
     public ENTCentroCostos SelectedCostCenter;
 
@@ -234,7 +234,7 @@ public sealed class CostCenterPicker : AppBase.XtraUserControlBase
         this.btOk.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("btOk.ImageOptions.SvgImage")));
         this.btOk.ImageOptions.SvgImageSize = new Size(20, 20);
         this.btOk.Location = new Point(196, 695);
-        this.btOk.Click += new System.EventHandler(this.btClose_Click);
+        this.btOk.Click += new System.EventHandler(this.mpSeleccionarCentroCosto);
         // 
         // lblSubtituloBase
         // 

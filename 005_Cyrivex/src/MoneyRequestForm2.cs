@@ -53,9 +53,9 @@ public sealed partial class MoneyRequestForm2 : XtraFormRibbonBase {
     void dtSaveRendition() {
         // Instanciar
         CNSolicitudRendicion mtCN = new CNSolicitudRendicion(WinAppSession.pAppSession);
-        // Saving before any report is added leaves the data source null, so the later ToList call
-        // throws.
-        var dt = gridControl2.DataSource as IEnumerable<ENTGetSolicitudRendicionAll>;
+        // The reports added so far; saving before any is added hands the business class an empty
+        // list, which it refuses.
+        var dt = rendiciones;
         var dt2 = dt.ToList();
 
         if (mtCN.mpGrabarRendicion(dt2)) {

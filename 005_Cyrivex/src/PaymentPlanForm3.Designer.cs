@@ -20,7 +20,7 @@ public sealed class PaymentPlanForm3 : AppBase.XtraFormRibbonBase
 {
     #region   Consultas NeedInicialization
 
-    private CNEnumeraciones.enTipoFiltro filterType;
+    private CNEnumeraciones.enTipoFiltro filterType = CNEnumeraciones.enTipoFiltro.enRegistrosTodos;
     private List<ENTGetPlanificarPagoAll> allPlans = new List<ENTGetPlanificarPagoAll>();
 
     #endregion
@@ -472,7 +472,7 @@ public sealed class PaymentPlanForm3 : AppBase.XtraFormRibbonBase
         // colMontoPlanificadoPlan
         // 
         this.colMontoPlanificadoPlan.Caption = "Monto General";
-        this.colMontoPlanificadoPlan.FieldName = "MontoPlanificadoPlan";
+        this.colMontoPlanificadoPlan.FieldName = "MontoPlanificadoDetalle";
         this.colMontoPlanificadoPlan.Name = "hap";
         this.colMontoPlanificadoPlan.OptionsColumn.AllowEdit = false;
         this.colMontoPlanificadoPlan.OptionsColumn.AllowFocus = false;
@@ -498,7 +498,7 @@ public sealed class PaymentPlanForm3 : AppBase.XtraFormRibbonBase
         // colCodigo
         // 
         this.colCodigo.Caption = "Código";
-        this.colCodigo.FieldName = "Codigo";
+        this.colCodigo.FieldName = "Identificador";
         this.colCodigo.Name = "har";
         this.colCodigo.OptionsColumn.AllowEdit = false;
         this.colCodigo.OptionsColumn.AllowFocus = false;
@@ -954,7 +954,7 @@ public sealed class PaymentPlanForm3 : AppBase.XtraFormRibbonBase
         // detColDescriAlmacen
         // 
         this.detColDescriAlmacen.Caption = "Periodo";
-        this.detColDescriAlmacen.FieldName = "DescriAlmacen";
+        this.detColDescriAlmacen.FieldName = "GlosaDetalle";
         this.detColDescriAlmacen.Name = "hbs";
         this.detColDescriAlmacen.OptionsColumn.AllowEdit = false;
         this.detColDescriAlmacen.OptionsColumn.AllowFocus = false;
@@ -965,7 +965,7 @@ public sealed class PaymentPlanForm3 : AppBase.XtraFormRibbonBase
         // detColUsuarioMes
         // 
         this.detColUsuarioMes.Caption = "Nombre Completo";
-        this.detColUsuarioMes.FieldName = "UsuarioMes";
+        this.detColUsuarioMes.FieldName = "DescriMoneda";
         this.detColUsuarioMes.Name = "hbt";
         this.detColUsuarioMes.OptionsColumn.AllowEdit = false;
         this.detColUsuarioMes.OptionsColumn.AllowFocus = false;
@@ -976,7 +976,7 @@ public sealed class PaymentPlanForm3 : AppBase.XtraFormRibbonBase
         // detColFechaRegMes
         // 
         this.detColFechaRegMes.Caption = "Código";
-        this.detColFechaRegMes.FieldName = "FechaRegMes";
+        this.detColFechaRegMes.FieldName = "FechaPlanificada";
         this.detColFechaRegMes.Name = "hbu";
         this.detColFechaRegMes.OptionsColumn.AllowEdit = false;
         this.detColFechaRegMes.OptionsColumn.AllowFocus = false;
@@ -1004,7 +1004,7 @@ public sealed class PaymentPlanForm3 : AppBase.XtraFormRibbonBase
         // 
         this.detColNroVoucherPlan.Caption = "Estado";
         this.detColNroVoucherPlan.CustomizationCaption = "Estado";
-        this.detColNroVoucherPlan.FieldName = "NroVoucherPlan";
+        this.detColNroVoucherPlan.FieldName = "DescriEstadoIDPlanDetalle";
         this.detColNroVoucherPlan.Name = "hbx";
         this.detColNroVoucherPlan.OptionsColumn.AllowEdit = false;
         this.detColNroVoucherPlan.OptionsColumn.AllowFocus = false;

@@ -247,7 +247,7 @@ public sealed class PaymentPlanForm4 : XtraFormRibbonBase
 		if (gridInstallments.DataSource != null)
 		{
 			List<ENTPlanificarPagoDetalle> details = (gridInstallments.DataSource as IEnumerable<ENTPlanificarPagoDetalle>).ToList();
-			plan.PlanificarPagoDetalles.AddRange(details.ToList());
+			details.ForEach(plan.PlanificarPagoDetalle.Add);
 		}
 		if (new CNEgresoPlan(WinAppSession.pAppSession).mpGrabarEgreso(plan))
 		{

@@ -14,7 +14,7 @@ namespace Cyrivex
     public sealed partial class MoneyRequestForm3 : XtraFormRibbonBase
     {
         #region Variables
-        private CNEnumeraciones.enTipoFiltro mpv_TipoFiltro;
+        private CNEnumeraciones.enTipoFiltro mpv_TipoFiltro = CNEnumeraciones.enTipoFiltro.enRegistrosTodos;
         #endregion
 
         public MoneyRequestForm3()
@@ -81,8 +81,8 @@ namespace Cyrivex
             MoneyRequestPicker _frm = new MoneyRequestPicker();
 
 
-            // The picked request is read only after the flyout returns OK.
-            if (DialogLauncher.ShowUserControlFlyout(this, _frm) == DialogResult.OK)
+            // The picked request is read only after the flyout returns OK with a row focused.
+            if (DialogLauncher.ShowUserControlFlyout(this, _frm) == DialogResult.OK && _frm.SelectedRequest != null)
             {
                 MoneyRequestForm2 _frmSolicitudesDinero_SaldoAFavor_Report = new MoneyRequestForm2(_frm.SelectedRequest);
                 if (_frmSolicitudesDinero_SaldoAFavor_Report.ShowDialog() == DialogResult.OK)
@@ -102,8 +102,8 @@ namespace Cyrivex
         private void rgp_CriterioFiltro_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Cases must follow the order of the radio items in the designer. Any other index
-            // keeps the previous filter. Until the selection first changes, the field holds its
-            // default enum value, which the Load query uses.
+            // keeps the previous filter. Until the selection first changes, the field holds the
+            // first item's filter, which the Load query uses.
             switch (rgp_CriterioFiltro.SelectedIndex)
             {
                 case 0:

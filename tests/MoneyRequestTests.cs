@@ -1,0 +1,117 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using AppBase;
+using AppNeg;
+using DevExpress.XtraBars;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Money requests (undo a step, settlement) and payment planning, on the seeded requests 400
+    /// (collected, 200.00) and 401 (requested, 150.00) and the plans 400 and 401.
+    /// </summary>
+    public class MoneyRequestTests
+    {
+        static T Campo<T>(object form, string nombre) =>
+            (T)form.GetType().GetField(nombre, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+
+        /// <summary>Runs a step whose confirmations the user accepts (the first button: Yes, OK).</summary>
+        static void Aceptando(Action paso)
+        {
+            var antes = Application.OpenForms.Cast<Form>().ToList();
+            var boton = new Timer { Interval = 300 };
+            boton.Tick += (o, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !antes.Contains(f)).ToList())
+                    f.Controls.Cast<Control>().OfType<Button>().FirstOrDefault()?.PerformClick();
+            };
+            boton.Start();
+            try { paso(); } finally { boton.Stop(); }
+        }
+
+        [Fact]
+        public void UndoingTheCollectionOfTheFocusedRequestPutsItBackToRequested()
+        {
+            TestDb.Sesion();
+            TestDb.Scalar("UPDATE SolicitudDinero SET EstadoID = 'C' WHERE SolicitudID = 400");
+            using (var form = new MoneyRequestsForm())
+            {
+                form.Show();
+                var grid = Campo<GridView>(form, "gvSolicitudes");
+                // No request in the dates: the undo does nothing, not even ask.
+                Campo<DevExpress.XtraEditors.DateEdit>(form, "deFechaIni").EditValue = new DateTime(2000, 1, 1);
+                Campo<DevExpress.XtraEditors.DateEdit>(form, "deFechaFin").EditValue = new DateTime(2000, 1, 2);
+                Campo<BarButtonItem>(form, "bbiBuscar").PerformClick();
+                Campo<BarButtonItem>(form, "bbiDeshacerCobro").PerformClick();
+                Assert.Equal("C", TestDb.Scalar("SELECT EstadoID FROM SolicitudDinero WHERE SolicitudID = 400"));
+
+                var fecha = (DateTime)TestDb.Scalar("SELECT FechaSolicitud FROM SolicitudDinero WHERE SolicitudID = 400");
+                Campo<DevExpress.XtraEditors.DateEdit>(form, "deFechaIni").EditValue = fecha;
+                Campo<DevExpress.XtraEditors.DateEdit>(form, "deFechaFin").EditValue = fecha;
+                Campo<BarButtonItem>(form, "bbiBuscar").PerformClick();
+                var filas = (List<ENTGetSolicitudesDineroAll>)Campo<GridControl>(form, "gcSolicitudes").DataSource;
+                Assert.Contains(filas, s => s.SolicitudID == 400 && s.MontoSolicitado == 200m && s.EstadoID == "C" && s.DescriMoneda == "SOLES");
+                Assert.Contains(filas, s => s.SolicitudID == 401 && s.MontoSolicitado == 150m);
+
+                grid.FocusedRowHandle = filas.FindIndex(s => s.SolicitudID == 400);
+                Aceptando(() => Campo<BarButtonItem>(form, "bbiDeshacerCobro").PerformClick());
+                Assert.Equal("S", TestDb.Scalar("SELECT EstadoID FROM SolicitudDinero WHERE SolicitudID = 400"));
+                Assert.Equal("S", ((ENTGetSolicitudesDineroAll)grid.GetFocusedRow()).EstadoID);
+            }
+        }
+
+        [Fact]
+        public void ASettlementLineIsRefusedWithoutPriceAndSavedWithItsIgvFlag()
+        {
+            TestDb.Sesion();
+            var solicitud = new CNSolicitudDinero(WinAppSession.pAppSession)
+                .mpObtenerSolicitudesDineroAll(CNEnumeraciones.enTipoFiltro.enRegistrosTodos, 400, string.Empty).Single(s => s.SolicitudID == 401);
+            // The line as SolicitudRendicionView builds it.
+            var linea = new ENTGetSolicitudRendicionAll
+            {
+                SolicitudID = 401, PersonaID = 400, NombresCompletosPersona = "QUISPE MAMANI ROSA", TipoDocumentoID = 4, FechaDoc = DateTime.Today,
+                SerieDoc = "F001", NumeroDoc = "000123", GlosaRendicion = "UTILES DE OFICINA", CentroCostoID = 400, Cantidad = 1, Precio = 0m,
+                PorIgv = 18, IncluyeIgv = true, Importe = 120m, BaseImponible = 101.69m, MontoIgv = 18.31m
+            };
+            var cn = new CNSolicitudRendicion(WinAppSession.pAppSession);
+            Assert.False(cn.mpValidarDatos(linea));
+            Assert.Contains("Ingrese el precio", cn.appResult.Msg);
+
+            linea.Precio = 120m;
+            Assert.True(cn.mpValidarDatos(linea));
+            object antes = TestDb.Scalar("SELECT COUNT(*) FROM SolicitudRendicion WHERE SolicitudID = 401");
+            using (var form = new MoneyRequestForm2(solicitud))
+            {
+                form.Show();
+                form.AddRendicion(linea);
+                TestDb.Respondiendo(() => Campo<BarButtonItem>(form, "bt_save").PerformClick());
+            }
+            Assert.Equal(Convert.ToInt64(antes) + 1, Convert.ToInt64(TestDb.Scalar("SELECT COUNT(*) FROM SolicitudRendicion WHERE SolicitudID = 401")));
+            Assert.Equal(true, Convert.ToBoolean(TestDb.Scalar("SELECT IncluyeIgv FROM SolicitudRendicion WHERE SolicitudID = 401 ORDER BY RendicionID DESC LIMIT 1")));
+            Assert.Equal("R", TestDb.Scalar("SELECT EstadoID FROM SolicitudDinero WHERE SolicitudID = 401"));
+        }
+
+        [Fact]
+        public void ThePaymentPlansAreListedByMonthWithTheFocusedMonthsLines()
+        {
+            TestDb.Sesion();
+            using (var form = new PaymentPlanForm3())
+            {
+                form.Show();
+                // The default staff filter is a hidden string; the user clears it to see every plan.
+                Campo<AppComboEdit>(form, "staffCombo").EditValue = null;
+                var meses = Campo<GridView>(form, "monthsView");
+                meses.FocusedRowHandle = Enumerable.Range(0, meses.DataRowCount).First(i => (string)meses.GetRowCellValue(i, "MesLetra") == "ENERO 2027");
+                var lineas = (List<ENTGetPlanificarPagoAll>)Campo<GridControl>(form, "detailGrid").DataSource;
+                Assert.Equal(new int?[] { 400, 403 }, lineas.Select(l => l.PlanificacionPagoDetalleID).OrderBy(i => i).ToArray());
+                Assert.All(lineas, l => Assert.Equal(100m, l.MontoPlanificadoDetalle));
+            }
+        }
+    }
+}
