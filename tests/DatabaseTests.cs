@@ -141,5 +141,12 @@ namespace Tests
             }
             Assert.NotNull(Ingresar());
         }
+
+        [Fact]
+        public void ARefusedSavesMessagesAreTheTextOfTheErrorFlyout()
+        {
+            Assert.Null(new CNCentroCostos(new AppSession()).mpGrabarCentroCostos(new ENTCentroCostos { NombreCentroCosto = " " }));
+            Assert.Equal("Ingrese nombre" + Environment.NewLine, CNError.mpShowErrors());
+        }
     }
 }

@@ -14,7 +14,10 @@ namespace AppNeg
             Msg = new List<string>();
         }
 
-        public List<string> Msg { get; set; }
+        List<string> _Msg;
+
+        // The list last written or read is also the one the error flyout shows (CNError).
+        public List<string> Msg { get { CNError.pError = _Msg; return _Msg; } set => _Msg = value; }
         public enStatusCode StatusCode { get; set; }
         public int IDResult { get; set; }
     }

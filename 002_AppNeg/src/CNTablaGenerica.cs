@@ -548,6 +548,9 @@ namespace AppNeg
                     pCampoAMostrar = "_Descripcion";
                     pCampoAGuardar = "_Codigo";
                     return dtEstadosSC;
+                case enTabla.Moneda:
+                    // The currencies are the catalogue group that the exchange rates read (TablaId "MON").
+                    return mpLlenarTabla(enTabla.TablaGenerica, CNSistema.pTablaGenerica.First(x => x.TablaId == "MON").Identificador);
                 default:
                     return new DataTable();
             }

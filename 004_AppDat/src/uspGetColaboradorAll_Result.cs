@@ -14,6 +14,7 @@ public class uspGetColaboradorAll_Result
     public string ApellidoMaterno { get; set; }
 
     public string Nombres { get; set; }
+    public string NombresCompletos { get; set; }
 
     public Nullable<short> TipoDocumentoID { get; set; }
 

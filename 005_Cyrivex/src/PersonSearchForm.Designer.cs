@@ -183,7 +183,7 @@ using System.Windows.Forms;
             // colNombreCompleto
             // 
             this.colNombreCompleto.Caption = "Nombre Completo";
-            this.colNombreCompleto.FieldName = "NombreCompleto";
+            this.colNombreCompleto.FieldName = "NombresCompletos";
             this.colNombreCompleto.Name = "GridColumn1";
             this.colNombreCompleto.OptionsColumn.AllowEdit = false;
             this.colNombreCompleto.OptionsColumn.AllowFocus = false;
@@ -200,7 +200,7 @@ using System.Windows.Forms;
             // colCodEmpleado
             // 
             this.colCodEmpleado.Caption = "Internal No.";
-            this.colCodEmpleado.FieldName = "CodEmpleado";
+            this.colCodEmpleado.FieldName = "NroDocumento";
             this.colCodEmpleado.Name = "GridColumn41";
             this.colCodEmpleado.OptionsColumn.AllowEdit = false;
             this.colCodEmpleado.OptionsColumn.AllowFocus = false;
@@ -273,7 +273,7 @@ using System.Windows.Forms;
             // 
             this.colFoto.Caption = "Foto";
             this.colFoto.ColumnEdit = this.repositoryItemPictureEdit;
-            this.colFoto.FieldName = "oImage";
+            this.colFoto.FieldName = "ImagenPer";
             this.colFoto.Name = "GridColumn53";
             this.colFoto.OptionsColumn.AllowFocus = false;
             this.colFoto.OptionsColumn.FixedWidth = true;

@@ -30,6 +30,7 @@ namespace DevExpress.XtraEditors
             Properties = properties;
             properties.OwnerEdit = this;
             SetStyle(ControlStyles.Selectable, false);
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             Size = new Size(100, 20);
             Inner.Dock = DockStyle.Fill;
             Controls.Add(Inner);
