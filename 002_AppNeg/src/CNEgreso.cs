@@ -490,6 +490,7 @@ namespace AppNeg
             }
             else
             {
+                appResult.StatusCode = AppResult.enStatusCode.ERROR;
                 return appResult;
             }
         }

@@ -254,9 +254,9 @@ namespace AppNeg
             var result = new ENTAhorroDetalle();
 
             result.AhorroID = _Ingreso.AhorroID;
-            // Savings deposits are written on the "H" side, with state "A", on the session's
+            // Savings deposits are written on the "D" side, with state "A", on the session's
             // process date and cash desk.
-            result.DebeHaber = "H";
+            result.DebeHaber = "D";
             result.FechaMovimiento = appSession.FechaProceso;
             result.Monto = _Ingreso.MontoInicial;
             result.EstadoID = "A";
@@ -369,22 +369,15 @@ namespace AppNeg
             ingreso.UsuarioAltaID = appSession.UsuarioID;
             ingreso.UsuarioUltModID = appSession.UsuarioID;
 
-            // This local appResult hides the field. Validation and exception messages go to
-            // this.appResult, while the success message, status and IDResult go to the local one
-            // that is returned. On the failure paths the returned object therefore carries only
-            // the status.
-            AppResult appResult = new AppResult();
-
             // Serie and number have to be filled in before validation, because the check rejects
             // an empty serie or a number of 0.
             ingreso = mpObtenerSerieNumeroAhorro(ingreso);
+            _Ingreso = ingreso;
 
             if (mpVerificarDatosIngresoAhorro(ingreso))
             {
                 try
                 {
-                    // idResult is never changed from 0. Both the saldo update and IDResult receive
-                    // 0.
                     int idResult = 0;
                     CNAhorro obCNAhorro = new CNAhorro(this.appSession);
                     CNSaldosCaja objSaldoCaja = new CNSaldosCaja(appSession);
@@ -409,6 +402,7 @@ namespace AppNeg
                             if (_Ingreso.IngresoID == 0)
                             {
                                 _Ingreso.IngresoID = Convert.ToInt32(context.uspIngresoInsert(_Ingreso.CajaID, _Ingreso.MedioPagoID, _Ingreso.MonedaID, _Ingreso.PersonaID, _Ingreso.FechaProceso, _Ingreso.FechaDocumento, _Ingreso.FechaCancelacion, _Ingreso.TipoCambio, _Ingreso.TipoIngresoID, _Ingreso.BancoID, _Ingreso.CuentaBancoID, _Ingreso.NroCheque, _Ingreso.NumeroOpe, _Ingreso.TipoDocumentoID, _Ingreso.SerieDoc, _Ingreso.NumeroDoc, _Ingreso.IncluyeIgv, _Ingreso.MontoTotal, _Ingreso.TipoDocRefID, _Ingreso.SerieDocRef, _Ingreso.NumeroDocRef, _Ingreso.SucursalID, _Ingreso.Electronico, _Ingreso.SolicitudID, _Ingreso.CreditoID, _Ingreso.AhorroID, "A", _Ingreso.SUNBaseImponible, _Ingreso.SUNPorIgv, _Ingreso.SUNMontoIgv, _Ingreso.UsuarioAltaID).SingleOrDefault());
+                                idResult = _Ingreso.IngresoID;
 
                                 // The savings movement is inserted first, so that its ID can be
                                 // stored in each receipt detail row in the plan-payment position.

@@ -95,10 +95,7 @@ namespace AppNeg
         /// <summary>
         /// Lista de movimientos operativos para el objeto IngresoDetalle
         /// </summary>
-        private List<ENTIngresoDetalle> _IngresoDetalles;
-        /// <summary>
-        /// Null until assigned, so callers must create the list before adding details.
-        /// </summary>
+        private List<ENTIngresoDetalle> _IngresoDetalles = new List<ENTIngresoDetalle>();
         public List<ENTIngresoDetalle> IngresoDetalles
         {
             get

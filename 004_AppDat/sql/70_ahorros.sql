@@ -16,20 +16,37 @@ ALTER TABLE `IngresoDetalle` ADD COLUMN `AhorroSaldoDisponible` DECIMAL(18,4) NU
 ALTER TABLE `Ingreso` ADD COLUMN `FechaAnulacion` DATETIME NULL;
 ALTER TABLE `Egreso` ADD COLUMN `FechaAnulacion` DATETIME NULL;
 
--- A client with a savings account in soles, the series of desk CAJA 01 and an open cash box of the
--- login's user on that desk for 2026-01-02.
+-- A client with a savings account in soles, opened on 2026-01-01 with a deposit of 100.00 and a
+-- withdrawal of 50.00 (their receipts and movements), the series of desk CAJA 01 and an open cash box
+-- of the login's user on that desk for 2026-01-02.
 INSERT INTO `Persona` (`PersonaID`, `TipoPersonaID`, `ApellidoPaterno`, `ApellidoMaterno`, `Nombres`, `NombresCompletos`, `TipoDocumentoID`, `NroDocumento`, `Sexo`, `EstadoCivil`, `Direccion`, `UsuarioAltaID`, `FechaAlta`)
 VALUES (700, 'N', 'HUAMAN', 'ROJAS', 'LUCIA', 'HUAMAN ROJAS LUCIA', 1, '41700700', 'F', 'S', 'JR. AHORRO 700', 1, NOW());
 
 INSERT INTO `Cliente` (`ClienteID`, `PersonaID`, `UbigeoID`, `FechaInicio`, `UsuarioAltaID`, `FechaAlta`)
-VALUES (700, 700, '150101', '2026-01-02', 1, NOW());
+VALUES (700, 700, '150101', '2026-01-01', 1, NOW());
 
 INSERT INTO `Ahorro` (`AhorroID`, `PersonaID`, `FechaApertura`, `MonedaID`, `TREA`, `ColectivoSN`, `PromotorID`, `DepositoInicial`, `MontoInicial`, `SucursalID`, `EstadoID`, `UsuarioAltaID`, `FechaAlta`)
-VALUES (700, 700, '2026-01-02', 1, 3.5, 0, 1, 0, 0, 1, 'A', 1, NOW());
+VALUES (700, 700, '2026-01-01', 1, 3.5, 0, 1, 0, 0, 1, 'A', 1, NOW());
 
 INSERT INTO `Numero` (`Tipo`, `Numero1`, `Descripcion`, `TipoOperacion`, `TipoDocumentoID`, `CajaID`, `Serie`) VALUES
-('700', 0, 'RECIBOS DE INGRESO DE CAJA 01', 'NEGOCIO', 1, 1, 'A001'),
-('701', 0, 'RECIBOS DE EGRESO DE CAJA 01', 'EGRESO', 1, 1, 'E001');
+('700', 1, 'RECIBOS DE INGRESO DE CAJA 01', 'NEGOCIO', 1, 1, 'A001'),
+('701', 1, 'RECIBOS DE EGRESO DE CAJA 01', 'EGRESO', 1, 1, 'E001');
+
+INSERT INTO `Ingreso` (`IngresoID`, `CajaID`, `MedioPagoID`, `MonedaID`, `PersonaID`, `FechaProceso`, `FechaDocumento`, `FechaCancelacion`, `TipoIngresoID`, `TipoDocumentoID`, `SerieDoc`, `NumeroDoc`, `IncluyeIgv`, `MontoTotal`, `SucursalID`, `Electronico`, `AhorroID`, `EstadoID`, `UsuarioAltaID`, `FechaAlta`)
+VALUES (700, 1, 1, 1, 700, '2026-01-01', '2026-01-01', '2026-01-01', 'A', 1, 'A001', 1, 0, 100, 1, 0, 700, 'A', 1, NOW());
+
+INSERT INTO `IngresoDetalle` (`IngresoDetalleID`, `IngresoID`, `PlanPagoID`, `CentroCostoID`, `Descripcion`, `Cantidad`, `TotalDetalle`, `UsuarioAltaID`, `AhorroSaldoDisponible`)
+VALUES (700, 700, 700, 1, 'AHORRO INICIAL', 1, 100, 1, 100);
+
+INSERT INTO `Egreso` (`EgresoID`, `CajaID`, `MedioPagoID`, `MonedaID`, `PersonaID`, `FechaProceso`, `FechaDocumento`, `FechaCancelacion`, `TipoEgresoID`, `TipoDocumentoID`, `SerieDoc`, `NumeroDoc`, `IncluyeIgv`, `DocExonIgv`, `MontoTotal`, `SucursalID`, `Electronico`, `AhorroID`, `EstadoID`, `UsuarioAltaID`, `FechaAlta`)
+VALUES (700, 1, 1, 1, 700, '2026-01-01', '2026-01-01', '2026-01-01', 'R', 1, 'E001', '1', 0, 0, 50, 1, 0, 700, 'N', 1, NOW());
+
+INSERT INTO `EgresoDetalle` (`EgresoDetalleID`, `EgresoID`, `PlanPagoID`, `CentroCostoID`, `Descripcion`, `Cantidad`, `MontoDetalle`, `AhorroSaldoDisponible`)
+VALUES (700, 700, 701, 1, 'RETIRO DE AHORRO', 1, 50, 50);
+
+INSERT INTO `AhorroDetalle` (`AhorroDetalleID`, `AhorroID`, `IngresoEgresoID`, `DebeHaber`, `FechaMovimiento`, `CajaID`, `Monto`, `EstadoID`, `UsuarioAltaID`, `FechaAlta`) VALUES
+(700, 700, 700, 'D', '2026-01-01', 1, 100, 'A', 1, NOW()),
+(701, 700, 700, 'H', '2026-01-01', 1, 50, 'P', 1, NOW());
 
 INSERT INTO `SaldosCaja` (`SaldosCajaID`, `CajaID`, `PersonaID`, `MedioPagoID`, `MonedaID`, `FechaProceso`, `SaldoInicial`, `EstadoID`, `FechaAlta`, `UsuarioAltaID`)
 VALUES (700, 1, 1, 1, 1, '2026-01-02', 500, '1', NOW(), 1);

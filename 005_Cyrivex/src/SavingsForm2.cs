@@ -461,9 +461,9 @@ public sealed class SavingsForm2 : XtraFormRibbonBase
         {
             List<ENTGetIngresosAll> lIngreso;
 
-            // Credit rows ("HABER") print a deposit receipt from IngresoID. Every other value
+            // Deposit rows ("D") print a deposit receipt from IngresoID. Every other value
             // prints a withdrawal receipt from EgresoID.
-            if (oRow.DebeHaber == "HABER")
+            if (oRow.DebeHaber == "D")
             {
                 //IMPRIMIR DEPOSITO
                 lIngreso = oIngreso.mpObtenerIngresoAll(Convert.ToInt32(oRow.IngresoID), 0, 0, 0, StringResources.aaa(1668272815), string.Empty, string.Empty);
