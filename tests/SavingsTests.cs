@@ -9,11 +9,11 @@ namespace Tests
     /// <summary>Deposit, withdrawal, their vouchers and the reversal on the seeded savings account 700.</summary>
     public class SavingsTests
     {
-        // The seeded cash box of desk CAJA 01 is open on this process date.
+        // The process date of the seeded open cash box of desk CAJA 01 (whatever other tests did to the box).
         static AppSession Sesion()
         {
             AppSession sesion = TestDb.Sesion();
-            sesion.FechaProceso = new DateTime(2026, 1, 2);
+            sesion.FechaProceso = (DateTime)TestDb.Scalar("SELECT FechaProceso FROM SaldosCaja WHERE SaldosCajaID = 700");
             return sesion;
         }
 

@@ -18,7 +18,8 @@ ALTER TABLE `Egreso` ADD COLUMN `FechaAnulacion` DATETIME NULL;
 
 -- A client with a savings account in soles, opened on 2026-01-01 with a deposit of 100.00 and a
 -- withdrawal of 50.00 (their receipts and movements), the series of desk CAJA 01 and an open cash box
--- of the login's user on that desk for 2026-01-02.
+-- of the login's user on that desk for the day the database is loaded (the process date that the
+-- login takes when no box was ever closed), with no opening balance.
 INSERT INTO `Persona` (`PersonaID`, `TipoPersonaID`, `ApellidoPaterno`, `ApellidoMaterno`, `Nombres`, `NombresCompletos`, `TipoDocumentoID`, `NroDocumento`, `Sexo`, `EstadoCivil`, `Direccion`, `UsuarioAltaID`, `FechaAlta`)
 VALUES (700, 'N', 'HUAMAN', 'ROJAS', 'LUCIA', 'HUAMAN ROJAS LUCIA', 1, '41700700', 'F', 'S', 'JR. AHORRO 700', 1, NOW());
 
@@ -49,7 +50,7 @@ INSERT INTO `AhorroDetalle` (`AhorroDetalleID`, `AhorroID`, `IngresoEgresoID`, `
 (701, 700, 700, 'H', '2026-01-01', 1, 50, 'P', 1, NOW());
 
 INSERT INTO `SaldosCaja` (`SaldosCajaID`, `CajaID`, `PersonaID`, `MedioPagoID`, `MonedaID`, `FechaProceso`, `SaldoInicial`, `EstadoID`, `FechaAlta`, `UsuarioAltaID`)
-VALUES (700, 1, 1, 1, 1, '2026-01-02', 500, '1', NOW(), 1);
+VALUES (700, 1, 1, 1, 1, CURDATE(), 0, '1', NOW(), 1);
 
 DELIMITER $$
 
