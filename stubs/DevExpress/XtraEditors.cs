@@ -30,7 +30,6 @@ namespace DevExpress.XtraEditors
             Properties = properties;
             properties.OwnerEdit = this;
             SetStyle(ControlStyles.Selectable, false);
-            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             Size = new Size(100, 20);
             Inner.Dock = DockStyle.Fill;
             Controls.Add(Inner);
@@ -521,6 +520,7 @@ namespace DevExpress.XtraEditors
         public SeparatorControl()
         {
             SetStyle(ControlStyles.Selectable, false);
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             Size = new Size(100, 20);
         }
 
