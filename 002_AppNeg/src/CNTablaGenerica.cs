@@ -589,6 +589,9 @@ namespace AppNeg
                     pCampoAMostrar = "_Descripcion";
                     pCampoAGuardar = "_Identificador";
                     return dt;
+                case enTabla.Moneda:
+                    // The currency list has none of the columns that the combos' filters name.
+                    return mpLlenarTabla(Opcion);
                 default:
                     var dtRetorno = new DataTable();
                     return dtRetorno;
