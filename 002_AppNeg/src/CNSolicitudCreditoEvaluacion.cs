@@ -72,6 +72,7 @@ namespace AppNeg
                     balItem.SolicitudCreditoEgresoID = item.SolicitudCreditoEgresoID;
                     balItem.SolicitudCreditoID = item.SolicitudCreditoID;
                     balItem.Totalizable = item.Totalizable;
+                    balItem.Tipo = item.Tipo;
                     lTipos.Add(balItem);
 
                     foreach (var detalle in lSolCredEvaluacion.Where(i => i.TipoID == Convert.ToString((int)tipoEvaluacion) && i.ParentID == item.ID)) {
@@ -84,6 +85,7 @@ namespace AppNeg
                         balItem2.Descripcion = Convert.ToString(detalle.Descripcion);
                         balItem2.BotonAgregar = false;
                         balItem2.CeldaEditable = true;
+                        balItem2.Tipo = item.Tipo;
                         // Entries take the sort order of their parent category. Both branches run
                         // the same lookup, so a missing parent leaves the value null and throws in
                         // the else branch.
@@ -126,6 +128,7 @@ namespace AppNeg
                         balItem.SolicitudCreditoID = item.SolicitudCreditoID;
                         balItem.TipoID = item.TipoID;
                         balItem.Totalizable = item.Totalizable;
+                        balItem.Tipo = item.Tipo;
                         lTipos.Add(balItem);
                     }
                 }
@@ -158,6 +161,7 @@ namespace AppNeg
                 var motoSolesShow = lItems.Where(i => i.ID == blItem.ParentID).SingleOrDefault();
                 if (motoSolesShow != null) {
                     blItem.Orden = motoSolesShow.Orden;
+                    blItem.Tipo = motoSolesShow.Tipo;
                 }
                 else {
                     var motoDolaresShow = lItems.Where(i => i.ID == blItem.ParentID).SingleOrDefault();
@@ -183,6 +187,7 @@ namespace AppNeg
                 // lookup is the one read on either branch.
                 if (motoSolesShow != null) {
                     blItem2.Orden = motoSolesShow2.Orden;
+                    blItem2.Tipo = motoSolesShow2.Tipo;
                 }
                 else {
                     var motoDolaresShow2 = lItems.Where(i => i.ID == blItem2.ParentID).SingleOrDefault();

@@ -189,7 +189,7 @@ public sealed class CreditDisbursementForm : XtraFormRibbonBase
 		// "ProductoID" for SaveDisbursement to convert EditValue to a product ID.
 		List<ENTGetProductosAll_Result> products = new CNProducto(WinAppSession.pAppSession).mpObtenerProductosCreditoAll(0, 1, "A");
 		productLookUpEdit.Properties.DataSource = products;
-		productLookUpEdit.Properties.DisplayMember = "Descripcion";
+		productLookUpEdit.Properties.DisplayMember = "NombreProducto";
 		productLookUpEdit.Properties.ValueMember = "ProductoID";
 	}
 
@@ -254,6 +254,7 @@ public sealed class CreditDisbursementForm : XtraFormRibbonBase
 				((CreditoPlanPago)installment).Amortizacion = Convert.ToDecimal(item.Amortizacion.ToString("0.00"));
 				((CreditoPlanPago)installment).Interes = Convert.ToDecimal(item.InteresCuota.ToString("0.00"));
 				((CreditoPlanPago)installment).SeguroDesg = Convert.ToDecimal(item.SeguroDesgravament.ToString("0.00"));
+				((CreditoPlanPago)installment).SeguroMult = Convert.ToDecimal(item.SeguroMultiservicio.ToString("0.00"));
 				((CreditoPlanPago)installment).OtrosCargos = Convert.ToDecimal(item.OtrosCargos.ToString("0.00"));
 				((CreditoPlanPago)installment).ITF = Convert.ToDecimal(item.ITF.ToString("0.00"));
 				((CreditoPlanPago)installment).MontoCuota = Convert.ToDecimal(item.MontoCuota.ToString("0.00"));
@@ -320,10 +321,10 @@ public sealed class CreditDisbursementForm : XtraFormRibbonBase
 		{
 			return;
 		}
-		// An empty "CantidadCuotas" on the payment-form row falls back to "365", so the plan
-		// service always receives a day count. A non-numeric value would make the Convert.ToInt32
-		// below throw.
-		string periodDays = ((Convert.ToString(paymentFormRow.Row["CantidadCuotas"]).Trim() == string.Empty) ? "365" : Convert.ToString(paymentFormRow.Row["CantidadCuotas"]).Trim());
+		// An empty "_Codigo" (the payment form's period in days) on the payment-form row falls back
+		// to "365", so the plan service always receives a day count. A non-numeric value would make
+		// the Convert.ToInt32 below throw.
+		string periodDays = ((Convert.ToString(paymentFormRow.Row["_Codigo"]).Trim() == string.Empty) ? "365" : Convert.ToString(paymentFormRow.Row["_Codigo"]).Trim());
 		double itf = Convert.ToDouble(itfTextEdit.EditValue);
 		double desgravamenInsurance = Convert.ToDouble(desgravamenInsuranceTextEdit.EditValue);
 		double multiRiskInsurance = Convert.ToDouble(multiRiskInsuranceTextEdit.EditValue);
@@ -996,7 +997,7 @@ public sealed class CreditDisbursementForm : XtraFormRibbonBase
 			new LookUpColumnInfo("Descripcion", StringResources.aaa(1668251765))
 		});
 		productLookUpEdit.Properties.DataSource = productBindingSource;
-		productLookUpEdit.Properties.DisplayMember = "Descripcion";
+		productLookUpEdit.Properties.DisplayMember = "NombreProducto";
 		productLookUpEdit.Properties.NullText = string.Empty;
 		productLookUpEdit.Properties.NullValuePrompt = StringResources.aaa(1668273035);
 		productLookUpEdit.Properties.ValueMember = "ProductoID";

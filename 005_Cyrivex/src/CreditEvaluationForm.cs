@@ -161,8 +161,8 @@ public sealed class CreditEvaluationForm : XtraFormRibbonBase
     }
 
     /// <summary>
-    /// This path never replaces entGetSolicitudCredito or the client ID. The reload below uses
-    /// whatever request the form already holds.
+    /// After a new request is entered for the client, the request picked in the picker is taken
+    /// the same way as on the other path.
     /// </summary>
     private void bbiBuscarSolicitud_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
     {
@@ -183,7 +183,8 @@ public sealed class CreditEvaluationForm : XtraFormRibbonBase
 
                     if (DialogLauncher.ShowUserControlFlyout(this, xSolicitudCreditoDetalle) == System.Windows.Forms.DialogResult.OK)
                     {
-                        ListarEvaluacionIngresos();
+                        entGetClientesAll.PersonaID = xPersonaBuscar.SelectedClient.PersonaID;
+                        TomarSolicitud(xSolicitudCreditoDetalle.SelectedRequest);
                     }
                 }
             }
@@ -206,20 +207,28 @@ public sealed class CreditEvaluationForm : XtraFormRibbonBase
 
             if (DialogLauncher.ShowUserControlFlyout(this, xSolicitudes) == System.Windows.Forms.DialogResult.OK)
             {
-                entGetSolicitudCredito = xSolicitudes.SelectedRequest;
-                btBuscarSolicitud.Enabled = false;
-                btSolicitudNueva.Enabled = false;
-                btGrabarSolicitud.Enabled = true;
-                btPrevisualizarPDF.Enabled = true;
-                btEnviarAprobacion.Enabled = true;
-                bbiNegociosAgregar.Enabled = true;
-                navigationPane.Enabled = true;
-                // The evaluation trees and the business list both depend on the request just
-                // selected, so both reload here.
-                ListarEvaluacionIngresos();
-                ListarSolicitudCredito();
+                TomarSolicitud(xSolicitudes.SelectedRequest);
             }
         }
+    }
+
+    /// <summary>
+    /// Takes the request chosen in the picker: editing is unlocked, search and new are locked.
+    /// </summary>
+    private void TomarSolicitud(ENTGetSolicitudCreditoAll_Result solicitud)
+    {
+        entGetSolicitudCredito = solicitud;
+        btBuscarSolicitud.Enabled = false;
+        btSolicitudNueva.Enabled = false;
+        btGrabarSolicitud.Enabled = true;
+        btPrevisualizarPDF.Enabled = true;
+        btEnviarAprobacion.Enabled = true;
+        bbiNegociosAgregar.Enabled = true;
+        navigationPane.Enabled = true;
+        // The evaluation trees and the business list both depend on the request just
+        // selected, so both reload here.
+        ListarEvaluacionIngresos();
+        ListarSolicitudCredito();
     }
 
     /// <summary>

@@ -24,7 +24,7 @@ public sealed partial class CreditRequestForm : XtraFormRibbonBase
     {
         base.mvLoad();
         lueProducto.Properties.DataSource = new CNProducto(WinAppSession.pAppSession).mpObtenerProductosCreditoAll(0, 1, "A");
-        lueProducto.Properties.DisplayMember = "Descripcion";
+        lueProducto.Properties.DisplayMember = "NombreProducto";
         lueProducto.Properties.ValueMember = "ProductoID";
     }
 
