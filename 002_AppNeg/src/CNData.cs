@@ -34,6 +34,9 @@ namespace AppNeg
         {
             var _oMapper = new MapperConfiguration(cfg =>
             {
+                // Maps are made on first use; the business entities add members that the results
+                // lack, which are left unset.
+                cfg.ValidateInlineMaps = false;
             });
             // The configuration is checked when it is built, so an invalid map fails at startup
             // rather than at the first Map call.

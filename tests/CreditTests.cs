@@ -1,0 +1,136 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using AppBase;
+using AppNeg;
+using Cyrivex.Pages.Modals.CompraVenta.SubpForm;
+using DevExpress.XtraBars;
+using DevExpress.XtraBars.Docking2010.Customization;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraTreeList;
+using DevExpress.XtraTreeList.Nodes;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// A credit's disbursement request (CreditDisbursementForm) and a credit request's evaluation
+    /// (CreditEvaluationForm) against the seeded client 600, its approved request 600 and its
+    /// pending request 601 with their evaluation.
+    /// </summary>
+    public class CreditTests
+    {
+        const int Cliente = 600, Aprobada = 600, Pendiente = 601;
+
+        static object Campo(object form, string nombre) =>
+            form.GetType().GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+
+        static void Llamar(object form, string metodo, params object[] valores) =>
+            form.GetType().GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, valores);
+
+        /// <summary>Runs a step whose windows are each answered once by respuesta.</summary>
+        static void Respondiendo(Action paso, Action<Form> respuesta)
+        {
+            var vistas = Application.OpenForms.Cast<Form>().ToList();
+            var timer = new Timer { Interval = 300 };
+            timer.Tick += (o, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().Except(vistas).ToList()) { vistas.Add(f); respuesta(f); } };
+            timer.Start();
+            try { paso(); } finally { timer.Stop(); }
+        }
+
+        // Message boxes are answered with their first button (Yes, OK).
+        static void Aceptar(Form f) => f.Controls.OfType<Button>().First().PerformClick();
+
+        static ENTGetSolicitudCreditoAll_Result Solicitud(AppSession sesion, int id) =>
+            new CNSolicitudCredito(sesion).mpObtenerSolicitudesCredito(0, Cliente, 0).Single(s => s.SolicitudCreditoID == id);
+
+        [Fact]
+        public void TheDisbursementNeedsARequestAndStoresTheCreditWithItsSchedule()
+        {
+            AppSession sesion = TestDb.Sesion();
+            // The schedule reads its period from the term group of the generic table, named by a hidden string.
+            CNSistema.pTablaGenerica.Add(new ENTGetTabGenAll_Result { Identificador = StringResource.Get(-1033928016), Valor = "30", DescripcionAux = "30" });
+            Assert.Equal("A", Solicitud(sesion, Aprobada).EstadoIDSolicitudCredito);
+            long antes = Convert.ToInt64(TestDb.Scalar("SELECT COUNT(*) FROM Credito WHERE SolicitudCreditoID = @p0", Aprobada));
+
+            // The form as the picker and editors leave it (its product list and the payment-form
+            // combo's rows are named by hidden strings); the plan as generatePlanButton asks for it.
+            using (var form = new CreditDisbursementForm(new ENTGetClientesAll { PersonaID = Cliente }, null))
+            {
+                ((Control)Campo(form, "clientTextEdit")).Tag = Cliente;
+                ((BaseEdit)Campo(form, "currencyComboEdit")).EditValue = "1";
+                var producto = (LookUpEdit)Campo(form, "productLookUpEdit");
+                producto.Properties.DataSource = new List<ENTGetProductosAll_Result> { new ENTGetProductosAll_Result { ProductoID = 600, NombreProducto = "CREDITO MYPE", PorIntMor = 0.1m } };
+                producto.Properties.ValueMember = "ProductoID";
+                producto.EditValue = (short)600;
+                ((BaseEdit)Campo(form, "installmentTypeComboEdit")).EditValue = "1";
+                ((BaseEdit)Campo(form, "paymentFormComboEdit")).EditValue = "1";
+                ((BaseEdit)Campo(form, "installmentCountSpinEdit")).EditValue = 6m;
+                ((BaseEdit)Campo(form, "amountTextEdit")).EditValue = "1000.00";
+                ((BaseEdit)Campo(form, "teaTextEdit")).EditValue = "24.0000";
+                ((BaseEdit)Campo(form, "multiRiskInsuranceTextEdit")).EditValue = "0.20";
+                ((GridControl)Campo(form, "planGridControl")).DataSource = new CNPlanPago(sesion).mpGenerarPlanPago(CNEnumeraciones.enTipoCuota.enCuotaFija, 1000, 24, 30, 6, sesion.FechaProceso, 0, 1, 0.2, 0, 0);
+                // With no request chosen the save is refused and the error flyout says why.
+                string mostrado = null;
+                Respondiendo(() => Llamar(form, "SaveDisbursement"), f => { mostrado = CNError.mpShowErrors(); f.Close(); });
+                Assert.Equal("El campo Solicitud no debe estar vacío" + Environment.NewLine, mostrado);
+
+                ((BaseEdit)Campo(form, "creditRequestButtonEdit")).EditValue = Aprobada;
+                Respondiendo(() => Llamar(form, "SaveDisbursement"), Aceptar);
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+            }
+
+            Assert.Equal(antes + 1, Convert.ToInt64(TestDb.Scalar("SELECT COUNT(*) FROM Credito WHERE SolicitudCreditoID = @p0", Aprobada)));
+            object credito = TestDb.Scalar("SELECT MAX(CreditoID) FROM Credito WHERE SolicitudCreditoID = @p0", Aprobada);
+            Assert.Equal(7L, Convert.ToInt64(TestDb.Scalar("SELECT COUNT(*) FROM CreditoPlanPago WHERE CreditoID = @p0", credito)));
+            Assert.Equal(1000m, TestDb.Scalar("SELECT SUM(Amortizacion) FROM CreditoPlanPago WHERE CreditoID = @p0", credito));
+            Assert.True(Convert.ToDecimal(TestDb.Scalar("SELECT SUM(SeguroMult) FROM CreditoPlanPago WHERE CreditoID = @p0", credito)) > 0);
+        }
+
+        [Fact]
+        public void TheEvaluationListsBothTreesSavesAnItemAndSendsTheRequestToApproval()
+        {
+            AppSession sesion = TestDb.Sesion();
+            TestDb.Scalar("UPDATE SolicitudCredito SET EstadoID = 'P' WHERE SolicitudCreditoID = @p0", Pendiente);
+            string item = "ITEM " + Guid.NewGuid().ToString("N").Substring(0, 8);
+
+            using (var form = new CreditEvaluationForm())
+            {
+                form.Show();
+                // The request as the picker hands it (the client search before it is hidden).
+                Llamar(form, "TomarSolicitud", Solicitud(sesion, Pendiente));
+                var resumen = (TreeList)Campo(form, "gvEvaluacionResumen");
+                var egresos = (List<ENTGetSolicitudCreditoTipoEvalAll_Result>)((TreeList)Campo(form, "gvTreeEvaluacionEgresos")).DataSource;
+                var filas = (List<ENTGetSolicitudCreditoTipoEvalAll_Result>)resumen.DataSource;
+                Assert.Contains(egresos, f => f.Descripcion == "ALIMENTACION");
+                Assert.Contains(filas, f => f.Descripcion == "PAGO DE AYUDANTE" && f.ParentID == 22);
+                Assert.Contains(filas, f => f.Descripcion == "BODEGA ROSITA" && f.ParentID == 23);
+                Assert.DoesNotContain(filas, f => f.Descripcion == "ALIMENTACION");
+
+                // An item added under "GASTOS OPERATIVOS" through its detail button's dialog.
+                resumen.FocusedNode = Nodos(resumen.Nodes).First(n => Convert.ToInt16(n.GetValue("ID")) == 22 && n.GetValue("Descripcion").Equals("GASTOS OPERATIVOS"));
+                Respondiendo(() => Llamar(form, "repositoryResumenDetalle_ButtonClick", null, null), f =>
+                {
+                    ((BaseEdit)f.Controls.Find("textEdit1", true)[0]).EditValue = item;
+                    ((BaseEdit)f.Controls.Find("textEdit2", true)[0]).EditValue = 150m;
+                    ((BaseEdit)f.Controls.Find("appComboEdit1", true)[0]).EditValue = "1";
+                    ((SimpleButton)f.Controls.Find("acceptButton", true)[0]).PerformClick();
+                });
+                Assert.Equal(150m, TestDb.Scalar("SELECT Monto FROM SolCreEvaluacion WHERE SolicitudCreditoID = @p0 AND ParentID = 22 AND Descripcion = @p1", Pendiente, item));
+
+                Respondiendo(() => ((BarItem)Campo(form, "btEnviarAprobacion")).PerformClick(), Aceptar);
+                Assert.Equal("A_VALIDAR", TestDb.Scalar("SELECT EstadoID FROM SolicitudCredito WHERE SolicitudCreditoID = @p0", Pendiente));
+            }
+
+            var cero = new ENTSolCreEvaluacion { SolicitudCreditoID = Pendiente, ParentID = 22, MonedaID = 1, Monto = 0, Descripcion = item };
+            var evaluacion = new CNSolicitudCreditoEvaluacion(sesion);
+            Assert.Equal(AppResult.enStatusCode.ERROR, evaluacion.mlGrabarItemBalance(cero).StatusCode);
+            Assert.Equal(new[] { "Ingrese un monto válido" }, evaluacion.appResult.Msg);
+        }
+
+        static IEnumerable<TreeListNode> Nodos(IEnumerable<TreeListNode> nodos) => nodos.SelectMany(n => new[] { n }.Concat(Nodos(n.Nodes)));
+    }
+}
