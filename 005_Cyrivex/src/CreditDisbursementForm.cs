@@ -994,7 +994,7 @@ public sealed class CreditDisbursementForm : XtraFormRibbonBase
 		productLookUpEdit.Properties.Columns.AddRange(new LookUpColumnInfo[]
 		{
 			new LookUpColumnInfo("ProductoID", "ProductoID", 20, FormatType.None, string.Empty, false, HorzAlignment.Default, ColumnSortOrder.None, DefaultBoolean.Default),
-			new LookUpColumnInfo("Descripcion", StringResources.aaa(1668251765))
+			new LookUpColumnInfo("NombreProducto", StringResources.aaa(1668251765))
 		});
 		productLookUpEdit.Properties.DataSource = productBindingSource;
 		productLookUpEdit.Properties.DisplayMember = "NombreProducto";
