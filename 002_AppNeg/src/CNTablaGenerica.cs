@@ -548,6 +548,9 @@ namespace AppNeg
                     pCampoAMostrar = "_Descripcion";
                     pCampoAGuardar = "_Codigo";
                     return dtEstadosSC;
+                case enTabla.Moneda:
+                    // The currencies are the catalogue group that the exchange rates read (TablaId "MON").
+                    return mpLlenarTabla(enTabla.TablaGenerica, CNSistema.pTablaGenerica.First(x => x.TablaId == "MON").Identificador);
                 default:
                     return new DataTable();
             }
@@ -586,6 +589,9 @@ namespace AppNeg
                     pCampoAMostrar = "_Descripcion";
                     pCampoAGuardar = "_Identificador";
                     return dt;
+                case enTabla.Moneda:
+                    // The currency list has none of the columns that the combos' filters name.
+                    return mpLlenarTabla(Opcion);
                 default:
                     var dtRetorno = new DataTable();
                     return dtRetorno;
