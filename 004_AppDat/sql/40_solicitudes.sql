@@ -25,17 +25,22 @@ INSERT INTO `PlanificarPagoDetalle` (`PlanificacionPagoDetalleID`, `Planificacio
 
 DELIMITER $$
 
--- A date before 1900 (the business class sends DateTime.MinValue for "all"), 0 and an empty
--- state mean no limit. DescriMoneda is the currency's name in the generic table (TG000001).
-CREATE PROCEDURE uspGetSolicitudesDineroAll(IN p_FechaIni DATETIME, IN p_FechaFin DATETIME, IN p_PersonaID INT, IN p_EstadoID VARCHAR(10))
+-- Whether a date falls in the range; a limit before 1900 (the business classes send
+-- DateTime.MinValue for "all") or NULL is no limit.
+CREATE FUNCTION fnFechaEnRango(p_Fecha DATETIME, p_FechaIni DATETIME, p_FechaFin DATETIME) RETURNS TINYINT(1) DETERMINISTIC
+RETURN (p_FechaIni IS NULL OR p_FechaIni < '1900-01-01' OR DATE(p_Fecha) >= DATE(p_FechaIni))
+   AND (p_FechaFin IS NULL OR p_FechaFin < '1900-01-01' OR DATE(p_Fecha) <= DATE(p_FechaFin)) $$
+
+-- 0 and an empty state mean no limit. DescriMoneda is the currency's name in the generic table
+-- (TG000001).
+CREATE PROCEDURE uspGetSolicitudesDineroAll(IN p_FechaIni DATETIME, IN p_FechaFin DATETIME, IN p_PersonaID INT, IN p_EstadoID VARCHAR(255))
 BEGIN
     SELECT s.SolicitudID, s.SolicitudID AS spv_Nro, s.PersonaID, p.NombresCompletos, s.TipoSolicitudID, s.FechaSolicitud,
            s.MonedaID, m.Descripcion AS DescriMoneda, s.MontoSolicitado, s.Glosa, s.EstadoID
     FROM SolicitudDinero s
     LEFT JOIN Persona p ON p.PersonaID = s.PersonaID
     LEFT JOIN TabGen m ON m.Identificador = 'TG000001' AND m.CampoID = CAST(s.MonedaID AS CHAR)
-    WHERE (p_FechaIni IS NULL OR p_FechaIni < '1900-01-01' OR DATE(s.FechaSolicitud) >= DATE(p_FechaIni))
-      AND (p_FechaFin IS NULL OR p_FechaFin < '1900-01-01' OR DATE(s.FechaSolicitud) <= DATE(p_FechaFin))
+    WHERE fnFechaEnRango(s.FechaSolicitud, p_FechaIni, p_FechaFin)
       AND (IFNULL(p_PersonaID, 0) = 0 OR s.PersonaID = p_PersonaID)
       AND (IFNULL(p_EstadoID, '') = '' OR s.EstadoID = p_EstadoID)
     ORDER BY s.SolicitudID;
@@ -67,7 +72,7 @@ BEGIN
 END $$
 
 -- Ties a plan line to a request with the given state; line 0 frees every line of the request.
-CREATE PROCEDURE uspPlanificarPagoDetalleSolUpdate(IN p_PlanificacionPagoDetalleID INT, IN p_SolicitudID INT, IN p_EstadoID VARCHAR(10), IN p_UsuarioUltModID INT)
+CREATE PROCEDURE uspPlanificarPagoDetalleSolUpdate(IN p_PlanificacionPagoDetalleID INT, IN p_SolicitudID INT, IN p_EstadoID VARCHAR(255), IN p_UsuarioUltModID INT)
 BEGIN
     IF IFNULL(p_PlanificacionPagoDetalleID, 0) = 0 THEN
         UPDATE PlanificarPagoDetalle
@@ -82,8 +87,8 @@ END $$
 
 -- One row per plan line (a plan without lines gives one row with no line). The month of the
 -- planned date gives IDMes (yyyymm), MesLetra and Identificador, the key that groups a month's
--- lines. Dates before 1900, 0 and an empty state mean no limit.
-CREATE PROCEDURE uspGetPlanificarPagoAll(IN p_FechaIni DATETIME, IN p_FechaFin DATETIME, IN p_PersonaID INT, IN p_EstadoID VARCHAR(10), IN p_SolicitudID INT)
+-- lines. 0 and an empty state mean no limit.
+CREATE PROCEDURE uspGetPlanificarPagoAll(IN p_FechaIni DATETIME, IN p_FechaFin DATETIME, IN p_PersonaID INT, IN p_EstadoID VARCHAR(255), IN p_SolicitudID INT)
 BEGIN
     SELECT t.PlanificacionPagoID, t.PlanificacionPagoDetalleID, DATE_FORMAT(t.Fecha, '%Y%m') AS Identificador,
            t.PersonaID, p.NombresCompletos, t.MonedaID, m.Descripcion AS DescriMoneda,
@@ -100,8 +105,7 @@ BEGIN
           LEFT JOIN PlanificarPagoDetalle d ON d.PlanificacionPagoID = pp.PlanificacionPagoID) t
     LEFT JOIN Persona p ON p.PersonaID = t.PersonaID
     LEFT JOIN TabGen m ON m.Identificador = 'TG000001' AND m.CampoID = CAST(t.MonedaID AS CHAR)
-    WHERE (p_FechaIni IS NULL OR p_FechaIni < '1900-01-01' OR DATE(t.Fecha) >= DATE(p_FechaIni))
-      AND (p_FechaFin IS NULL OR p_FechaFin < '1900-01-01' OR DATE(t.Fecha) <= DATE(p_FechaFin))
+    WHERE fnFechaEnRango(t.Fecha, p_FechaIni, p_FechaFin)
       AND (IFNULL(p_PersonaID, 0) = 0 OR t.PersonaID = p_PersonaID)
       AND (IFNULL(p_EstadoID, '') = '' OR t.EstadoID = p_EstadoID)
       AND (IFNULL(p_SolicitudID, 0) = 0 OR t.SolicitudID = p_SolicitudID)
@@ -110,7 +114,7 @@ END $$
 
 CREATE PROCEDURE uspPlanificarPagoInsert(IN p_PersonaID INT, IN p_TipoDocumentoID SMALLINT, IN p_SerieDoc VARCHAR(255), IN p_NumeroDoc VARCHAR(255),
     IN p_MonedaID TINYINT UNSIGNED, IN p_FechaProceso DATETIME, IN p_FechaDocumento DATETIME, IN p_MontoEgreso DECIMAL(18,4),
-    IN p_Glosa TEXT, IN p_EstadoID VARCHAR(10), IN p_UsuarioAltaID INT)
+    IN p_Glosa TEXT, IN p_EstadoID VARCHAR(255), IN p_UsuarioAltaID INT)
 BEGIN
     INSERT INTO PlanificarPago (PersonaID, TipoDocumentoID, SerieDoc, NumeroDoc, FechaProceso, FechaDocumento, MonedaID, MontoPlanificado, Glosa, EstadoID, UsuarioAltaID, FechaAlta)
     VALUES (p_PersonaID, p_TipoDocumentoID, p_SerieDoc, p_NumeroDoc, p_FechaProceso, p_FechaDocumento, p_MonedaID, p_MontoEgreso, p_Glosa, p_EstadoID, p_UsuarioAltaID, NOW());
@@ -118,7 +122,7 @@ BEGIN
 END $$
 
 CREATE PROCEDURE uspPlanificarPagoDetalleInsert(IN p_PlanificacionPagoID INT, IN p_FechaPlanificada DATETIME, IN p_FechaCancelacion DATETIME,
-    IN p_GlosaDetalle TEXT, IN p_MontoDetalle DECIMAL(18,4), IN p_EstadoDetalleID VARCHAR(10), IN p_UsuarioAltaID INT)
+    IN p_GlosaDetalle TEXT, IN p_MontoDetalle DECIMAL(18,4), IN p_EstadoDetalleID VARCHAR(255), IN p_UsuarioAltaID INT)
 BEGIN
     INSERT INTO PlanificarPagoDetalle (PlanificacionPagoID, FechaPlanificada, FechaCancelacion, GlosaDetalle, MontoPlanificadoDetalle, EstadoDetalleID, UsuarioAltaID, FechaAlta)
     VALUES (p_PlanificacionPagoID, p_FechaPlanificada, p_FechaCancelacion, p_GlosaDetalle, p_MontoDetalle, p_EstadoDetalleID, p_UsuarioAltaID, NOW());
