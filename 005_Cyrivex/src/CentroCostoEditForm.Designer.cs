@@ -547,10 +547,10 @@ sealed partial class CentroCostoEditForm
         this.lookUpEditGrupo.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
         new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
         this.lookUpEditGrupo.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
-        new DevExpress.XtraEditors.Controls.LookUpColumnInfo("GrupoID", "GrupoID", 20, DevExpress.Utils.FormatType.None, "", false, DevExpress.Utils.HorzAlignment.Default, DevExpress.Data.ColumnSortOrder.None, DevExpress.Utils.DefaultBoolean.Default),
-        new DevExpress.XtraEditors.Controls.LookUpColumnInfo("DescripcionGrupo", "Descripción")});
+        new DevExpress.XtraEditors.Controls.LookUpColumnInfo("CentroCostoID", "CentroCostoID", 20, DevExpress.Utils.FormatType.None, "", false, DevExpress.Utils.HorzAlignment.Default, DevExpress.Data.ColumnSortOrder.None, DevExpress.Utils.DefaultBoolean.Default),
+        new DevExpress.XtraEditors.Controls.LookUpColumnInfo("NombreCentroCosto", "Descripción")});
         this.lookUpEditGrupo.Properties.DataSource = this.bindingSourceCentroCostosSesion;
-        this.lookUpEditGrupo.Properties.DisplayMember = "DescripcionGrupo";
+        this.lookUpEditGrupo.Properties.DisplayMember = "NombreCentroCosto";
         this.lookUpEditGrupo.Properties.NullText = "";
         this.lookUpEditGrupo.Properties.PopupSizeable = false;
         this.lookUpEditGrupo.Size = new System.Drawing.Size(313, 20);

@@ -26,8 +26,8 @@ public sealed partial class CentroCostoEditForm : XtraFormRibbonBase
         // The lookup must get its list and ValueMember before EditValue is set, so the GrupoID
         // resolves to a row.
         lookUpEditGrupo.Properties.DataSource = centrocostossesion;
-        lookUpEditGrupo.Properties.DisplayMember = "DescripcionGrupo";
-        lookUpEditGrupo.Properties.ValueMember = "GrupoID";
+        lookUpEditGrupo.Properties.DisplayMember = "NombreCentroCosto";
+        lookUpEditGrupo.Properties.ValueMember = "CentroCostoID";
         // With no record passed in, the editors keep their designer defaults: empty text, and the
         // toggle set to active.
         if (SelectedCentroCosto != null)

@@ -77,6 +77,11 @@ public sealed class CostCenterAccountForm : DevExpress.XtraEditors.XtraUserContr
         SaveAccount(StringResources.aaa(1668230244));
     }
 
+    private void CancelButton_Click(object sender, EventArgs e)
+    {
+        FindForm().Close();
+    }
+
     protected override void Dispose(bool disposing)
     {
         if (disposing && components != null)
@@ -135,6 +140,7 @@ public sealed class CostCenterAccountForm : DevExpress.XtraEditors.XtraUserContr
         this.cancelButton.Size = new Size(126, 27);
         this.cancelButton.TabIndex = 81;
         this.cancelButton.Text = StringResources.aaa(1668267714);
+        this.cancelButton.Click += new EventHandler(this.CancelButton_Click);
         // 
         // separator
         // 
