@@ -219,7 +219,7 @@ partial class AccountsForm
         // 
         // colCuenta
         // 
-        this.colCuenta.FieldName = "CuentaCntID";
+        this.colCuenta.FieldName = "Codigo";
         this.colCuenta.Name = "colCuenta";
         this.colCuenta.OptionsColumn.AllowEdit = false;
         this.colCuenta.OptionsColumn.AllowFocus = false;

@@ -120,7 +120,7 @@ public sealed partial class AccountsForm : XtraFormRibbonBase {
         if (targetNode == null) {
             return;
         }
-        int CuentaCntID_Source = Convert.ToInt32(targetNode.Id + 1);
+        int CuentaCntID_Source = Convert.ToInt32(targetNode.GetValue(colCuentaCntID));
         ENTGetCuentasCntAll preView = (ENTGetCuentasCntAll)tlCuentas.GetFocusedRow();
         var jj = Tree.DataSource;
         List<string> Destinations = new List<string>();
@@ -131,10 +131,12 @@ public sealed partial class AccountsForm : XtraFormRibbonBase {
         }
 
 
-        // Only an Error status is reported to the user. The tree is not reloaded here.
+        // Only an Error status is reported to the user; otherwise the tree is reloaded.
         AppResult.enStatusCode res = new CNCuenta(WinAppSession.pAppSession).mpAsignarCuentaHijoAPadre(preView.CuentaCntID, CuentaCntID_Source).StatusCode;
         if (res == AppResult.enStatusCode.ERROR) {
             DialogLauncher.ShowErrorFlyout();
+        } else {
+            mtdLoadData();
         }
     }
     #endregion Eventos
