@@ -107,11 +107,10 @@ namespace AppNeg
             List<String[]> _Registros = new List<string[]>();
             foreach (ENTCtaBancoDoc _Registro in _ListaCtaBancariaDoc)
             {
-                CNFunciones _Funciones = new CNFunciones(appSession);
                 // Values are already SQL literals. The cheque number is quoted with its single
-                // quotes doubled, the state is the literal 'R', and both date columns get the
-                // value from mpGetDateTimeString.
-                List<String> _RegistroAux = new List<string> { _Registro.CuentaBancoID.ToString(), "'" + _Registro.NroCheque.ToString().Replace("'", "''") + "'", _Funciones.mpGetDateTimeString(), "'R'", appSession.UsuarioID.ToString(), _Funciones.mpGetDateTimeString() };
+                // quotes doubled, the state is the literal 'R', and both date columns get today's
+                // date as a quoted yyyy-MM-dd literal.
+                List<String> _RegistroAux = new List<string> { _Registro.CuentaBancoID.ToString(), "'" + _Registro.NroCheque.ToString().Replace("'", "''") + "'", "'" + DateTime.Today.ToString("yyyy-MM-dd") + "'", "'R'", appSession.UsuarioID.ToString(), "'" + DateTime.Today.ToString("yyyy-MM-dd") + "'" };
                 string[] _Registroauw = _RegistroAux.ToArray();
                 _Registros.Add(_Registroauw);
             }

@@ -45,7 +45,7 @@ namespace AppNeg
                 _Insert += _ValoresConcat;
             }
 
-            _Insert = _Insert.Substring(0, _Insert.Length - 2); //Eliminar últimos dos caracteres "),"
+            _Insert = _Insert.Substring(0, _Insert.Length - 1); //Eliminar última ,
 
             return _Insert;
         }

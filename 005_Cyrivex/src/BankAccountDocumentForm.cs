@@ -89,7 +89,7 @@ public sealed class BankAccountDocumentForm : XtraFormRibbonBase
         // The data layer builds the numbered run for this account from the quantity and start
         // number. For example, a quantity of 3 from number 100 asks for documents 100 through 102.
         // A null result is reported as an error.
-        aa = new CNCtaBancariaDoc(WinAppSession.pAppSession).mpGenerarNumeracion(ctaBanco, cantidademitir, secuenciaini);
+        aa = new CNCtaBancariaDoc(WinAppSession.pAppSession).mpGenerarNumeracion(ctaBanco, secuenciaini, secuenciaini + cantidademitir - 1);
         if(aa == null)
         {
             DialogLauncher.ShowErrorFlyout();
@@ -230,7 +230,7 @@ public sealed class BankAccountDocumentForm : XtraFormRibbonBase
         this.rbtnSalir.ImageOptions.ImageUri.Uri = "Home";
         this.rbtnSalir.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("rbtnSalir.ImageOptions.SvgImage")));
         this.rbtnSalir.Name = "rbtnSalir";
-        this.rbtnSalir.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.rbtnGrabar_ItemClick);
+        this.rbtnSalir.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.rbtnSalir_ItemClick);
         // 
         // rbtnGrabar
         // 
@@ -239,7 +239,7 @@ public sealed class BankAccountDocumentForm : XtraFormRibbonBase
         this.rbtnGrabar.ImageOptions.ImageUri.Uri = "Save";
         this.rbtnGrabar.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("rbtnGrabar.ImageOptions.SvgImage")));
         this.rbtnGrabar.Name = "rbtnGrabar";
-        this.rbtnGrabar.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.rbtnSalir_ItemClick);
+        this.rbtnGrabar.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.rbtnGrabar_ItemClick);
         // 
         // rp_Resumen
         // 

@@ -178,6 +178,11 @@ public sealed class BankAccountForm : AppBase.XtraFormRibbonBase
         }
     }
 
+    void OnRefreshItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+    {
+        LoadData();
+    }
+
     void OnAccountGridFocusedRowChanged(object sender, EventArgs e)
     {
     }
@@ -300,6 +305,7 @@ public sealed class BankAccountForm : AppBase.XtraFormRibbonBase
         newButton.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("ctaBancoBarButtonItem2.SvgImage")));
         newButton.Name = "ctaBancoBarButtonItem2";
         newButton.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
+        newButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(OnNewAccountItemClick);
         exitButton.Caption = "Salir";
         exitButton.Id = 7;
         exitButton.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("ctaBancoBarButtonItem3.SvgImage")));
@@ -311,12 +317,12 @@ public sealed class BankAccountForm : AppBase.XtraFormRibbonBase
         refreshButton.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("ctaBancoBarButtonItem4.SvgImage")));
         refreshButton.Name = "ctaBancoBarButtonItem4";
         refreshButton.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
+        refreshButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(OnRefreshItemClick);
         deleteButton.Caption = "Eliminar";
         deleteButton.Id = 9;
         deleteButton.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("ctaBancoBarButtonItem5.SvgImage")));
         deleteButton.Name = "ctaBancoBarButtonItem5";
         deleteButton.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
-        deleteButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(OnNewAccountItemClick);
         addChequeBookButton.Caption = "Agregar";
         addChequeBookButton.Id = 10;
         addChequeBookButton.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("ctaBancoBarButtonItem6.SvgImage")));

@@ -56,6 +56,7 @@ namespace Cyrivex
         void Save()
         {
             ENTCtaBanco lEntidad = new ENTCtaBanco();
+            lEntidad.CuentaBancoID = BankAccount == null ? (short)0 : BankAccount.CuentaBancoID;
             // A null EditValue converts to 0, while non-numeric or out-of-range text throws before
             // anything is saved.
             lEntidad.BancoID = Convert.ToInt16(this.cboBank.EditValue);     
@@ -67,9 +68,9 @@ namespace Cyrivex
             lEntidad.EstadoID = Convert.ToString(Convert.ToBoolean(this.tglActive.EditValue) ? "Activo" : "Inactivo");
             var lMantCta = new CNCtaBancaria(WinAppSession.pAppSession);
             var lRespuesta = lMantCta.mpGrabarCtaBanco(lEntidad);
-            // A null response means the save failed; the dialog then stays open with the entered
-            // data.
-            if (lRespuesta != null)
+            // An ERROR response means the save was refused; the dialog then stays open with the
+            // entered data.
+            if (lRespuesta.StatusCode == AppResult.enStatusCode.OK)
             {
                 // Mensaje
                 XtraMessageBox.Show("Datos Grabados Correctamente.", "Proceso Exitoso", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
