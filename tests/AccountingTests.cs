@@ -1,0 +1,123 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using AppNeg;
+using DevExpress.XtraBars;
+using DevExpress.XtraBars.Docking2010.Customization;
+using DevExpress.XtraEditors;
+using DevExpress.XtraTreeList;
+using DevExpress.XtraTreeList.Columns;
+using DevExpress.XtraTreeList.Nodes;
+using Xunit;
+
+namespace Tests
+{
+    public class AccountingTests
+    {
+        static T Campo<T>(object form, string nombre) =>
+            (T)form.GetType().GetField(nombre, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+
+        static void Pulsar(Form form, string boton) => Campo<BarItem>(form, boton).PerformClick();
+
+        /// <summary>Opens a dialog through <paramref name="abrir"/> and, once it shows, fills and uses it as a
+        /// user would (its messages closed); a dialog still open afterwards is closed.</summary>
+        static void EnDialogo<T>(Action abrir, Action<T> usar) where T : Form
+        {
+            var espera = new Timer { Interval = 100 };
+            espera.Tick += (o, e) =>
+            {
+                T dialogo = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (dialogo == null) return;
+                espera.Stop();
+                TestDb.Respondiendo(() => usar(dialogo));
+                if (dialogo.Visible) dialogo.Close();
+            };
+            espera.Start();
+            try { abrir(); } finally { espera.Stop(); }
+        }
+
+        /// <summary>Saves a new centre through the edit form; returns the error flyout's text, if one shows.</summary>
+        static string NuevoCentro(CostCenterForm form, string nombre, Predicate<ENTGetCentroCostosAll> padre)
+        {
+            string error = null;
+            EnDialogo<CentroCostoEditForm>(() => Pulsar(form, "barButtonNew"), d =>
+            {
+                ((TextEdit)d.Controls.Find("textEditDescripcion", true)[0]).EditValue = nombre;
+                var grupo = (LookUpEdit)d.Controls.Find("lookUpEditGrupo", true)[0];
+                grupo.ItemIndex = ((List<ENTGetCentroCostosAll>)grupo.Properties.DataSource).FindIndex(padre);
+                EnDialogo<FlyoutDialog>(() => Pulsar(d, "barButtonItemGuardarNuevo"), f => error = Campo<LabelControl>(f.Controls[0], "lblMotivo").Text);
+            });
+            return error;
+        }
+
+        static IEnumerable<TreeListNode> Nodos(IEnumerable<TreeListNode> nodos) => nodos.SelectMany(n => new[] { n }.Concat(Nodos(n.Nodes)));
+
+        [Fact]
+        public void ACostCentreSavedUnderAParentShowsUnderItAndAnEmptyNameIsRefused()
+        {
+            TestDb.Sesion();
+            string padre = "ADMINISTRACION " + Guid.NewGuid().ToString("N").Substring(0, 8), hijo = "VENTAS " + padre.Substring(15);
+            using (var form = new CostCenterForm())
+            {
+                form.Show();
+                var arbol = Campo<TreeList>(form, "treeCostCenters");
+                var nombre = Campo<TreeListColumn>(form, "treeColumnName");
+                NuevoCentro(form, padre, c => c.CentroCostoID == 0);
+                NuevoCentro(form, hijo, c => c.NombreCentroCosto == padre);
+
+                TreeListNode nodo = Nodos(arbol.Nodes).Single(n => n.GetDisplayText(nombre) == hijo);
+                Assert.Equal(padre, nodo.ParentNode.GetDisplayText(nombre));
+                Assert.Equal(TestDb.Scalar("SELECT CentroCostoID FROM CentroCostos WHERE NombreCentroCosto = @p0", padre),
+                    TestDb.Scalar("SELECT GrupoID FROM CentroCostos WHERE NombreCentroCosto = @p0", hijo));
+
+                object antes = TestDb.Scalar("SELECT COUNT(*) FROM CentroCostos");
+                Assert.Contains("Ingrese nombre", NuevoCentro(form, "", c => c.NombreCentroCosto == padre));
+                Assert.Equal(antes, TestDb.Scalar("SELECT COUNT(*) FROM CentroCostos"));
+            }
+        }
+
+        static void NuevaCuenta(AccountsForm form, string codigo, string nombre)
+        {
+            EnDialogo<CuentaCntEditForm>(() => Pulsar(form, "btnItmAdd"), d =>
+            {
+                ((TextEdit)d.Controls.Find("txtCodigo", true)[0]).EditValue = codigo;
+                ((TextEdit)d.Controls.Find("txtNombreCuenta", true)[0]).EditValue = nombre;
+                Pulsar(d, "bbiGrabar");
+            });
+        }
+
+        [Fact]
+        public void AnAccountDroppedOnAnotherIsStoredAndShownAsItsChildAndAnEmptyCodeIsRefused()
+        {
+            TestDb.Sesion();
+            string padre = "0" + new Random().Next(100000, 999999), hijo = padre + "01";
+            using (var form = new AccountsForm())
+            {
+                form.Show();
+                NuevaCuenta(form, padre, "CAJA");
+                NuevaCuenta(form, hijo, "CAJA CHICA");
+
+                var arbol = Campo<TreeList>(form, "tlCuentas");
+                Func<string, TreeListNode> nodo = codigo => Nodos(arbol.Nodes).Single(n => (string)n.GetValue("Codigo") == codigo);
+                // The drop lands on the parent's row while the dragged child is focused.
+                arbol.FocusedNode = nodo(padre);
+                var tabla = arbol.Controls.OfType<DataGridView>().Single();
+                var fila = tabla.GetRowDisplayRectangle(tabla.CurrentCell.RowIndex, false);
+                var punto = tabla.PointToScreen(new System.Drawing.Point(fila.Left + fila.Width / 2, fila.Top + fila.Height / 2));
+                arbol.FocusedNode = nodo(hijo);
+                form.GetType().GetMethod("tlCuentas_DragDrop", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(form, new object[] { arbol, new DragEventArgs(null, 0, punto.X, punto.Y, DragDropEffects.Move, DragDropEffects.Move) });
+
+                Assert.Equal(padre, nodo(hijo).ParentNode?.GetValue("Codigo"));
+                Assert.Equal(TestDb.Scalar("SELECT CuentaCntID FROM CuentaCnt WHERE Codigo = @p0", padre),
+                    TestDb.Scalar("SELECT GrupoID FROM CuentaCnt WHERE Codigo = @p0", hijo));
+
+                object antes = TestDb.Scalar("SELECT COUNT(*) FROM CuentaCnt");
+                NuevaCuenta(form, "", "SIN CODIGO");
+                Assert.Equal(antes, TestDb.Scalar("SELECT COUNT(*) FROM CuentaCnt"));
+            }
+        }
+    }
+}
