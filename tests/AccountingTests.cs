@@ -7,6 +7,8 @@ using AppNeg;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Docking2010.Customization;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraTreeList.Nodes;
@@ -117,6 +119,57 @@ namespace Tests
                 object antes = TestDb.Scalar("SELECT COUNT(*) FROM CuentaCnt");
                 NuevaCuenta(form, "", "SIN CODIGO");
                 Assert.Equal(antes, TestDb.Scalar("SELECT COUNT(*) FROM CuentaCnt"));
+            }
+        }
+
+        /// <summary>Saves a bank account through the edit form opened by <paramref name="boton"/> (bank and
+        /// currency the first of their lists); returns the error flyout's text, if one shows.</summary>
+        static string GrabarCuentaBanco(BankAccountForm form, string boton, string numero, string nombre)
+        {
+            string error = null;
+            EnDialogo<Cyrivex.BankAccountEditForm>(() => Pulsar(form, boton), d =>
+            {
+                Campo<LookUpEdit>(d, "cboBank").ItemIndex = 0;
+                Campo<LookUpEdit>(d, "cboCurrency").ItemIndex = 0;
+                Campo<TextEdit>(d, "txtAccountNumber").EditValue = numero;
+                Campo<TextEdit>(d, "txtAccountName").EditValue = nombre;
+                EnDialogo<FlyoutDialog>(() => Pulsar(d, "btnSave"), f => error = Campo<LabelControl>(f.Controls[0], "lblMotivo").Text);
+            });
+            return error;
+        }
+
+        [Fact]
+        public void ABankAccountIsCreatedThenEditedInPlaceAndItsChequeRangeShowsInItsGrid()
+        {
+            TestDb.Sesion();
+            string numero = "191-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            using (var form = new BankAccountForm())
+            {
+                form.Show();
+                var cuentas = Campo<GridView>(form, "accountGridView");
+                Action enfocar = () => cuentas.FocusedRowHandle = ((List<ENTGetCtaBancoAll>)Campo<GridControl>(form, "accountGridControl").DataSource).FindIndex(c => c.NroCuenta == numero);
+
+                Assert.Null(GrabarCuentaBanco(form, "newButton", numero, "CTA CTE"));
+                enfocar();
+                Assert.Null(GrabarCuentaBanco(form, "editButton", numero, "CTA CTE SOLES"));
+                Assert.Equal(1L, TestDb.Scalar("SELECT COUNT(*) FROM CtaBanco WHERE NroCuenta = @p0", numero));
+                Assert.Equal("CTA CTE SOLES", TestDb.Scalar("SELECT NombreCuenta FROM CtaBanco WHERE NroCuenta = @p0", numero));
+
+                enfocar();
+                EnDialogo<BankAccountDocumentForm>(() => Pulsar(form, "addChequeBookButton"), d =>
+                {
+                    Campo<TextEdit>(d, "txtCantidadacrear").EditValue = "50";
+                    Campo<TextEdit>(d, "txtSecuenciaini").EditValue = "1001";
+                    Campo<SimpleButton>(d, "btnGenerar").PerformClick();
+                    Pulsar(d, "rbtnGrabar");
+                });
+                enfocar();
+                var cheques = (List<ENTGetCtaBancoDocAll>)Campo<GridControl>(form, "chequeBookGridControl").DataSource;
+                Assert.Equal(Enumerable.Range(1001, 50).Select(n => n.ToString()), cheques.Select(c => c.NroCheque));
+
+                object antes = TestDb.Scalar("SELECT COUNT(*) FROM CtaBanco");
+                Assert.Contains("Ingrese Número cuenta", GrabarCuentaBanco(form, "newButton", "", "SIN NUMERO"));
+                Assert.Equal(antes, TestDb.Scalar("SELECT COUNT(*) FROM CtaBanco"));
             }
         }
     }

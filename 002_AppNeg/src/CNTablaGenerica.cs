@@ -589,6 +589,9 @@ namespace AppNeg
                     pCampoAMostrar = "_Descripcion";
                     pCampoAGuardar = "_Identificador";
                     return dt;
+                case enTabla.Moneda:
+                    // The currency list has no column for a filter to test, so it is listed whole.
+                    return mpLlenarTabla(Opcion);
                 default:
                     var dtRetorno = new DataTable();
                     return dtRetorno;
