@@ -590,7 +590,7 @@ namespace AppNeg
                     pCampoAGuardar = "_Identificador";
                     return dt;
                 case enTabla.Moneda:
-                    // The currency list has no column for a filter to test, so it is listed whole.
+                    // The currency list has none of the columns that the combos' filters name.
                     return mpLlenarTabla(Opcion);
                 default:
                     var dtRetorno = new DataTable();
