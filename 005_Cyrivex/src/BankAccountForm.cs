@@ -521,7 +521,7 @@ public sealed class BankAccountForm : AppBase.XtraFormRibbonBase
         chequeBookStatusColumn.FieldName = "DescriEstChq";
         chequeBookStatusColumn.Name = "ctaBancoDocEstadogridColumn";
         fromColumn.Caption = "Desde";
-        fromColumn.FieldName = "NroChqDesde";
+        fromColumn.FieldName = "NroCheque";
         fromColumn.Name = "ctaBancoDocDesdegridColumn";
         fromColumn.OptionsColumn.AllowEdit = false;
         fromColumn.OptionsColumn.AllowFocus = false;
