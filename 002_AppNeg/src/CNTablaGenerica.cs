@@ -548,6 +548,22 @@ namespace AppNeg
                     pCampoAMostrar = "_Descripcion";
                     pCampoAGuardar = "_Codigo";
                     return dtEstadosSC;
+                case enTabla.Gastos:
+                    DataTable dtGastos = new DataTable();
+                    dtGastos.Columns.Add("_Descripcion");
+                    dtGastos.Columns.Add("_Codigo");
+                    // The credit expense catalogue, active entries only.
+                    foreach (ENTGetTabGenAll_Result elem in new CNCreditoGasto(appSession).mpObtenerTiposGastoJudicial().OrderBy(x => x.Orden))
+                    {
+                        var drRow = dtGastos.NewRow();
+                        drRow["_Descripcion"] = elem.Descripcion.Trim();
+                        drRow["_Codigo"] = elem.CampoID;
+                        dtGastos.Rows.Add(drRow);
+                    }
+
+                    pCampoAMostrar = "_Descripcion";
+                    pCampoAGuardar = "_Codigo";
+                    return dtGastos;
                 default:
                     return new DataTable();
             }
@@ -586,6 +602,9 @@ namespace AppNeg
                     pCampoAMostrar = "_Descripcion";
                     pCampoAGuardar = "_Identificador";
                     return dt;
+                case enTabla.Gastos:
+                    // The expense catalogue holds active entries only, which is what the filter asks.
+                    return mpLlenarTabla(Opcion);
                 default:
                     var dtRetorno = new DataTable();
                     return dtRetorno;

@@ -12,5 +12,7 @@ namespace AppNeg
         public static class Tg000006 { public const string identificador = "TG000006"; }
         public static class Tg000010 { public const string identificador = "TG000010"; }
         public static class Tg000011 { public const string identificador = "TG000011"; }
+        public static class Tg000012 { public const string identificador = "TG000012"; }
+        public static class Tg000037 { public const string identificador = "TG000037"; }
     }
 }

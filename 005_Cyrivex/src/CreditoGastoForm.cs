@@ -116,11 +116,11 @@ public sealed partial class CreditoGastoForm : XtraFormRibbonBase
 
     private void BarButtonItem4_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
     {
-        // The expense list is rebound only when the catalogue returns OK, so items added there
-        // appear without reopening this form.
+        // The expense list is rebound once the catalogue closes, so items added there appear
+        // without reopening this form.
         GenericTableForm2 modal = new GenericTableForm2(CNEnumeraciones.enFomrTablaGenerica.enTipoGastosJudiciales);
 
-        if (modal.ShowDialog() == DialogResult.OK)
+        modal.ShowDialog();
         {
             //Datos del Gasto
             cgastoID.pTabla = enTabla.Gastos;

@@ -129,7 +129,8 @@ public sealed class GenericTableForm2 : XtraFormRibbonBase
     private void LoadData()
     {
         // For any form type other than these two, the grid keeps whatever data source it already
-        // had.
+        // had. The lists read the session's generic tables, so these are read again first.
+        CNSistema.pTablaGenerica = new CNTablaGenerica(WinAppSession.pAppSession).mpRecargarTabGen();
         switch (this.formType)
         {
             case CNEnumeraciones.enFomrTablaGenerica.enTipoProducto:
@@ -185,11 +186,11 @@ public sealed class GenericTableForm2 : XtraFormRibbonBase
                 case CNEnumeraciones.enFomrTablaGenerica.enTipoProducto:
                     // Identificador tells the save which table the entry belongs to. For any other
                     // form type it is left unset.
-                    entidad.Identificador = "PRODUCTO";
+                    entidad.Identificador = ConstTG.Tg000012.identificador;
                     break;
 
                 case CNEnumeraciones.enFomrTablaGenerica.enTipoGastosJudiciales:
-                    entidad.Identificador = "JUDICIAL";
+                    entidad.Identificador = ConstTG.Tg000037.identificador;
                     break;
 
                 default:
@@ -256,11 +257,11 @@ public sealed class GenericTableForm2 : XtraFormRibbonBase
             switch (this.formType)
             {
                 case CNEnumeraciones.enFomrTablaGenerica.enTipoProducto:
-                    entidad.Identificador = "PRODUCTO";
+                    entidad.Identificador = filaActual.Identificador;
                     break;
 
                 case CNEnumeraciones.enFomrTablaGenerica.enTipoGastosJudiciales:
-                    entidad.Identificador = "JUDICIAL";
+                    entidad.Identificador = filaActual.Identificador;
                     break;
 
                 default:
@@ -274,8 +275,8 @@ public sealed class GenericTableForm2 : XtraFormRibbonBase
 
             var producto = new CNProducto(WinAppSession.pAppSession);
 
-            // Both form types are saved through this same call. Identificador, set above, is the
-            // only field that differs between them.
+            // Both form types are saved through this same call, under the edited row's group
+            // (Identificador, set above).
             if (!producto.mlActualizarTipoProducto(entidad))
             {
                 DialogLauncher.ShowErrorFlyout();

@@ -183,17 +183,6 @@ public sealed class ProductBranchForm : XtraFormRibbonBase {
     GenericTableForm2 form = new GenericTableForm2(enFomrTablaGenerica.enTipoProducto);
     form.ShowDialog();
   }
-  /// <summary>
-  /// Fires for any cell edit in the branches view. In that grid only the HabilitadoSN column has an
-  /// editor.
-  /// </summary>
-  private void branchesGridView_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e) {
-    // Saving is posted to the message queue so it runs after the grid has finished committing the
-    // changed cell, not inside the CellValueChanged event itself.
-    BeginInvoke(new Action(() => {
-      enabledToggleSwitch_Toggled(sender, EventArgs.Empty);
-    }));
-  }
   private void enabledToggleSwitch_Toggled(object sender, EventArgs e) {
     // The grid is found through the editor's parent control, so the sender must be an in-place
     // editor hosted in the grid.
@@ -216,8 +205,8 @@ public sealed class ProductBranchForm : XtraFormRibbonBase {
     // Any status other than OK leaves the grid as the user left it and shows the error flyout
     // instead of rebuilding it.
     if (productService.mpGrabarProductoSucursal(record).StatusCode == AppResult.enStatusCode.OK) {
-      // The branch grid is rebuilt from the cached productBranches list, which LoadData fills and
-      // this method does not reload.
+      // The assignments are read again, so the next toggle of this branch updates the saved row.
+      productBranches = productService.mpObtenerProductosSucursalAll(0, 0);
       LoadProductBranches();
       return;
     } else {
@@ -809,7 +798,6 @@ public sealed class ProductBranchForm : XtraFormRibbonBase {
     branchesGridView.Name = "branchesGridView";
     branchesGridView.OptionsView.ShowGroupPanel = false;
     branchesGridView.OptionsView.ShowIndicator = false;
-    branchesGridView.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(branchesGridView_CellValueChanged);
     // 
     // colProductoSucursalID
     // 

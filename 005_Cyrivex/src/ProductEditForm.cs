@@ -215,7 +215,7 @@ public sealed class ProductEditForm : XtraFormRibbonBase
             
 		// On success the form closes with DialogResult.OK. On failure it stays open with the
 		// user's input kept and an error flyout is shown.
-		if (new CNProducto(WinAppSession.pAppSession).mpGrabarProducto(producto).StatusCode == AppResult.enStatusCode.OK)
+		if (new CNProducto(WinAppSession.pAppSession).mpGrabarProducto(producto)?.StatusCode == AppResult.enStatusCode.OK)
 		{
 			XtraMessageBox.Show(StringResources.aaa(1668264158), StringResources.aaa(1668261132), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 			base.DialogResult = DialogResult.OK;
@@ -732,7 +732,7 @@ public sealed class ProductEditForm : XtraFormRibbonBase
 		this.layoutControlItemHolders.TextLocation = DevExpress.Utils.Locations.Right;
 		this.layoutControlItemHolders.TextSize = new System.Drawing.Size(169, 13);
 		// txtProductName
-		this.txtProductName.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.productBindingSource, "Nombre", true));
+		this.txtProductName.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.productBindingSource, "NombreProducto", true));
 		this.txtProductName.EnterMoveNextControl = true;
 		this.txtProductName.Location = new System.Drawing.Point(103, 223);
 		this.txtProductName.MenuManager = this.ribbonControl;
