@@ -151,8 +151,16 @@ namespace DevExpress.XtraEditors
         {
             string mask = Properties.Mask.EditMask;
             MaskType type = Properties.Mask.MaskType;
-            Inner.Text = EditValue is IFormattable value && !string.IsNullOrEmpty(mask) && (type == MaskType.Numeric || type == MaskType.DateTime)
-                ? value.ToString(mask, CultureInfo.CurrentCulture) : Convert.ToString(EditValue, CultureInfo.CurrentCulture);
+            try
+            {
+                Inner.Text = EditValue is IFormattable value && !string.IsNullOrEmpty(mask) && (type == MaskType.Numeric || type == MaskType.DateTime)
+                    ? value.ToString(mask, CultureInfo.CurrentCulture) : Convert.ToString(EditValue, CultureInfo.CurrentCulture);
+            }
+            catch (FormatException)
+            {
+                // A DevExpress mask that .NET cannot apply to the value's type (an integer mask such as "d" on a decimal).
+                Inner.Text = Convert.ToString(EditValue, CultureInfo.CurrentCulture);
+            }
         }
 
         protected override void OnInnerTextChanged()
