@@ -564,6 +564,9 @@ namespace AppNeg
                     pCampoAMostrar = "_Descripcion";
                     pCampoAGuardar = "_Codigo";
                     return dtGastos;
+                case enTabla.Moneda:
+                    // The currencies are the catalogue group that the exchange rates read (TablaId "MON").
+                    return mpLlenarTabla(enTabla.TablaGenerica, CNSistema.pTablaGenerica.First(x => x.TablaId == "MON").Identificador);
                 default:
                     return new DataTable();
             }

@@ -528,6 +528,7 @@ namespace DevExpress.XtraEditors
         public SeparatorControl()
         {
             SetStyle(ControlStyles.Selectable, false);
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             Size = new Size(100, 20);
         }
 
