@@ -549,21 +549,8 @@ namespace AppNeg
                     pCampoAGuardar = "_Codigo";
                     return dtEstadosSC;
                 case enTabla.Gastos:
-                    DataTable dtGastos = new DataTable();
-                    dtGastos.Columns.Add("_Descripcion");
-                    dtGastos.Columns.Add("_Codigo");
-                    // The credit expense catalogue, active entries only.
-                    foreach (ENTGetTabGenAll_Result elem in new CNCreditoGasto(appSession).mpObtenerTiposGastoJudicial().OrderBy(x => x.Orden))
-                    {
-                        var drRow = dtGastos.NewRow();
-                        drRow["_Descripcion"] = elem.Descripcion.Trim();
-                        drRow["_Codigo"] = elem.CampoID;
-                        dtGastos.Rows.Add(drRow);
-                    }
-
-                    pCampoAMostrar = "_Descripcion";
-                    pCampoAGuardar = "_Codigo";
-                    return dtGastos;
+                    // The credit expenses are the catalogue group that CNCreditoGasto reads (table type 37).
+                    return mpLlenarTabla(enTabla.TablaGenerica, ConstTG.Tg000037.identificador);
                 case enTabla.Moneda:
                     // The currencies are the catalogue group that the exchange rates read (TablaId "MON").
                     return mpLlenarTabla(enTabla.TablaGenerica, CNSistema.pTablaGenerica.First(x => x.TablaId == "MON").Identificador);
@@ -606,7 +593,7 @@ namespace AppNeg
                     pCampoAGuardar = "_Identificador";
                     return dt;
                 case enTabla.Gastos:
-                    // The expense catalogue holds active entries only, which is what the filter asks.
+                    // The expense combos pass the active-state filter; the expense list takes none.
                     return mpLlenarTabla(Opcion);
                 default:
                     var dtRetorno = new DataTable();
