@@ -594,6 +594,8 @@ namespace AppNeg
                     return dt;
                 case enTabla.Gastos:
                     // The expense combos pass the active-state filter; the expense list takes none.
+                case enTabla.Moneda:
+                    // The currency list has none of the columns that the combos' filters name.
                     return mpLlenarTabla(Opcion);
                 default:
                     var dtRetorno = new DataTable();
