@@ -45,6 +45,14 @@ public class uspGetColaboradorAll_Result
 
     public byte[] ImagenPer { get; set; }
 
+    public Nullable<short> SucursalID { get; set; }
+
+    public Nullable<byte> AreaID { get; set; }
+
+    public Nullable<System.DateTime> FechaIngreso { get; set; }
+
+    public string EstadoID { get; set; }
+
 }
 
 }

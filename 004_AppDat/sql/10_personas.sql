@@ -1,0 +1,88 @@
+-- People: persons and their photo, clients, contacts, staff (employees, their branches and roles)
+-- and routes. Seed rows use IDs 100-199.
+
+INSERT INTO `Persona` (`PersonaID`, `TipoPersonaID`, `ApellidoPaterno`, `ApellidoMaterno`, `Nombres`, `NombresCompletos`, `TipoDocumentoID`, `NroDocumento`, `FechaNacimiento`, `Sexo`, `EstadoCivil`, `Direccion`, `TelefonoMovil`, `UsuarioAltaID`, `FechaAlta`)
+VALUES (100, 'N', 'QUISPE', 'MAMANI', 'ROSA', 'QUISPE MAMANI ROSA', 1, '40000100', '1985-03-12', 'F', 'S', 'JR. LOS OLIVOS 120', '987000100', 1, NOW());
+
+INSERT INTO `Imagenes` (`ImagenID`, `PersonaID`, `TipoImagenID`, `ImagenPer`) VALUES (100, 100, 'PER', NULL);
+
+INSERT INTO `Colaborador` (`ColaboradorID`, `PersonaID`, `SucursalID`, `AreaID`, `FechaIngreso`, `EstadoID`, `UsuarioAltaID`, `FechaAlta`)
+VALUES (100, 100, 1, 1, '2024-02-01', 'A', 1, NOW());
+
+DELIMITER $$
+
+-- Returns the new person's ID; 0 as the related person means none.
+CREATE PROCEDURE uspPersonaInsert(IN p_TipoPersonaID VARCHAR(255), IN p_ApellidoPaterno VARCHAR(255), IN p_ApellidoMaterno VARCHAR(255),
+    IN p_Nombres VARCHAR(255), IN p_NombresCompletos VARCHAR(255), IN p_TipoDocumentoID SMALLINT, IN p_NroDocumento VARCHAR(255),
+    IN p_FechaNacimiento DATETIME, IN p_NacionalidadID VARCHAR(255), IN p_Sexo VARCHAR(255), IN p_EstadoCivil VARCHAR(255),
+    IN p_Direccion TEXT, IN p_ReferenciaDireccion TEXT, IN p_TelefonoFijo VARCHAR(255), IN p_TelefonoMovil VARCHAR(255),
+    IN p_Email VARCHAR(255), IN p_GradoInstruccionID SMALLINT, IN p_ProfesionID SMALLINT, IN p_PersonaIDRelacion INT, IN p_UsuarioAltaID INT)
+BEGIN
+    INSERT INTO Persona (TipoPersonaID, ApellidoPaterno, ApellidoMaterno, Nombres, NombresCompletos, TipoDocumentoID, NroDocumento,
+        FechaNacimiento, NacionalidadID, Sexo, EstadoCivil, Direccion, ReferenciaDireccion, TelefonoFijo, TelefonoMovil, Email,
+        GradoInstruccionID, ProfesionID, PersonaIDRelacion, UsuarioAltaID, FechaAlta)
+    VALUES (p_TipoPersonaID, p_ApellidoPaterno, p_ApellidoMaterno, p_Nombres, p_NombresCompletos, p_TipoDocumentoID, p_NroDocumento,
+        p_FechaNacimiento, p_NacionalidadID, p_Sexo, p_EstadoCivil, p_Direccion, p_ReferenciaDireccion, p_TelefonoFijo, p_TelefonoMovil, p_Email,
+        p_GradoInstruccionID, p_ProfesionID, NULLIF(p_PersonaIDRelacion, 0), p_UsuarioAltaID, NOW());
+    SELECT CAST(LAST_INSERT_ID() AS DECIMAL(18, 0)) AS PersonaID;
+END $$
+
+CREATE PROCEDURE uspPersonaUpdate(IN p_PersonaID INT, IN p_ApellidoPaterno VARCHAR(255), IN p_ApellidoMaterno VARCHAR(255),
+    IN p_Nombres VARCHAR(255), IN p_NombresCompletos VARCHAR(255), IN p_TipoDocumentoID SMALLINT, IN p_NroDocumento VARCHAR(255),
+    IN p_FechaNacimiento DATETIME, IN p_NacionalidadID VARCHAR(255), IN p_Sexo VARCHAR(255), IN p_EstadoCivil VARCHAR(255),
+    IN p_Direccion TEXT, IN p_ReferenciaDireccion TEXT, IN p_TelefonoFijo VARCHAR(255), IN p_TelefonoMovil VARCHAR(255),
+    IN p_Email VARCHAR(255), IN p_GradoInstruccionID SMALLINT, IN p_ProfesionID SMALLINT, IN p_UsuarioUltModID INT)
+BEGIN
+    UPDATE Persona
+    SET ApellidoPaterno = p_ApellidoPaterno, ApellidoMaterno = p_ApellidoMaterno, Nombres = p_Nombres, NombresCompletos = p_NombresCompletos,
+        TipoDocumentoID = p_TipoDocumentoID, NroDocumento = p_NroDocumento, FechaNacimiento = p_FechaNacimiento, NacionalidadID = p_NacionalidadID,
+        Sexo = p_Sexo, EstadoCivil = p_EstadoCivil, Direccion = p_Direccion, ReferenciaDireccion = p_ReferenciaDireccion,
+        TelefonoFijo = p_TelefonoFijo, TelefonoMovil = p_TelefonoMovil, Email = p_Email, GradoInstruccionID = p_GradoInstruccionID,
+        ProfesionID = p_ProfesionID, UsuarioUltModID = p_UsuarioUltModID, FechaUltMod = NOW()
+    WHERE PersonaID = p_PersonaID;
+END $$
+
+CREATE PROCEDURE uspImagenesInsert(IN p_PersonaID INT, IN p_TipoImagenID VARCHAR(255), IN p_ImagenPer LONGBLOB)
+BEGIN
+    INSERT INTO Imagenes (PersonaID, TipoImagenID, ImagenPer) VALUES (p_PersonaID, p_TipoImagenID, p_ImagenPer);
+END $$
+
+-- The person's image of the given type.
+CREATE PROCEDURE uspImagenesUpdate(IN p_PersonaID INT, IN p_TipoImagenID VARCHAR(255), IN p_ImagenPer LONGBLOB)
+BEGIN
+    UPDATE Imagenes SET ImagenPer = p_ImagenPer WHERE PersonaID = p_PersonaID AND TipoImagenID = p_TipoImagenID;
+END $$
+
+-- 0 (or NULL) and '' in a filter mean all; the photo is the person's PER image.
+CREATE PROCEDURE uspGetPersonasAll(IN p_TipoDocumentoID SMALLINT, IN p_NroDocumento VARCHAR(255), IN p_PersonaIDRelacion INT)
+BEGIN
+    SELECT p.PersonaID, p.TipoPersonaID, p.ApellidoPaterno, p.ApellidoMaterno, p.Nombres, p.TipoDocumentoID, p.NroDocumento,
+           p.FechaNacimiento, p.NacionalidadID, p.Sexo, p.EstadoCivil, p.Direccion,
+           p.ReferenciaDireccion, p.TelefonoFijo, p.TelefonoMovil, p.Email,
+           p.GradoInstruccionID, p.ProfesionID, i.TipoImagenID, i.ImagenPer
+    FROM Persona p
+    LEFT JOIN Imagenes i ON i.ImagenID = (SELECT MIN(x.ImagenID) FROM Imagenes x WHERE x.PersonaID = p.PersonaID AND x.TipoImagenID = 'PER')
+    WHERE (IFNULL(p_TipoDocumentoID, 0) = 0 OR p.TipoDocumentoID = p_TipoDocumentoID)
+      AND (IFNULL(p_NroDocumento, '') = '' OR p.NroDocumento = p_NroDocumento)
+      AND (IFNULL(p_PersonaIDRelacion, 0) = 0 OR p.PersonaIDRelacion = p_PersonaIDRelacion)
+    ORDER BY p.NombresCompletos;
+END $$
+
+-- Employees with their person data, photo and employment (branch, area, entry date, state);
+-- 0 (or NULL) and '' in a filter mean all.
+CREATE PROCEDURE uspGetColaboradorAll(IN p_TipoDocumentoID SMALLINT, IN p_NroDocumento VARCHAR(255))
+BEGIN
+    SELECT p.PersonaID, p.TipoPersonaID, p.ApellidoPaterno, p.ApellidoMaterno, p.Nombres, p.TipoDocumentoID, p.NroDocumento,
+           p.FechaNacimiento, p.NacionalidadID, p.Sexo, p.EstadoCivil, p.Direccion,
+           p.ReferenciaDireccion, p.TelefonoFijo, p.TelefonoMovil, p.Email,
+           p.GradoInstruccionID, p.ProfesionID, i.TipoImagenID, i.ImagenPer,
+           c.SucursalID, c.AreaID, c.FechaIngreso, c.EstadoID
+    FROM Colaborador c
+    JOIN Persona p ON p.PersonaID = c.PersonaID
+    LEFT JOIN Imagenes i ON i.ImagenID = (SELECT MIN(x.ImagenID) FROM Imagenes x WHERE x.PersonaID = p.PersonaID AND x.TipoImagenID = 'PER')
+    WHERE (IFNULL(p_TipoDocumentoID, 0) = 0 OR p.TipoDocumentoID = p_TipoDocumentoID)
+      AND (IFNULL(p_NroDocumento, '') = '' OR p.NroDocumento = p_NroDocumento)
+    ORDER BY p.NombresCompletos;
+END $$
+
+DELIMITER ;
