@@ -47,10 +47,58 @@ BEGIN
     INSERT INTO Imagenes (PersonaID, TipoImagenID, ImagenPer) VALUES (p_PersonaID, p_TipoImagenID, p_ImagenPer);
 END $$
 
--- The person's image of the given type.
+-- The person's image of the given type; a person found by document who has none gets it here.
 CREATE PROCEDURE uspImagenesUpdate(IN p_PersonaID INT, IN p_TipoImagenID VARCHAR(255), IN p_ImagenPer LONGBLOB)
 BEGIN
-    UPDATE Imagenes SET ImagenPer = p_ImagenPer WHERE PersonaID = p_PersonaID AND TipoImagenID = p_TipoImagenID;
+    IF EXISTS (SELECT 1 FROM Imagenes WHERE PersonaID = p_PersonaID AND TipoImagenID = p_TipoImagenID) THEN
+        UPDATE Imagenes SET ImagenPer = p_ImagenPer WHERE PersonaID = p_PersonaID AND TipoImagenID = p_TipoImagenID;
+    ELSE
+        CALL uspImagenesInsert(p_PersonaID, p_TipoImagenID, p_ImagenPer);
+    END IF;
+END $$
+
+-- 0 as the spouse means none.
+CREATE PROCEDURE uspClienteInsert(IN p_PersonaID INT, IN p_ApellidoCasada VARCHAR(255), IN p_ConyugeID INT, IN p_CantHijos TINYINT UNSIGNED,
+    IN p_UbigeoID VARCHAR(255), IN p_TipoDireccionID VARCHAR(255), IN p_NroDireccion VARCHAR(255), IN p_NroManzana VARCHAR(255),
+    IN p_NroLote VARCHAR(255), IN p_NroDpto VARCHAR(255), IN p_SectorEconomicoID VARCHAR(255), IN p_CiiuID SMALLINT,
+    IN p_FechaInicio DATETIME, IN p_UsuarioAltaID INT)
+BEGIN
+    INSERT INTO Cliente (PersonaID, ApellidoCasada, ConyugeID, CantHijos, UbigeoID, TipoDireccionID, NroDireccion, NroManzana, NroLote,
+        NroDpto, SectorEconomicoID, CiiuID, FechaInicio, UsuarioAltaID, FechaAlta)
+    VALUES (p_PersonaID, p_ApellidoCasada, NULLIF(p_ConyugeID, 0), p_CantHijos, p_UbigeoID, p_TipoDireccionID, p_NroDireccion, p_NroManzana,
+        p_NroLote, p_NroDpto, p_SectorEconomicoID, p_CiiuID, p_FechaInicio, p_UsuarioAltaID, NOW());
+END $$
+
+-- The person's client row; a person found by document (not yet a client) becomes one here.
+CREATE PROCEDURE uspClienteUpdate(IN p_PersonaID INT, IN p_ApellidoCasada VARCHAR(255), IN p_ConyugeID INT, IN p_CantHijos TINYINT UNSIGNED,
+    IN p_UbigeoID VARCHAR(255), IN p_TipoDireccionID VARCHAR(255), IN p_NroDireccion VARCHAR(255), IN p_NroManzana VARCHAR(255),
+    IN p_NroLote VARCHAR(255), IN p_NroDpto VARCHAR(255), IN p_SectorEconomicoID VARCHAR(255), IN p_CiiuID SMALLINT,
+    IN p_FechaInicio DATETIME, IN p_UsuarioUltModID INT)
+BEGIN
+    IF NOT EXISTS (SELECT 1 FROM Cliente WHERE PersonaID = p_PersonaID) THEN
+        INSERT INTO Cliente (PersonaID, UsuarioAltaID, FechaAlta) VALUES (p_PersonaID, p_UsuarioUltModID, NOW());
+    END IF;
+    UPDATE Cliente
+    SET ApellidoCasada = p_ApellidoCasada, ConyugeID = NULLIF(p_ConyugeID, 0), CantHijos = p_CantHijos, UbigeoID = p_UbigeoID,
+        TipoDireccionID = p_TipoDireccionID, NroDireccion = p_NroDireccion, NroManzana = p_NroManzana, NroLote = p_NroLote, NroDpto = p_NroDpto,
+        SectorEconomicoID = p_SectorEconomicoID, CiiuID = p_CiiuID, FechaInicio = p_FechaInicio, UsuarioUltModID = p_UsuarioUltModID, FechaUltMod = NOW()
+    WHERE PersonaID = p_PersonaID;
+END $$
+
+CREATE PROCEDURE uspContactoInsert(IN p_PersonaID INT, IN p_TipoContactoID VARCHAR(255), IN p_ApellidoPaterno VARCHAR(255),
+    IN p_ApellidoMaterno VARCHAR(255), IN p_Nombres VARCHAR(255), IN p_UsuarioAltaID INT)
+BEGIN
+    INSERT INTO Contacto (PersonaID, TipoContactoID, ApellidoPaterno, ApellidoMaterno, Nombres, UsuarioAltaID, FechaAlta)
+    VALUES (p_PersonaID, p_TipoContactoID, p_ApellidoPaterno, p_ApellidoMaterno, p_Nombres, p_UsuarioAltaID, NOW());
+END $$
+
+CREATE PROCEDURE uspContactoUpdate(IN p_ContactoID INT, IN p_PersonaID INT, IN p_TipoContactoID VARCHAR(255), IN p_ApellidoPaterno VARCHAR(255),
+    IN p_ApellidoMaterno VARCHAR(255), IN p_Nombres VARCHAR(255), IN p_UsuarioUltModID INT)
+BEGIN
+    UPDATE Contacto
+    SET PersonaID = p_PersonaID, TipoContactoID = p_TipoContactoID, ApellidoPaterno = p_ApellidoPaterno, ApellidoMaterno = p_ApellidoMaterno,
+        Nombres = p_Nombres, UsuarioUltModID = p_UsuarioUltModID, FechaUltMod = NOW()
+    WHERE ContactoID = p_ContactoID;
 END $$
 
 -- 0 (or NULL) and '' in a filter mean all; the photo is the person's PER image.

@@ -940,7 +940,7 @@ sealed partial class ClientEditForm
         this.ciiuLookUp.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
         new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
         this.ciiuLookUp.Properties.DataSource = this.ciiuBindingSource;
-        this.ciiuLookUp.Properties.DisplayMember = "Descripción";
+        this.ciiuLookUp.Properties.DisplayMember = "Descripcion";
         this.ciiuLookUp.Properties.PopupView = this.ciiuView;
         this.ciiuLookUp.Properties.ValueMember = "CiiuID";
         this.ciiuLookUp.Size = new System.Drawing.Size(496, 20);

@@ -196,7 +196,6 @@ public sealed partial class ClientEditForm : AppBase.XtraFormRibbonBase
         infoNegClientesPersonaNatural.Email = this.emailEdit.Text.Trim();
         infoNegClientesPersonaNatural.TelefonoFijo = this.phoneEdit.Text.Trim();
         infoNegClientesPersonaNatural.TelefonoMovil = this.mobileEdit.Text.Trim();
-        infoNegClientesPersonaNatural.GradoInstruccionID = Convert.ToInt16(this.subsectorCombo.EditValue);
         infoNegClientesPersonaNatural.PersonaIDRelacion = relatedPersonId;
         
 

@@ -99,7 +99,7 @@ sealed partial class ContactEditorControl
         this.bbtnGuardar.Size = new System.Drawing.Size(97, 27);
         this.bbtnGuardar.TabIndex = 5;
         this.bbtnGuardar.Text = "Guardar y Salir";
-        this.bbtnGuardar.Click += new System.EventHandler(this.bbtnCancelar_Click);
+        this.bbtnGuardar.Click += new System.EventHandler(this.bbtnGuardar_Click);
         // 
         // bbtnCancelar
         // 
@@ -140,7 +140,7 @@ sealed partial class ContactEditorControl
         this.bbtnGuardar2.Size = new System.Drawing.Size(97, 27);
         this.bbtnGuardar2.TabIndex = 4;
         this.bbtnGuardar2.Text = "Guardar";
-        this.bbtnGuardar2.Click += new System.EventHandler(this.bbtnGuardar_Click);
+        this.bbtnGuardar2.Click += new System.EventHandler(this.bbtnCancelar_Click);
         // 
         // cbTipoContacto
         // 

@@ -32,8 +32,8 @@ public sealed partial class UbigeoPicker : XtraUserControlBase
     {
         var ents = cnUbigeo.mpObtenerPaisesSoloVisibles();
         luPais.Properties.DataSource = ents;
-        luPais.Properties.DisplayMember = "NombreUbigeo";
-        luPais.Properties.ValueMember = "CodigoNombreUbi";
+        luPais.Properties.DisplayMember = "Nombre";
+        luPais.Properties.ValueMember = "PaisID";
     }
 
     /// <summary>
@@ -48,8 +48,8 @@ public sealed partial class UbigeoPicker : XtraUserControlBase
         // list until its parent changes.
         var ent = cnUbigeo.mpObtenerDepartamentos(Cod_Ubi);
         luDepa.Properties.DataSource = ent;
-        luDepa.Properties.DisplayMember = "NombreUbigeo";
-        luDepa.Properties.ValueMember = "Codigo";
+        luDepa.Properties.DisplayMember = "Nombre";
+        luDepa.Properties.ValueMember = "DepartamentoID";
     }
 
     /// <summary>
@@ -64,8 +64,8 @@ public sealed partial class UbigeoPicker : XtraUserControlBase
         var Cod_Dep = Convert.ToString(luDepa.EditValue).Trim();
         var ent = cnUbigeo.mpObtenerProvincias(Cod_Ubi, Cod_Dep);
         luProv.Properties.DataSource = ent;
-        luProv.Properties.DisplayMember = "NombreUbigeo";
-        luProv.Properties.ValueMember = "Cod_Pro";
+        luProv.Properties.DisplayMember = "Nombre";
+        luProv.Properties.ValueMember = "ProvinciaID";
     }
 
     /// <summary>
@@ -80,8 +80,8 @@ public sealed partial class UbigeoPicker : XtraUserControlBase
         var Cod_Pro = Convert.ToString(luProv.EditValue).Trim();
         var ent = cnUbigeo.mpObtenerDistritos(Cod_Ubi, Cod_Dep, Cod_Pro);
         luDist.Properties.DataSource = ent;
-        luDist.Properties.DisplayMember = "NombreUbigeo";
-        luDist.Properties.ValueMember = "Cod_Dis";
+        luDist.Properties.DisplayMember = "Nombre";
+        luDist.Properties.ValueMember = "DistritoID";
     }
 
     private void btOk_Click(Object sender, EventArgs e)
