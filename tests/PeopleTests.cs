@@ -1,7 +1,14 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using AppBase;
 using AppNeg;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
 
 namespace Tests
@@ -10,6 +17,40 @@ namespace Tests
     public class PeopleTests
     {
         static string Unico() => DateTime.Now.Ticks.ToString().Substring(8);
+
+        static T Campo<T>(object form, string nombre) => (T)form.GetType().GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+
+        static void Poner(Form form, string nombre, object valor) => ((BaseEdit)form.Controls.Find(nombre, true)[0]).EditValue = valor;
+
+        /// <summary>Runs a step that opens a dialog of type T, which is then filled as a user would; true when it closed itself (saved).</summary>
+        static bool Dialogo<T>(Action abrir, Action<T> llenar) where T : Form
+        {
+            bool cerrado = false;
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (o, e) =>
+            {
+                T dialogo = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (dialogo == null) return;
+                timer.Stop();
+                TestDb.Respondiendo(() => llenar(dialogo));
+                cerrado = !dialogo.Visible;
+                if (!cerrado) dialogo.Close();
+            };
+            timer.Start();
+            try { abrir(); } finally { timer.Stop(); }
+            return cerrado;
+        }
+
+        /// <summary>Switches the cell of a grid's row on or off as a click would, and lets the grid raise its events.</summary>
+        static void Alternar(Form form, string grid, int fila, string campo, bool valor)
+        {
+            var control = (GridControl)form.Controls.Find(grid, true)[0];
+            var vista = (GridView)control.MainView;
+            vista.FocusedRowHandle = fila;
+            DataGridView tabla = control.Controls.OfType<DataGridView>().First();
+            int columna = vista.Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToList().FindIndex(c => c.FieldName == campo);
+            TestDb.Respondiendo(() => { tabla[columna, fila].Value = valor; Application.DoEvents(); });
+        }
 
         /// <summary>The person, client and photo that CustomerEditForm's Grabar builds for a natural person.</summary>
         static ENTPersona PersonaNatural(int personaID, string nroDocumento, string apellidoPaterno, string direccion)
@@ -52,6 +93,60 @@ namespace Tests
             Assert.Null(cn.mpGrabarPersonaNatural(PersonaNatural(0, dni, "", "AV. SOL 1")));
             Assert.Contains("Ingrese Apellido Persona", cn.appResult.Msg);
             Assert.Equal(0L, TestDb.Scalar("SELECT COUNT(*) FROM Persona WHERE NroDocumento = @p0", dni));
+        }
+    
+        [Fact]
+        public void AnEmployeeIsCreatedAndHisBranchAndRoleSwitchesShowWhatIsStored()
+        {
+            TestDb.Sesion();
+            string dni = "4" + Unico();
+            using (var form = new ColaboradorAssignmentForm())
+            {
+                form.Show();
+                Assert.True(Dialogo<ColaboradorForm>(() => Campo<BarButtonItem>(form, "btnNuevo").PerformClick(), d =>
+                {
+                    Poner(d, "txtApellidoPaterno", "RAMOS"); Poner(d, "txtApellidoMaterno", "SOTO"); Poner(d, "txtNombres", "LUIS");
+                    Poner(d, "cboTipoDocumento", "1"); Poner(d, "txtNroDocumento", dni); Poner(d, "deFechaNacimiento", new DateTime(1990, 5, 20));
+                    Poner(d, "cboSexo", "M"); Poner(d, "cboEstadoCivil", "C"); Poner(d, "cboArea", "2"); Poner(d, "deFechaIngreso", new DateTime(2024, 3, 1));
+                    Campo<BarButtonItem>(d, "bbiGrabar").PerformClick();
+                }));
+                var empleados = (GridView)((GridControl)form.Controls.Find("GridcColaborador", true)[0]).MainView;
+                Func<int> enfocar = () => empleados.FocusedRowHandle = ((List<ENTGetColaboradorAll>)empleados.GridControl.DataSource).FindIndex(c => c.NroDocumento == dni);
+                Assert.True(enfocar() >= 0);
+                int id = ((ENTGetColaboradorAll)empleados.GetFocusedRow()).PersonaID;
+
+                // An edit that changes nothing keeps the stored area and entry date.
+                Assert.True(Dialogo<ColaboradorForm>(() => Campo<BarButtonItem>(form, "btnModificar").PerformClick(), d => Campo<BarButtonItem>(d, "bbiGrabar").PerformClick()));
+                Assert.Equal("2|2024-03-01", TestDb.Scalar("SELECT CONCAT(AreaID, '|', DATE(FechaIngreso)) FROM Colaborador WHERE PersonaID = @p0", id));
+                enfocar();
+
+                var sucursales = (List<EntPersonaSucursal>)((GridControl)form.Controls.Find("GridcSucursal", true)[0]).DataSource;
+                var roles = (List<ENTPersonaRol>)((GridControl)form.Controls.Find("GridcRols", true)[0]).DataSource;
+                Alternar(form, "GridcSucursal", 0, "HabilitadoSN", true);
+                Assert.True(sucursales[0].HabilitadoSN);
+                Assert.Equal("A", TestDb.Scalar("SELECT GROUP_CONCAT(EstadoID) FROM PersonaSucursal WHERE PersonaID = @p0", id));
+                Alternar(form, "GridcSucursal", 0, "HabilitadoSN", false);
+                Assert.False(sucursales[0].HabilitadoSN);
+                Assert.Equal("I", TestDb.Scalar("SELECT GROUP_CONCAT(EstadoID) FROM PersonaSucursal WHERE PersonaID = @p0", id));
+
+                Alternar(form, "GridcRols", 0, "RolSeleccionado", true);
+                Assert.True(roles[0].RolSeleccionado);
+                Assert.Equal("A", TestDb.Scalar("SELECT GROUP_CONCAT(EstadoID) FROM PersonaRol WHERE PersonaID = @p0 AND RolID = @p1", id, roles[0].RolID));
+                Alternar(form, "GridcRols", 0, "RolSeleccionado", false);
+                Assert.False(roles[0].RolSeleccionado);
+                Assert.Equal("I", TestDb.Scalar("SELECT GROUP_CONCAT(EstadoID) FROM PersonaRol WHERE PersonaID = @p0 AND RolID = @p1", id, roles[0].RolID));
+            }
+        }
+
+        [Fact]
+        public void AnEmployeeWithoutMaternalSurnameIsRefused()
+        {
+            var cn = new CNColaborador(TestDb.Sesion());
+            var persona = new ENTPersona { TipoPersonaID = "N", ApellidoPaterno = "RAMOS", ApellidoMaterno = "", Nombres = "LUIS", TipoDocumentoID = 1, NroDocumento = "5" + Unico(), FechaNacimiento = new DateTime(1990, 5, 20), Sexo = "M", EstadoCivil = "C" };
+            persona.Colaborador.Add(new ENTColaborador { SucursalID = 1, AreaID = 2, EstadoID = "A" });
+            persona.Imagenes.Add(new ENTImagenes { TipoImagenID = "PER" });
+            Assert.Null(cn.mpGrabarColaborador(persona));
+            Assert.Contains("Ingrese Apellido Materno", cn.appResult.Msg);
         }
     }
 }

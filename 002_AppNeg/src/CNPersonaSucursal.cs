@@ -31,9 +31,8 @@ namespace AppNeg
             // in the shared result.
             appResult.Msg.Clear();
 
-            // Deactivating is refused while this person has any active assignment, including the
-            // record being deactivated if it is still active in storage.
-            if (_PersonaSucursal.EstadoID != AppConstantes.CnEstado.CnActivo)
+            // Activating is refused while this person has any active assignment.
+            if (_PersonaSucursal.EstadoID == AppConstantes.CnEstado.CnActivo)
             {
                 // Each call opens a new context for the company code of the current session.
                 List<ENTGetPersonaSucursalAll> lstContratos = new List<ENTGetPersonaSucursalAll>(mpObtenerPersonaSucursal(Convert.ToInt32(_PersonaSucursal.PersonaID)));

@@ -104,7 +104,7 @@ END $$
 -- 0 (or NULL) and '' in a filter mean all; the photo is the person's PER image.
 CREATE PROCEDURE uspGetPersonasAll(IN p_TipoDocumentoID SMALLINT, IN p_NroDocumento VARCHAR(255), IN p_PersonaIDRelacion INT)
 BEGIN
-    SELECT p.PersonaID, p.TipoPersonaID, p.ApellidoPaterno, p.ApellidoMaterno, p.Nombres, p.TipoDocumentoID, p.NroDocumento,
+    SELECT p.PersonaID, p.TipoPersonaID, p.ApellidoPaterno, p.ApellidoMaterno, p.Nombres, p.NombresCompletos, p.TipoDocumentoID, p.NroDocumento,
            p.FechaNacimiento, p.NacionalidadID, p.Sexo, p.EstadoCivil, p.Direccion,
            p.ReferenciaDireccion, p.TelefonoFijo, p.TelefonoMovil, p.Email,
            p.GradoInstruccionID, p.ProfesionID, i.TipoImagenID, i.ImagenPer
@@ -120,7 +120,7 @@ END $$
 -- 0 (or NULL) and '' in a filter mean all.
 CREATE PROCEDURE uspGetColaboradorAll(IN p_TipoDocumentoID SMALLINT, IN p_NroDocumento VARCHAR(255))
 BEGIN
-    SELECT p.PersonaID, p.TipoPersonaID, p.ApellidoPaterno, p.ApellidoMaterno, p.Nombres, p.TipoDocumentoID, p.NroDocumento,
+    SELECT p.PersonaID, p.TipoPersonaID, p.ApellidoPaterno, p.ApellidoMaterno, p.Nombres, p.NombresCompletos, p.TipoDocumentoID, p.NroDocumento,
            p.FechaNacimiento, p.NacionalidadID, p.Sexo, p.EstadoCivil, p.Direccion,
            p.ReferenciaDireccion, p.TelefonoFijo, p.TelefonoMovil, p.Email,
            p.GradoInstruccionID, p.ProfesionID, i.TipoImagenID, i.ImagenPer,
@@ -131,6 +131,90 @@ BEGIN
     WHERE (IFNULL(p_TipoDocumentoID, 0) = 0 OR p.TipoDocumentoID = p_TipoDocumentoID)
       AND (IFNULL(p_NroDocumento, '') = '' OR p.NroDocumento = p_NroDocumento)
     ORDER BY p.NombresCompletos;
+END $$
+
+-- 0 (or NULL) means all; every state is listed (A active, I inactive).
+CREATE PROCEDURE uspGetPersonaRolAll(IN p_PersonaID INT)
+BEGIN
+    SELECT PersonaRolID, PersonaID, RolID, EstadoID
+    FROM PersonaRol
+    WHERE IFNULL(p_PersonaID, 0) = 0 OR PersonaID = p_PersonaID
+    ORDER BY PersonaRolID;
+END $$
+
+-- Gives the person the role (active), or switches the stored assignment between active and inactive.
+CREATE PROCEDURE uspPersonaRolInsertUpdate(IN p_PersonaID INT, IN p_RolID SMALLINT, IN p_UsuarioAltaModID INT)
+BEGIN
+    IF EXISTS (SELECT 1 FROM PersonaRol WHERE PersonaID = p_PersonaID AND RolID = p_RolID) THEN
+        UPDATE PersonaRol
+        SET FechaTermino = CASE WHEN EstadoID = 'A' THEN NOW() END,
+            EstadoID = CASE WHEN EstadoID = 'A' THEN 'I' ELSE 'A' END,
+            UsuarioUltModID = p_UsuarioAltaModID, FechaUltMod = NOW()
+        WHERE PersonaID = p_PersonaID AND RolID = p_RolID;
+    ELSE
+        INSERT INTO PersonaRol (PersonaID, RolID, EstadoID, FechaInicio, UsuarioAltaID, FechaAlta)
+        VALUES (p_PersonaID, p_RolID, 'A', NOW(), p_UsuarioAltaModID, NOW());
+    END IF;
+END $$
+
+CREATE PROCEDURE uspPersonaSucursalInsert(IN p_PersonaID INT, IN p_SucursalID SMALLINT, IN p_FechaInicio DATETIME, IN p_EstadoID VARCHAR(255), IN p_UsuarioAltaID INT)
+BEGIN
+    INSERT INTO PersonaSucursal (PersonaID, SucursalID, FechaInicio, EstadoID, UsuarioAltaID, FechaAlta)
+    VALUES (p_PersonaID, p_SucursalID, p_FechaInicio, p_EstadoID, p_UsuarioAltaID, NOW());
+END $$
+
+-- An assignment made active again is open-ended (no end date), as a new one is.
+CREATE PROCEDURE uspPersonaSucursalEstadoUpdate(IN p_PersonaSucursalID INT, IN p_FechaTermino DATETIME, IN p_EstadoID VARCHAR(255), IN p_UsuarioUltModID INT)
+BEGIN
+    UPDATE PersonaSucursal
+    SET EstadoID = p_EstadoID, FechaTermino = CASE WHEN p_EstadoID = 'A' THEN NULL ELSE p_FechaTermino END,
+        UsuarioUltModID = p_UsuarioUltModID, FechaUltMod = NOW()
+    WHERE PersonaSucursalID = p_PersonaSucursalID;
+END $$
+
+CREATE PROCEDURE uspColaboradorInsert(IN p_PersonaID INT, IN p_SucursalID SMALLINT, IN p_AreaID TINYINT UNSIGNED, IN p_FechaIngreso DATETIME,
+    IN p_EstadoID VARCHAR(255), IN p_UsuarioAltaID INT)
+BEGIN
+    INSERT INTO Colaborador (PersonaID, SucursalID, AreaID, FechaIngreso, EstadoID, UsuarioAltaID, FechaAlta)
+    VALUES (p_PersonaID, p_SucursalID, p_AreaID, p_FechaIngreso, p_EstadoID, p_UsuarioAltaID, NOW());
+END $$
+
+-- The person's employee row; a person found by document (not yet an employee) becomes one here.
+CREATE PROCEDURE uspColaboradorUpdate(IN p_PersonaID INT, IN p_SucursalID SMALLINT, IN p_AreaID TINYINT UNSIGNED, IN p_FechaIngreso DATETIME,
+    IN p_FechaSalida DATETIME, IN p_EstadoID VARCHAR(255), IN p_UsuarioUltModID INT)
+BEGIN
+    IF NOT EXISTS (SELECT 1 FROM Colaborador WHERE PersonaID = p_PersonaID) THEN
+        INSERT INTO Colaborador (PersonaID, UsuarioAltaID, FechaAlta) VALUES (p_PersonaID, p_UsuarioUltModID, NOW());
+    END IF;
+    UPDATE Colaborador
+    SET SucursalID = p_SucursalID, AreaID = p_AreaID, FechaIngreso = p_FechaIngreso, FechaSalida = p_FechaSalida, EstadoID = p_EstadoID,
+        UsuarioUltModID = p_UsuarioUltModID, FechaUltMod = NOW()
+    WHERE PersonaID = p_PersonaID;
+END $$
+
+CREATE PROCEDURE uspRutaInsert(IN p_SucursalID SMALLINT, IN p_NombreRuta VARCHAR(255), IN p_EstadoID VARCHAR(255), IN p_UsuarioAltaID INT)
+BEGIN
+    INSERT INTO Ruta (SucursalID, NombreRuta, EstadoID, UsuarioAltaID, FechaAlta)
+    VALUES (p_SucursalID, p_NombreRuta, p_EstadoID, p_UsuarioAltaID, NOW());
+END $$
+
+CREATE PROCEDURE uspRutaUpdate(IN p_RutaID SMALLINT, IN p_SucursalID SMALLINT, IN p_NombreRuta VARCHAR(255), IN p_EstadoID VARCHAR(255), IN p_UsuarioUltModID INT)
+BEGIN
+    UPDATE Ruta
+    SET SucursalID = p_SucursalID, NombreRuta = p_NombreRuta, EstadoID = p_EstadoID, UsuarioUltModID = p_UsuarioUltModID, FechaUltMod = NOW()
+    WHERE RutaID = p_RutaID;
+END $$
+
+-- The state follows the end date: an active assignment comes with the empty date (0001-01-01),
+-- stored as none (AC); one with an end date is unassigned (IN).
+CREATE PROCEDURE uspPersonaRutaUpdate(IN p_PersonaRutaID INT, IN p_PersonaID INT, IN p_RutaID SMALLINT, IN p_FechaAsignacion DATETIME,
+    IN p_FechaTermino DATETIME, IN p_UsuarioUltModID INT)
+BEGIN
+    DECLARE v_FechaTermino DATETIME DEFAULT CASE WHEN p_FechaTermino > '1900-01-01' THEN p_FechaTermino END;
+    UPDATE PersonaRuta
+    SET PersonaID = p_PersonaID, RutaID = p_RutaID, FechaAsignacion = p_FechaAsignacion, FechaTermino = v_FechaTermino,
+        EstadoID = CASE WHEN v_FechaTermino IS NULL THEN 'AC' ELSE 'IN' END, UsuarioUltModID = p_UsuarioUltModID, FechaUltMod = NOW()
+    WHERE PersonaRutaID = p_PersonaRutaID;
 END $$
 
 DELIMITER ;

@@ -248,16 +248,16 @@ public sealed partial class ColaboradorAssignmentForm : XtraFormRibbonBase
 
         var lo_CNPersonaSucursal = new CNPersonaSucursal(WinAppSession.pAppSession);
         var lo_Resultado = lo_CNPersonaSucursal.mpGrabarPersonaSucursal(lo_lst_PersistLinea);
+        // The switch grid is rebuilt from the assignments as stored after this save.
+        pm_lst_PersonaSucursals = lo_CNPersonaSucursal.mpObtenerPersonaSucursal(0);
         if (lo_Resultado.StatusCode == AppResult.enStatusCode.OK)
         {
-            // The switch grid is rebuilt from pm_lst_PersonaSucursals, which is loaded in
-            // mpCargarGrillas and not changed by this save.
             mpCargarDatosColabirador();
 
             return;
         }
 
-        // The grid is rebuilt from the same list on failure too, before the error flyout is shown.
+        // The grid is rebuilt on failure too, before the error flyout is shown.
         mpCargarDatosColabirador();
         DialogLauncher.ShowErrorFlyout();
 

@@ -43,6 +43,10 @@ public sealed partial class ColaboradorForm : XtraFormRibbonBase
         txtDireccion.EditValue = colaborador.Direccion;
         txtTelefonoMovil.EditValue = colaborador.TelefonoMovil;
         txtEmail.EditValue = colaborador.Email;
+        lueSucursal.EditValue = colaborador.SucursalID ?? WinAppSession.pAppSession.SucursalID;
+        cboArea.EditValue = Convert.ToString(colaborador.AreaID);
+        deFechaIngreso.EditValue = colaborador.FechaIngreso ?? WinAppSession.pAppSession.FechaProceso;
+        tsEstado.EditValue = colaborador.EstadoID != ConstEstado.Inactivo;
     }
 
     private void bbiGrabar_ItemClick(object sender, ItemClickEventArgs e)
