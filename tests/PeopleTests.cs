@@ -148,5 +148,26 @@ namespace Tests
             Assert.Null(cn.mpGrabarColaborador(persona));
             Assert.Contains("Ingrese Apellido Materno", cn.appResult.Msg);
         }
+    
+        [Fact]
+        public void ANewRouteIsSavedAndOneWithoutNameIsRefused()
+        {
+            TestDb.Sesion();
+            string nombre = "RUTA " + Unico();
+            using (var form = new RouteEditForm(null))
+            {
+                form.Show();
+                Poner(form, "lueSucursal", (short)1);
+                Poner(form, "txtNombreRuta", nombre);
+                Campo<BarButtonItem>(form, "bbiGrabar").PerformClick();
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+            }
+            Assert.Equal("1|A", TestDb.Scalar("SELECT CONCAT(SucursalID, '|', EstadoID) FROM Ruta WHERE NombreRuta = @p0", nombre));
+
+            // The route as RouteEditForm builds it when the name is left empty.
+            var cn = new CNRuta(WinAppSession.pAppSession);
+            Assert.Equal(AppResult.enStatusCode.ERROR, cn.mpGrabarRuta(new ENTRuta { SucursalID = 1, NombreRuta = "", EstadoID = ConstEstado.Activo, UsuarioAltaID = 1 }).StatusCode);
+            Assert.Contains("Ingrese el nombre de la ruta", cn.appResult.Msg);
+        }
     }
 }

@@ -11,6 +11,12 @@ public class uspGetPersonaRuta_Result
 
     public Nullable<short> cod_ruta { get; set; }
 
+    public Nullable<System.DateTime> FechaAsignacion { get; set; }
+
+    public Nullable<System.DateTime> FechaTermino { get; set; }
+
+    public string EstadoID { get; set; }
+
 }
 
 }

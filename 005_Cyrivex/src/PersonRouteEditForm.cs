@@ -37,10 +37,13 @@ public sealed partial class PersonRouteEditForm : XtraFormRibbonBase
         tsEstado.EditValue = true;
         if (personaRuta == null)
             return;
-        // The assignment list carries the person only; the person button then keeps it.
+        // The assignment list carries the person, dates and state; the person button then keeps the person.
         personaID = Convert.ToInt32(personaRuta.PersonaID);
         btnPersona.Text = personaID.ToString();
         btnPersona.Enabled = false;
+        deFechaAsignacion.EditValue = personaRuta.FechaAsignacion ?? WinAppSession.pAppSession.FechaProceso;
+        deFechaTermino.EditValue = personaRuta.FechaTermino;
+        tsEstado.EditValue = personaRuta.EstadoID != "IN";
     }
 
     private void btnPersona_Click(object sender, EventArgs e)
