@@ -9,6 +9,10 @@ INSERT INTO `Imagenes` (`ImagenID`, `PersonaID`, `TipoImagenID`, `ImagenPer`) VA
 INSERT INTO `Colaborador` (`ColaboradorID`, `PersonaID`, `SucursalID`, `AreaID`, `FechaIngreso`, `EstadoID`, `UsuarioAltaID`, `FechaAlta`)
 VALUES (100, 100, 1, 1, '2024-02-01', 'A', 1, NOW());
 
+INSERT INTO `PersonaSucursal` (`PersonaSucursalID`, `PersonaID`, `SucursalID`, `FechaInicio`, `EstadoID`, `UsuarioAltaID`, `FechaAlta`) VALUES (100, 100, 1, '2024-02-01', 'A', 1, NOW());
+
+INSERT INTO `PersonaRol` (`PersonaRolID`, `PersonaID`, `RolID`, `EstadoID`, `FechaInicio`, `UsuarioAltaID`, `FechaAlta`) VALUES (100, 100, 1, 'A', '2024-02-01', 1, NOW());
+
 DELIMITER $$
 
 -- Returns the new person's ID; 0 as the related person means none.
