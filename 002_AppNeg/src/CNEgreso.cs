@@ -285,7 +285,7 @@ namespace AppNeg
                                             _Egreso.TipoDocumentoID, _Egreso.SerieDoc, _Egreso.NumeroDoc, _Egreso.IncluyeIgv, _Egreso.DocExonIgv, _Egreso.MontoTotal,
                                             _Egreso.TipoDocRefID, _Egreso.SerieDocRef, _Egreso.NumeroDocRef, _Egreso.SucursalID, _Egreso.Electronico,
                                             _Egreso.SolicitudID, _Egreso.CreditoID, _Egreso.AhorroID, "N", _Egreso.SUNBaseImponible, _Egreso.SUNPorIgv, _Egreso.SUNMontoIgv, _Egreso.UsuarioAltaID).SingleOrDefault());
-                        _Egreso.EgresoID = Convert.ToInt32(_ID);
+                        _Egreso.EgresoID = _IDGenerado = Convert.ToInt32(_ID);
                         foreach (ENTEgresoDetalle _EgresoDetalle in _Egreso.EgresoDetalle)
                         {
                             db.uspEgresoDetalleInsert(_Egreso.EgresoID, _EgresoDetalle.PlanPagoID, _EgresoDetalle.CentroCostoID, _EgresoDetalle.Descripcion, _EgresoDetalle.Cantidad, _EgresoDetalle.ExonIgv, _EgresoDetalle.BaseImponible, _EgresoDetalle.MontoIgv, _EgresoDetalle.MontoDetalle);

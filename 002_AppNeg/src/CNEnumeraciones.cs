@@ -110,10 +110,10 @@ namespace AppNeg
         public enum enMediosPago { Efectivo = 1, ChequeBancario = ConstMedioPago.Diferido, TransferenciaInterbancaria = ConstMedioPago.Transferencia }
         public static class enDefecto { public const string NO = "NO"; }
         public static class enEstadoAhorro { public const string Activo = "A"; public const string CancelacionPendiente = "CP"; }
-        public static class EstadosCredito { public const string enVigente = "V"; public const string enDesembolsado = "D"; }
+        public static class EstadosCredito { public const string enVigente = "0002"; public const string enDesembolsado = "0001"; }
         public static class EstadosCreditoDetalle
         {
-            public const string enPendiente = "P", enPagada = "G", enCancelado = "C", enVigente = "V", enDesembolsado = "D";
+            public const string enPendiente = "0002", enPagada = "0001", enCancelado = "0003", enVigente = "0002", enDesembolsado = "0001";
         }
         public static class DescEstCred { public const string enPendiente = "PENDIENTE", enVigente = "VIGENTE"; }
         public static class ClaveAux

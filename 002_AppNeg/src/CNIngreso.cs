@@ -629,9 +629,8 @@ namespace AppNeg
             }
 
             // Only the row with the highest IngresoID is returned, since the query is ordered
-            // ascending and Last() is taken. If the credit has no receipts, the list is empty and
-            // Last() throws.
-            return result.Last();
+            // ascending and the last is taken; null when the credit has no receipts.
+            return result.LastOrDefault();
 
         }
 

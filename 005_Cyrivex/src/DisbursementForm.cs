@@ -110,7 +110,7 @@ public sealed class DisbursementForm : XtraFormRibbonBase
         owner.CreditoID = CreditPlan.CreditoID;
         owner.MedioPagoID = Convert.ToInt16(leMedioPago.EditValue);
         owner.TipoDocumentoID = new CNCaja(WinAppSession.pAppSession).mpObtenerTipoDocumentoXDefectoXCaja();
-        owner.TipoEgresoID = "CP";
+        owner.TipoEgresoID = "D";
 
         //Datos de Cta Bancaria
         ENTGetCtaBancoAll ctaBanco = (ENTGetCtaBancoAll)gleCtaCorriente.GetSelectedDataRow();
@@ -166,7 +166,7 @@ public sealed class DisbursementForm : XtraFormRibbonBase
         {
             XtraMessageBox.Show("Desembolso Registrado. Generando Comprobante ...", "DORRITEC", MessageBoxButtons.OK, MessageBoxIcon.Information);
             //Reporte de Comprobante
-            var Eg = cnEgreso.mpObtenerEgresoAll(EgresoID, 0, 0, 0, "CP", string.Empty, string.Empty);
+            var Eg = cnEgreso.mpObtenerEgresoAll(EgresoID, 0, 0, 0, "D", string.Empty, string.Empty);
             rptComprobanteDesembolso reporte = new rptComprobanteDesembolso(WinAppSession.pAppSession);
             reporte.DataSource = Eg;
             ReportPreviewControl vistaPrevia = new ReportPreviewControl(reporte);
