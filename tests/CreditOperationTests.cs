@@ -6,7 +6,11 @@ using System.Windows.Forms;
 using AppBase;
 using AppNeg;
 using DevExpress.XtraBars;
+using DevExpress.XtraBars.Docking2010.Customization;
+using DevExpress.XtraBars.Docking2010.Views.WindowsUI;
 using DevExpress.XtraBars.Ribbon;
+using DevExpress.XtraEditors;
+using Cyrivex.Pages.Modals.Creditos.SubFormEliminarCredito;
 using Xunit;
 
 namespace Tests
@@ -26,8 +30,32 @@ namespace Tests
             return sesion;
         }
 
-        /// <summary>Clicks Registrar in DisbursementForm opened for credit 800's disbursement row, as PaymentPlanForm2
-        /// opens it; the confirmation is answered Yes, the other windows are closed. Returns the texts that they showed.</summary>
+        /// <summary>Runs a step whose windows are answered as a user would: message boxes with their first button (Yes, OK),
+        /// a window that atender takes as it says, the others closed. Returns the texts that they showed.</summary>
+        static List<string> Respondiendo(Action paso, Func<Form, bool> atender = null)
+        {
+            var vistos = new List<string>();
+            var atendidos = Application.OpenForms.Cast<Form>().ToList();
+            var respuesta = new Timer { Interval = 300 };
+            respuesta.Tick += (o, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !atendidos.Contains(f)).ToList())
+                {
+                    atendidos.Add(f);
+                    vistos.Add(string.Join(" ", Controles(f).Select(c => c.Text)));
+                    if (atender != null && atender(f)) continue;
+                    Button primero = f.GetType().Name == "MessageBoxForm" ? Controles(f).OfType<Button>().FirstOrDefault() : null;
+                    if (primero != null) primero.PerformClick(); else f.Close();
+                }
+            };
+            respuesta.Start();
+            try { paso(); } finally { respuesta.Stop(); }
+            return vistos;
+        }
+
+        static T Campo<T>(Type tipo, string nombre, object objeto) => (T)tipo.GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(objeto);
+
+        /// <summary>Clicks Registrar in DisbursementForm opened for credit 800's disbursement row, as PaymentPlanForm2 opens it.</summary>
         static List<string> Desembolsar(out DialogResult resultado)
         {
             var cuota = new ENTGetCreditoPlanPagoAll
@@ -35,27 +63,13 @@ namespace Tests
                 CreditoID = 800, CreditoPlanPagoID = 800, PersonaID = 800, MonedaID = 1, MontoCredito = 1000, CantCuotas = 3, TEA = 24,
                 CodigoCredito = "CR0000800", NombresCompletosCliente = "QUISPE MAMANI JORGE", DescriMoneda = "SOLES"
             };
-            var vistos = new List<string>();
             using (var form = new DisbursementForm(cuota, cuota.CreditoPlanPagoID))
             {
                 form.Show();
-                var antes = Application.OpenForms.Cast<Form>().ToList();
-                var respuesta = new Timer { Interval = 300 };
-                respuesta.Tick += (o, e) =>
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !antes.Contains(f)).ToList())
-                    {
-                        vistos.Add(string.Join(" ", Controles(f).Select(c => c.Text)));
-                        Button primero = f.GetType().Name == "MessageBoxForm" ? Controles(f).OfType<Button>().FirstOrDefault() : null;
-                        if (primero != null) primero.PerformClick(); else f.Close();
-                    }
-                };
-                respuesta.Start();
-                try { ((BarItem)typeof(DisbursementForm).GetField("ebMantenimiento", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).PerformClick(); }
-                finally { respuesta.Stop(); }
+                List<string> vistos = Respondiendo(() => Campo<BarItem>(typeof(DisbursementForm), "ebMantenimiento", form).PerformClick());
                 resultado = form.DialogResult;
+                return vistos;
             }
-            return vistos;
         }
 
         static IEnumerable<Control> Controles(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Controles(x)));
@@ -105,14 +119,26 @@ namespace Tests
         [Fact]
         public void TheLastPaymentOfACreditIsReversedOnItsSchedule()
         {
-            // The calls that CreditPaymentReversalDialog makes on load and on confirming.
-            var ingreso = new CNIngreso(Cajero(new DateTime(2026, 1, 5)));
-            Assert.Null(ingreso.mpObtenerUltimoIngresoCredito(800));
-            ENTIngreso pago = ingreso.mpObtenerUltimoIngresoCredito(801);
-            Assert.Equal(801, pago.IngresoID);
+            Cajero(new DateTime(2026, 1, 5));
+            // With no payment there is nothing to reverse.
+            Assert.Null(new CNIngreso(WinAppSession.pAppSession).mpObtenerUltimoIngresoCredito(800));
 
-            Assert.True(ingreso.mpExtornarMovimientoCredito(801, pago.IngresoID, Convert.ToDateTime(pago.FechaProceso)));
+            // The dialog as CreditPaymentPlanForm2's Extornar opens it for credit 801's schedule; its button confirmed.
+            var dialogo = new CreditPaymentReversalDialog(new List<ENTGetCreditoPlanPagoAll>
+            {
+                new ENTGetCreditoPlanPagoAll { CreditoID = 801, CodigoCredito = "CR0000801", NombresCompletosCliente = "QUISPE MAMANI JORGE" }
+            });
+            DialogResult resultado = DialogResult.None;
+            Respondiendo(() => resultado = FlyoutDialog.Show(null, dialogo, new FlyoutAction(), new FlyoutProperties()),
+                f =>
+                {
+                    if (!(f is FlyoutDialog)) return false;
+                    f.BeginInvoke(new Action(Campo<SimpleButton>(typeof(XtraUserControlBase), "btOk", dialogo).PerformClick));
+                    return true;
+                });
 
+            Assert.Equal(DialogResult.OK, resultado);
+            Assert.Equal("801", Campo<LabelControl>(typeof(CreditPaymentReversalDialog), "lblIDIngreso", dialogo).Text);
             Assert.NotEqual("A", TestDb.Scalar("SELECT EstadoID FROM Ingreso WHERE IngresoID = 801"));
             Assert.Equal(CNEnumeraciones.EstadosCreditoDetalle.enPagada, TestDb.Scalar("SELECT EstadoID FROM CreditoPlanPago WHERE CreditoPlanPagoID = 810"));
             Assert.Equal(CNEnumeraciones.EstadosCreditoDetalle.enPendiente, TestDb.Scalar("SELECT EstadoID FROM CreditoPlanPago WHERE CreditoPlanPagoID = 811"));
