@@ -92,8 +92,8 @@ BEGIN
     SELECT CAST(LAST_INSERT_ID() AS DECIMAL(18,0)) AS SolicitudCreditoID;
 END $$
 
--- The credit's code is its branch and number; it waits for disbursement (P) until the cash desk
--- pays it out.
+-- The credit's code is its branch and number; it is current (0002, CNEnumeraciones.EstadosCredito)
+-- and waits for the cash desk to pay it out.
 CREATE PROCEDURE uspCreditoInsert(IN p_TipoCreditoID TINYINT UNSIGNED, IN p_PersonaID INT, IN p_SolicitudCreditoID INT, IN p_MonedaID INT,
     IN p_ProductoID SMALLINT, IN p_SucursalID SMALLINT, IN p_TEA DECIMAL(18,4), IN p_TEM DECIMAL(18,4), IN p_CEA DECIMAL(18,4),
     IN p_TIM DECIMAL(18,4), IN p_TipoCuotaID TINYINT UNSIGNED, IN p_FormaPagoID TINYINT UNSIGNED, IN p_CantCuotas SMALLINT,
@@ -105,12 +105,12 @@ BEGIN
                          EstadoID, UsuarioAltaID, FechaAlta)
     VALUES (p_TipoCreditoID, p_PersonaID, p_SolicitudCreditoID, p_MonedaID, p_ProductoID, p_SucursalID, p_TEA, p_TEM, p_CEA, p_TIM, p_TipoCuotaID,
             p_FormaPagoID, p_CantCuotas, p_MontoCredito, p_SeguroDesg, p_SeguroMult, p_OtrosCargos, p_ITF, p_FechaAprobDesem, p_DiaPago,
-            'P', p_UsuarioAltaID, NOW());
+            '0002', p_UsuarioAltaID, NOW());
     UPDATE Credito SET CodigoCredito = CONCAT(LPAD(IFNULL(p_SucursalID, 0), 2, '0'), LPAD(LAST_INSERT_ID(), 8, '0')) WHERE CreditoID = LAST_INSERT_ID();
     SELECT CAST(LAST_INSERT_ID() AS DECIMAL(18,0)) AS CreditoID;
 END $$
 
--- One schedule row, pending (P); its total adds the compensatory and late interest to the
+-- One schedule row, pending (0002, CNEnumeraciones.EstadosCreditoDetalle); its total adds the compensatory and late interest to the
 -- instalment.
 CREATE PROCEDURE uspCreditoPlanPagoInsert(IN p_CreditoID INT, IN p_ClienteID INT, IN p_ProductoID SMALLINT, IN p_TipoCuotaPlanID VARCHAR(20),
     IN p_debeHaber VARCHAR(1), IN p_NroCuota SMALLINT, IN p_FechaDesde DATETIME, IN p_FechaHasta DATETIME, IN p_FechaVcto DATETIME,
@@ -124,7 +124,7 @@ BEGIN
     VALUES (p_CreditoID, p_ClienteID, p_ProductoID, p_TipoCuotaPlanID, p_debeHaber, p_NroCuota, p_FechaDesde, p_FechaHasta, p_FechaVcto,
             p_PlazoDetalle, p_SaldoCapital, p_FactorCuota, p_Amortizacion, p_Interes, p_InteresComp, p_InteresMora, p_SeguroDesg,
             p_SeguroMult, p_OtrosCargos, p_ITF, p_MontoCuota, IFNULL(p_MontoCuota, 0) + IFNULL(p_InteresComp, 0) + IFNULL(p_InteresMora, 0),
-            'P', p_UsuarioAltaID, NOW());
+            '0002', p_UsuarioAltaID, NOW());
 END $$
 
 CREATE PROCEDURE uspGetSolicitudCreditoTipoEvalAll()
