@@ -13,32 +13,13 @@ using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraTreeList.Nodes;
 using Xunit;
+using static Tests.TestDb;
 
 namespace Tests
 {
     public class AccountingTests
     {
-        static T Campo<T>(object form, string nombre) =>
-            (T)form.GetType().GetField(nombre, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
-
         static void Pulsar(Form form, string boton) => Campo<BarItem>(form, boton).PerformClick();
-
-        /// <summary>Opens a dialog through <paramref name="abrir"/> and, once it shows, fills and uses it as a
-        /// user would (its messages closed); a dialog still open afterwards is closed.</summary>
-        static void EnDialogo<T>(Action abrir, Action<T> usar) where T : Form
-        {
-            var espera = new Timer { Interval = 100 };
-            espera.Tick += (o, e) =>
-            {
-                T dialogo = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
-                if (dialogo == null) return;
-                espera.Stop();
-                TestDb.Respondiendo(() => usar(dialogo));
-                if (dialogo.Visible) dialogo.Close();
-            };
-            espera.Start();
-            try { abrir(); } finally { espera.Stop(); }
-        }
 
         /// <summary>Saves a new centre through the edit form; returns the error flyout's text, if one shows.</summary>
         static string NuevoCentro(CostCenterForm form, string nombre, Predicate<ENTGetCentroCostosAll> padre)

@@ -10,6 +10,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
+using static Tests.TestDb;
 
 namespace Tests
 {
@@ -18,28 +19,7 @@ namespace Tests
     {
         static string Unico() => DateTime.Now.Ticks.ToString().Substring(8);
 
-        static T Campo<T>(object form, string nombre) => (T)form.GetType().GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-
         static void Poner(Form form, string nombre, object valor) => ((BaseEdit)form.Controls.Find(nombre, true)[0]).EditValue = valor;
-
-        /// <summary>Runs a step that opens a dialog of type T, which is then filled as a user would; true when it closed itself (saved).</summary>
-        static bool Dialogo<T>(Action abrir, Action<T> llenar) where T : Form
-        {
-            bool cerrado = false;
-            var timer = new Timer { Interval = 200 };
-            timer.Tick += (o, e) =>
-            {
-                T dialogo = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
-                if (dialogo == null) return;
-                timer.Stop();
-                TestDb.Respondiendo(() => llenar(dialogo));
-                cerrado = !dialogo.Visible;
-                if (!cerrado) dialogo.Close();
-            };
-            timer.Start();
-            try { abrir(); } finally { timer.Stop(); }
-            return cerrado;
-        }
 
         /// <summary>Switches the cell of a grid's row on or off as a click would, and lets the grid raise its events.</summary>
         static void Alternar(Form form, string grid, int fila, string campo, bool valor)
@@ -103,7 +83,7 @@ namespace Tests
             using (var form = new ColaboradorAssignmentForm())
             {
                 form.Show();
-                Assert.True(Dialogo<ColaboradorForm>(() => Campo<BarButtonItem>(form, "btnNuevo").PerformClick(), d =>
+                Assert.True(EnDialogo<ColaboradorForm>(() => Campo<BarButtonItem>(form, "btnNuevo").PerformClick(), d =>
                 {
                     Poner(d, "txtApellidoPaterno", "RAMOS"); Poner(d, "txtApellidoMaterno", "SOTO"); Poner(d, "txtNombres", "LUIS");
                     Poner(d, "cboTipoDocumento", "1"); Poner(d, "txtNroDocumento", dni); Poner(d, "deFechaNacimiento", new DateTime(1990, 5, 20));
@@ -116,7 +96,7 @@ namespace Tests
                 int id = ((ENTGetColaboradorAll)empleados.GetFocusedRow()).PersonaID;
 
                 // An edit that changes nothing keeps the stored area and entry date.
-                Assert.True(Dialogo<ColaboradorForm>(() => Campo<BarButtonItem>(form, "btnModificar").PerformClick(), d => Campo<BarButtonItem>(d, "bbiGrabar").PerformClick()));
+                Assert.True(EnDialogo<ColaboradorForm>(() => Campo<BarButtonItem>(form, "btnModificar").PerformClick(), d => Campo<BarButtonItem>(d, "bbiGrabar").PerformClick()));
                 Assert.Equal("2|2024-03-01", TestDb.Scalar("SELECT CONCAT(AreaID, '|', DATE(FechaIngreso)) FROM Colaborador WHERE PersonaID = @p0", id));
                 enfocar();
 

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using AppBase;
 using AppDat;
@@ -65,6 +66,30 @@ namespace Tests
             cierre.Tick += (o, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) if (!antes.Contains(f)) f.Close(); };
             cierre.Start();
             try { paso(); } finally { cierre.Stop(); }
+        }
+
+        /// <summary>A form's or control's own field (its designer's controls and components).</summary>
+        public static T Campo<T>(object objeto, string nombre) =>
+            (T)objeto.GetType().GetField(nombre, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(objeto);
+
+        /// <summary>Opens a dialog of type T through <paramref name="abrir"/> and, once it shows, uses it as a user
+        /// would (its messages closed); true when it closed itself, else it is closed afterwards.</summary>
+        public static bool EnDialogo<T>(Action abrir, Action<T> usar) where T : Form
+        {
+            bool cerrado = false;
+            var espera = new Timer { Interval = 100 };
+            espera.Tick += (o, e) =>
+            {
+                T dialogo = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (dialogo == null) return;
+                espera.Stop();
+                Respondiendo(() => usar(dialogo));
+                cerrado = !dialogo.Visible;
+                if (!cerrado) dialogo.Close();
+            };
+            espera.Start();
+            try { abrir(); } finally { espera.Stop(); }
+            return cerrado;
         }
     }
 }
