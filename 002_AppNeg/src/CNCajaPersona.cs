@@ -51,9 +51,9 @@ namespace AppNeg
         private bool mpVerificarExistenciaRequeridos(ENTCajaPersona _CajaPersona)
         {
             appResult.Msg.Clear();
-            // Rejects saving a non-active record when the person already holds an active
-            // assignment for this desk.
-            if (mpVerificarPersonaConCajaActiva(Convert.ToInt32(_CajaPersona.PersonaID), Convert.ToInt16(_CajaPersona.CajaID)) && _CajaPersona.EstadoID != "A")
+            // Rejects a new active record when the person already holds an active assignment for
+            // this desk.
+            if (mpVerificarPersonaConCajaActiva(Convert.ToInt32(_CajaPersona.PersonaID), Convert.ToInt16(_CajaPersona.CajaID)) && _CajaPersona.EstadoID == "A" && _CajaPersona.CajaPersonaID == 0)
             {
                 appResult.Msg.Add("Usuario tiene registrada una caja activa");
             }

@@ -209,6 +209,8 @@ namespace AppNeg
                     _ENTGetSaldosCaja.SaldosCajaID = 0;
                     _ENTGetSaldosCaja.TipoID = item.TipoID;
                     _ENTGetSaldosCaja.Valor = Convert.ToDecimal(item.Valor);
+                    // Every row is a denomination to count, which the count grid lists as "M".
+                    _ENTGetSaldosCaja.TipoValor = "M";
                     _SaldosCaja.Add(_ENTGetSaldosCaja);
                 }
 

@@ -551,6 +551,9 @@ namespace AppNeg
                 case enTabla.Moneda:
                     // The currencies are the catalogue group that the exchange rates read (TablaId "MON").
                     return mpLlenarTabla(enTabla.TablaGenerica, CNSistema.pTablaGenerica.First(x => x.TablaId == "MON").Identificador);
+                case enTabla.TipoCaja:
+                    // The desk types are their catalogue group (TablaId "TCJ").
+                    return mpLlenarTabla(enTabla.TablaGenerica, CNSistema.pTablaGenerica.First(x => x.TablaId == "TCJ").Identificador);
                 default:
                     return new DataTable();
             }

@@ -101,4 +101,124 @@ BEGIN
     ORDER BY sc.MedioPagoID, sc.MonedaID, sc.SaldosCajaID, d.SaldosCajaDetalleID;
 END $$
 
+-- The desk's payment-method links (switched-off ones in state DES included).
+CREATE PROCEDURE uspGetCajaMedioPagoAll(IN p_CajaID SMALLINT)
+BEGIN
+    SELECT cmp.CajaMedioPagoID, cmp.CajaID, cmp.MedioPagoID, mp.Descripcion AS DescriMedioPago, cmp.EstadoID
+    FROM CajaMedioPago cmp
+    LEFT JOIN MedioPago mp ON mp.MedioPagoID = cmp.MedioPagoID
+    WHERE cmp.CajaID = p_CajaID
+    ORDER BY cmp.MedioPagoID;
+END $$
+
+CREATE PROCEDURE uspCajaInsert(IN p_TipoCajaID TINYINT UNSIGNED, IN p_SucursalID SMALLINT, IN p_NombreCaja VARCHAR(255),
+    IN p_TipoDocXDefecto SMALLINT, IN p_MedioPagoXDefecto SMALLINT, IN p_MensajeImpCred TEXT, IN p_MensajeImpAho TEXT,
+    IN p_EstadoID VARCHAR(255), IN p_UsuarioAltaID INT)
+BEGIN
+    INSERT INTO Caja (TipoCajaID, SucursalID, NombreCaja, TipoDocXDefecto, MedioPagoXDefecto, MensajeImpCred, MensajeImpAho, EstadoID, UsuarioAltaID, FechaAlta)
+    VALUES (p_TipoCajaID, p_SucursalID, p_NombreCaja, p_TipoDocXDefecto, p_MedioPagoXDefecto, p_MensajeImpCred, p_MensajeImpAho, p_EstadoID, p_UsuarioAltaID, NOW());
+    SELECT CAST(LAST_INSERT_ID() AS DECIMAL(18,0)) AS CajaID;
+END $$
+
+CREATE PROCEDURE uspCajaUpdate(IN p_CajaID SMALLINT, IN p_TipoCajaID TINYINT UNSIGNED, IN p_SucursalID SMALLINT, IN p_NombreCaja VARCHAR(255),
+    IN p_TipoDocXDefecto SMALLINT, IN p_MedioPagoXDefecto SMALLINT, IN p_MensajeImpCred TEXT, IN p_MensajeImpAho TEXT,
+    IN p_EstadoID VARCHAR(255), IN p_UsuarioUltModID INT)
+BEGIN
+    UPDATE Caja
+    SET TipoCajaID = p_TipoCajaID, SucursalID = p_SucursalID, NombreCaja = p_NombreCaja, TipoDocXDefecto = p_TipoDocXDefecto,
+        MedioPagoXDefecto = p_MedioPagoXDefecto, MensajeImpCred = p_MensajeImpCred, MensajeImpAho = p_MensajeImpAho,
+        EstadoID = p_EstadoID, UsuarioUltModID = p_UsuarioUltModID, FechaUltMod = NOW()
+    WHERE CajaID = p_CajaID;
+END $$
+
+-- Called for every method on every save of a desk: updates the state of the (desk, method) link,
+-- or inserts it when the desk has none.
+CREATE PROCEDURE uspCajaMedioPagoInsert(IN p_CajaID SMALLINT, IN p_MedioPagoID SMALLINT, IN p_EstadoID VARCHAR(255), IN p_UsuarioAltaID INT)
+BEGIN
+    IF EXISTS (SELECT 1 FROM CajaMedioPago WHERE CajaID = p_CajaID AND MedioPagoID = p_MedioPagoID) THEN
+        UPDATE CajaMedioPago SET EstadoID = p_EstadoID, UsuarioUltModID = p_UsuarioAltaID, FechaUltMod = NOW()
+        WHERE CajaID = p_CajaID AND MedioPagoID = p_MedioPagoID;
+    ELSE
+        INSERT INTO CajaMedioPago (CajaID, MedioPagoID, EstadoID, UsuarioAltaID, FechaAlta)
+        VALUES (p_CajaID, p_MedioPagoID, p_EstadoID, p_UsuarioAltaID, NOW());
+    END IF;
+END $$
+
+CREATE PROCEDURE uspCajaPersonaInsert(IN p_CajaID SMALLINT, IN p_PersonaID INT, IN p_FechaInicio DATETIME, IN p_FechaFin DATETIME,
+    IN p_EstadoID VARCHAR(255), IN p_UsuarioAltaID INT)
+BEGIN
+    INSERT INTO CajaPersona (CajaID, PersonaID, FechaInicio, FechaFin, EstadoID, UsuarioAltaID, FechaAlta)
+    VALUES (p_CajaID, p_PersonaID, p_FechaInicio, p_FechaFin, p_EstadoID, p_UsuarioAltaID, NOW());
+END $$
+
+CREATE PROCEDURE uspCajaPersonaUpdate(IN p_CajaPersonaID SMALLINT, IN p_CajaID SMALLINT, IN p_PersonaID INT, IN p_FechaInicio DATETIME,
+    IN p_FechaFin DATETIME, IN p_EstadoID VARCHAR(255), IN p_UsuarioUltModID INT)
+BEGIN
+    UPDATE CajaPersona
+    SET CajaID = p_CajaID, PersonaID = p_PersonaID, FechaInicio = p_FechaInicio, FechaFin = p_FechaFin, EstadoID = p_EstadoID,
+        UsuarioUltModID = p_UsuarioUltModID, FechaUltMod = NOW()
+    WHERE CajaPersonaID = p_CajaPersonaID;
+END $$
+
+-- The denominations to count when opening the desk's box: those of its switched-on payment
+-- methods, with zero counts and no balance yet.
+CREATE PROCEDURE uspGetCajaMedioPagoDenominacion(IN p_CajaID SMALLINT)
+BEGIN
+    SELECT 0 AS SaldosCajaID, 0 AS SaldosCajaDetalleID, cmp.CajaMedioPagoID, cmp.CajaID, cmp.MedioPagoID, 'S' AS PideDetallarAperCie,
+           mp.Descripcion AS DescriMedioPago, cmp.EstadoID, dn.DenominacionID, dn.TipoID, tdn.Descripcion AS DescriTipoDenominacion,
+           dn.Valor, dn.FotoDenominacion, dn.MonedaID, mo.Descripcion AS DescriMoneda,
+           0 AS CantidadInicial, 0 AS CantidadFinal, 0.0 AS MontoInicial, 0.0 AS MontoFinal
+    FROM CajaMedioPago cmp
+    JOIN MedioPago mp ON mp.MedioPagoID = cmp.MedioPagoID
+    JOIN Denominacion dn ON dn.MedioPagoID = cmp.MedioPagoID AND dn.EstadoID = 'A'
+    LEFT JOIN TabGen tdn ON tdn.CampoTitulo = 0 AND tdn.CampoID = CAST(dn.TipoID AS CHAR)
+          AND tdn.Identificador = (SELECT h.CampoID FROM TabGen h WHERE h.CampoTitulo = 1 AND h.Valor = 'TDN')
+    LEFT JOIN TabGen mo ON mo.CampoTitulo = 0 AND mo.CampoID = CAST(dn.MonedaID AS CHAR)
+          AND mo.Identificador = (SELECT h.CampoID FROM TabGen h WHERE h.CampoTitulo = 1 AND h.Valor = 'MON')
+    WHERE cmp.CajaID = p_CajaID AND IFNULL(cmp.EstadoID, '') <> 'DES'
+    ORDER BY cmp.MedioPagoID, dn.MonedaID, dn.Valor DESC;
+END $$
+
+-- A new balance is open (state 1) until its closing sets it to 0.
+CREATE PROCEDURE uspSaldosCajaInsert(IN p_CajaID SMALLINT, IN p_PersonaID INT, IN p_MedioPagoID SMALLINT, IN p_MonedaID TINYINT UNSIGNED,
+    IN p_FechaProceso DATETIME, IN p_SaldoInicial DECIMAL(18,4), IN p_ComentarioInicial TEXT, IN p_UsuarioAltaID INT)
+BEGIN
+    INSERT INTO SaldosCaja (CajaID, PersonaID, MedioPagoID, MonedaID, FechaProceso, SaldoInicial, ComentarioInicial, EstadoID, UsuarioAltaID, FechaAlta)
+    VALUES (p_CajaID, p_PersonaID, p_MedioPagoID, p_MonedaID, p_FechaProceso, p_SaldoInicial, p_ComentarioInicial, '1', p_UsuarioAltaID, NOW());
+    SELECT CAST(LAST_INSERT_ID() AS DECIMAL(18,0)) AS SaldosCajaID;
+END $$
+
+CREATE PROCEDURE uspSaldosCajaDetalleInsert(IN p_SaldosCajaID INT, IN p_DenominacionID SMALLINT, IN p_Valor DECIMAL(18,4),
+    IN p_CantidadInicial SMALLINT, IN p_MontoInicial DECIMAL(18,4), IN p_UsuarioAltaID INT)
+BEGIN
+    INSERT INTO SaldosCajaDetalle (SaldosCajaID, DenominacionID, Valor, CantidadInicial, MontoInicial, UsuarioAltaID, FechaAlta)
+    VALUES (p_SaldosCajaID, p_DenominacionID, p_Valor, p_CantidadInicial, p_MontoInicial, p_UsuarioAltaID, NOW());
+END $$
+
+CREATE PROCEDURE uspSaldosCajaUpdate(IN p_SaldosCajaID INT, IN p_SaldoFinal DECIMAL(18,4), IN p_ComentarioFinal TEXT,
+    IN p_EstadoID VARCHAR(255), IN p_UsuarioUltModID INT)
+BEGIN
+    UPDATE SaldosCaja
+    SET SaldoFinal = p_SaldoFinal, ComentarioFinal = p_ComentarioFinal, EstadoID = p_EstadoID, UsuarioUltModID = p_UsuarioUltModID, FechaUltMod = NOW()
+    WHERE SaldosCajaID = p_SaldosCajaID;
+END $$
+
+CREATE PROCEDURE uspSaldosCajaDetalleUpdate(IN p_SaldosCajaDetalleID INT, IN p_CantidadFinal SMALLINT, IN p_MontoFinal DECIMAL(18,4), IN p_UsuarioUltModID INT)
+BEGIN
+    UPDATE SaldosCajaDetalle
+    SET CantidadFinal = p_CantidadFinal, MontoFinal = p_MontoFinal, UsuarioUltModID = p_UsuarioUltModID, FechaUltMod = NOW()
+    WHERE SaldosCajaDetalleID = p_SaldosCajaDetalleID;
+END $$
+
+-- The rates of a day, with the currency's name from the currency catalogue (TablaId MON).
+CREATE PROCEDURE uspGetTipoCambioAll(IN p_fecha DATETIME)
+BEGIN
+    SELECT tc.TipoCambioID, tc.TipoID, tc.Fecha, tc.MonedaID, mo.Descripcion AS DescriMoneda, tc.PrecioCompra, tc.PrecioVenta
+    FROM TipoCambio tc
+    LEFT JOIN TabGen mo ON mo.CampoTitulo = 0 AND mo.CampoID = CAST(tc.MonedaID AS CHAR)
+          AND mo.Identificador = (SELECT h.CampoID FROM TabGen h WHERE h.CampoTitulo = 1 AND h.Valor = 'MON')
+    WHERE DATE(tc.Fecha) = DATE(p_fecha)
+    ORDER BY tc.MonedaID;
+END $$
+
 DELIMITER ;

@@ -174,10 +174,11 @@ public sealed partial class CashRegisterForm : XtraFormRibbonBase
         CNSaldosCaja loCNSaldosCaja = new CNSaldosCaja(WinAppSession.pAppSession);
         CNConfiguracionSistema loCNConfiguracionSistema = new CNConfiguracionSistema(WinAppSession.pAppSession);
         // Fetched with a null date, so the flyout receives whatever the business layer returns for
-        // that case. A null result is passed to the flyout as is.
+        // that case. A null result shows the business message instead of the flyout.
         EntResultSaldosCaja loENTGetMovimientosCajaYCierreCaja = loCNSaldosCaja.mpObtenerDatosAperturaCierreCaja(WinAppSession.pAppSession.CajaID, null);
         // Closed before the flyout opens because the flyout waits for the user.
         overlayHandle.Close();
+        if (loENTGetMovimientosCajaYCierreCaja == null) { DialogLauncher.ShowErrorFlyout(); return; }
 
         CashClosingControl loForm = new CashClosingControl(loENTGetMovimientosCajaYCierreCaja, CNEnumeraciones.enEstadosCaja.enAperturaCaja);
         // Only an OK result changes button state and reloads; cancelling leaves the screen
@@ -201,6 +202,7 @@ public sealed partial class CashRegisterForm : XtraFormRibbonBase
         CNSaldosCaja loCNSaldosCaja = new CNSaldosCaja(WinAppSession.pAppSession);
         EntResultSaldosCaja loENTGetMovimientosCajaYCierreCaja = loCNSaldosCaja.mpObtenerDatosAperturaCierreCaja(WinAppSession.pAppSession.CajaID, null);
         overlayHandle.Close();
+        if (loENTGetMovimientosCajaYCierreCaja == null) { DialogLauncher.ShowErrorFlyout(); return; }
 
         // Same flow as opening, but the flyout is told the target state is closed.
         CashClosingControl loForm = new CashClosingControl(loENTGetMovimientosCajaYCierreCaja, CNEnumeraciones.enEstadosCaja.enCierreCaja);

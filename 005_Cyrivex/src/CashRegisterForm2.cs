@@ -130,9 +130,9 @@ public sealed class CashRegisterForm2 : XtraFormRibbonBase {
 
             pagos.NombreMedioPago = t.Descripcion;
 
-            // A method is marked selected when the register already has at least one link to it,
-            // so duplicate links still give a single row.
-            if (mediosPorCaja.Where(x => x.MedioPagoID == t.MedioPagoID).ToList().Count > 0) {
+            // A method is marked selected when the register has a link to it that is not switched
+            // off ("DES"), so duplicate links still give a single row.
+            if (mediosPorCaja.Where(x => x.MedioPagoID == t.MedioPagoID && x.EstadoID != "DES").ToList().Count > 0) {
                 pagos.Seleccionado = true;
             }
             else {

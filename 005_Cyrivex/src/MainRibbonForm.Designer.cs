@@ -406,7 +406,7 @@ public sealed class MainRibbonForm : XtraFormRibbonBase
     private void barrole_LinkClicked(object sender, ItemClickEventArgs e)
     {
 
-        DialogLauncher.ShowUserControlFlyout(this, new ExchangeRateControl());
+        DialogLauncher.ShowUserControlFlyout(this, new ExchangeRateControl(WinAppSession.pAppSession.FechaProceso));
     }
 
 
