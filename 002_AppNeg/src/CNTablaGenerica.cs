@@ -592,6 +592,9 @@ namespace AppNeg
                     pCampoAMostrar = "_Descripcion";
                     pCampoAGuardar = "_Identificador";
                     return dt;
+                case enTabla.TipoCaja:
+                    // The desk-type combo passes a state filter; its catalogue group is listed whole.
+                    return mpLlenarTabla(Opcion);
                 default:
                     var dtRetorno = new DataTable();
                     return dtRetorno;

@@ -31,11 +31,13 @@ INSERT INTO `TipoCambio` (`TipoCambioID`, `TipoID`, `Fecha`, `MonedaID`, `Precio
 
 DELIMITER $$
 
--- 0 (or NULL) lists every desk; the desk type is its generic-table entry (TablaId TCJ).
+-- 0 (or NULL) lists every desk; the desk type is its generic-table entry (TablaId TCJ). The print
+-- messages come back as the edit form saves them, empty rather than null.
 CREATE PROCEDURE uspGetCajasAll(IN p_CajaID SMALLINT)
 BEGIN
     SELECT c.CajaID, c.TipoCajaID, tc.Descripcion AS DescriTipoCaja, c.SucursalID, s.NombreSucursal, c.NombreCaja,
-           c.TipoDocXDefecto, c.MedioPagoXDefecto, c.MensajeImpCred, c.MensajeImpAho, c.EstadoID
+           c.TipoDocXDefecto, c.MedioPagoXDefecto, IFNULL(c.MensajeImpCred, '') AS MensajeImpCred,
+           IFNULL(c.MensajeImpAho, '') AS MensajeImpAho, c.EstadoID
     FROM Caja c
     LEFT JOIN Sucursal s ON s.SucursalID = c.SucursalID
     LEFT JOIN TabGen tc ON tc.CampoTitulo = 0 AND tc.CampoID = CAST(c.TipoCajaID AS CHAR)
