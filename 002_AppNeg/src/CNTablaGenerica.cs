@@ -548,6 +548,9 @@ namespace AppNeg
                     pCampoAMostrar = "_Descripcion";
                     pCampoAGuardar = "_Codigo";
                     return dtEstadosSC;
+                case enTabla.Gastos:
+                    // The credit expenses are the catalogue group that CNCreditoGasto reads (table type 37).
+                    return mpLlenarTabla(enTabla.TablaGenerica, ConstTG.Tg000037.identificador);
                 case enTabla.Moneda:
                     // The currencies are the catalogue group that the exchange rates read (TablaId "MON").
                     return mpLlenarTabla(enTabla.TablaGenerica, CNSistema.pTablaGenerica.First(x => x.TablaId == "MON").Identificador);
@@ -592,6 +595,10 @@ namespace AppNeg
                     pCampoAMostrar = "_Descripcion";
                     pCampoAGuardar = "_Identificador";
                     return dt;
+                case enTabla.Gastos:
+                    // The expense combos pass the active-state filter; the expense list takes none.
+                case enTabla.Moneda:
+                    // The currency list has none of the columns that the combos' filters name.
                 case enTabla.TipoCaja:
                     // The desk-type combo passes a state filter; its catalogue group is listed whole.
                     return mpLlenarTabla(Opcion);
