@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using AppBase;
 using AppNeg;
@@ -11,6 +10,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
+using static Tests.TestDb;
 
 namespace Tests
 {
@@ -20,15 +20,6 @@ namespace Tests
     /// </summary>
     public class CashTests
     {
-        static T Campo<T>(object o, string nombre) =>
-            (T)o.GetType().GetField(nombre, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
-
-        /// <summary>The texts that a window shows: its controls' texts and its own text fields (a message box's).</summary>
-        static IEnumerable<string> Textos(Control c) =>
-            new[] { c.Text }.Concat(c.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)
-                .Where(f => f.FieldType == typeof(string)).Select(f => (string)f.GetValue(c)))
-            .Concat(c.Controls.Cast<Control>().SelectMany(Textos)).Where(t => !string.IsNullOrEmpty(t));
-
         /// <summary>
         /// Clicks something that opens windows: each dialog or flyout that opens takes the next step,
         /// and is closed after it if still open; message boxes (and windows left with no step) are

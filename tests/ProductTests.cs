@@ -8,6 +8,7 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
+using static Tests.TestDb;
 
 namespace Tests
 {
@@ -17,15 +18,6 @@ namespace Tests
     /// </summary>
     public class ProductTests
     {
-        static T Campo<T>(Control form, string nombre) =>
-            (T)form.GetType().GetField(nombre, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
-
-        /// <summary>The texts that a window shows: its caption, its controls' texts and its own text fields (a message box's).</summary>
-        static IEnumerable<string> Textos(Control c) =>
-            new[] { c.Text }.Concat(c.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)
-                .Where(f => f.FieldType == typeof(string)).Select(f => (string)f.GetValue(c)))
-            .Concat(c.Controls.Cast<Control>().SelectMany(Textos)).Where(t => !string.IsNullOrEmpty(t));
-
         /// <summary>
         /// Clicks a button whose handler opens windows: each flyout that opens takes the next step
         /// (which fills it and presses its buttons); every other window (message boxes) is read and

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using AppBase;
 using AppDat;
@@ -56,6 +57,16 @@ namespace Tests
                 return valor == DBNull.Value ? null : valor;
             }
         }
+
+        /// <summary>A form's or control's own field (a control, a grid view, a ribbon item) by its name.</summary>
+        public static T Campo<T>(object o, string nombre) =>
+            (T)o.GetType().GetField(nombre, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
+
+        /// <summary>The texts that a window shows: its caption, its controls' texts and its own text fields (a message box's).</summary>
+        public static IEnumerable<string> Textos(Control c) =>
+            new[] { c.Text }.Concat(c.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)
+                .Where(f => f.FieldType == typeof(string)).Select(f => (string)f.GetValue(c)))
+            .Concat(c.Controls.Cast<Control>().SelectMany(Textos)).Where(t => !string.IsNullOrEmpty(t));
 
         /// <summary>Runs a step that may open message boxes or dialogs; each window that it opens is closed as a user would.</summary>
         public static void Respondiendo(Action paso)
