@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using AppBase;
 using AppDat;
@@ -57,6 +58,16 @@ namespace Tests
             }
         }
 
+        /// <summary>A form's or control's own field (a control, a grid view, a ribbon item) by its name.</summary>
+        public static T Campo<T>(object o, string nombre) =>
+            (T)o.GetType().GetField(nombre, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
+
+        /// <summary>The texts that a window shows: its caption, its controls' texts and its own text fields (a message box's).</summary>
+        public static IEnumerable<string> Textos(Control c) =>
+            new[] { c.Text }.Concat(c.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)
+                .Where(f => f.FieldType == typeof(string)).Select(f => (string)f.GetValue(c)))
+            .Concat(c.Controls.Cast<Control>().SelectMany(Textos)).Where(t => !string.IsNullOrEmpty(t));
+
         /// <summary>Runs a step that may open message boxes or dialogs; each window that it opens is closed as a user would.</summary>
         public static void Respondiendo(Action paso)
         {
@@ -65,6 +76,26 @@ namespace Tests
             cierre.Tick += (o, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) if (!antes.Contains(f)) f.Close(); };
             cierre.Start();
             try { paso(); } finally { cierre.Stop(); }
+        }
+
+        /// <summary>Opens a dialog of type T through <paramref name="abrir"/> and, once it shows, uses it as a user
+        /// would (its messages closed); true when it closed itself, else it is closed afterwards.</summary>
+        public static bool EnDialogo<T>(Action abrir, Action<T> usar) where T : Form
+        {
+            bool cerrado = false;
+            var espera = new Timer { Interval = 100 };
+            espera.Tick += (o, e) =>
+            {
+                T dialogo = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (dialogo == null) return;
+                espera.Stop();
+                Respondiendo(() => usar(dialogo));
+                cerrado = !dialogo.Visible;
+                if (!cerrado) dialogo.Close();
+            };
+            espera.Start();
+            try { abrir(); } finally { espera.Stop(); }
+            return cerrado;
         }
     }
 }

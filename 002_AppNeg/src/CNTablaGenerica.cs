@@ -554,6 +554,9 @@ namespace AppNeg
                 case enTabla.Moneda:
                     // The currencies are the catalogue group that the exchange rates read (TablaId "MON").
                     return mpLlenarTabla(enTabla.TablaGenerica, CNSistema.pTablaGenerica.First(x => x.TablaId == "MON").Identificador);
+                case enTabla.TipoCaja:
+                    // The desk types are their catalogue group (TablaId "TCJ").
+                    return mpLlenarTabla(enTabla.TablaGenerica, CNSistema.pTablaGenerica.First(x => x.TablaId == "TCJ").Identificador);
                 default:
                     return new DataTable();
             }
@@ -596,6 +599,8 @@ namespace AppNeg
                     // The expense combos pass the active-state filter; the expense list takes none.
                 case enTabla.Moneda:
                     // The currency list has none of the columns that the combos' filters name.
+                case enTabla.TipoCaja:
+                    // The desk-type combo passes a state filter; its catalogue group is listed whole.
                     return mpLlenarTabla(Opcion);
                 default:
                     var dtRetorno = new DataTable();
