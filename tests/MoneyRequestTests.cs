@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using AppBase;
 using AppNeg;
@@ -9,6 +8,7 @@ using DevExpress.XtraBars;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
+using static Tests.TestDb;
 
 namespace Tests
 {
@@ -18,9 +18,6 @@ namespace Tests
     /// </summary>
     public class MoneyRequestTests
     {
-        static T Campo<T>(object form, string nombre) =>
-            (T)form.GetType().GetField(nombre, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
-
         /// <summary>Runs a step whose confirmations the user accepts (the first button: Yes, OK).</summary>
         static void Aceptando(Action paso)
         {
