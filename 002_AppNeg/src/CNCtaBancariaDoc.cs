@@ -105,12 +105,13 @@ namespace AppNeg
             _Encabezado.Add("FechaAlta");
 
             List<String[]> _Registros = new List<string[]>();
+            string _Hoy = "'" + DateTime.Today.ToString("yyyy-MM-dd") + "'";
             foreach (ENTCtaBancoDoc _Registro in _ListaCtaBancariaDoc)
             {
                 // Values are already SQL literals. The cheque number is quoted with its single
                 // quotes doubled, the state is the literal 'R', and both date columns get today's
                 // date as a quoted yyyy-MM-dd literal.
-                List<String> _RegistroAux = new List<string> { _Registro.CuentaBancoID.ToString(), "'" + _Registro.NroCheque.ToString().Replace("'", "''") + "'", "'" + DateTime.Today.ToString("yyyy-MM-dd") + "'", "'R'", appSession.UsuarioID.ToString(), "'" + DateTime.Today.ToString("yyyy-MM-dd") + "'" };
+                List<String> _RegistroAux = new List<string> { _Registro.CuentaBancoID.ToString(), "'" + _Registro.NroCheque.ToString().Replace("'", "''") + "'", _Hoy, "'R'", appSession.UsuarioID.ToString(), _Hoy };
                 string[] _Registroauw = _RegistroAux.ToArray();
                 _Registros.Add(_Registroauw);
             }
