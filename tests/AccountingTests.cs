@@ -35,7 +35,6 @@ namespace Tests
             return error;
         }
 
-        static IEnumerable<TreeListNode> Nodos(IEnumerable<TreeListNode> nodos) => nodos.SelectMany(n => new[] { n }.Concat(Nodos(n.Nodes)));
 
         [Fact]
         public void ACostCentreSavedUnderAParentShowsUnderItAndAnEmptyNameIsRefused()

@@ -35,21 +35,13 @@ namespace Tests
         static List<string> Respondiendo(Action paso, Func<Form, bool> atender = null)
         {
             var vistos = new List<string>();
-            var atendidos = Application.OpenForms.Cast<Form>().ToList();
-            var respuesta = new Timer { Interval = 300 };
-            respuesta.Tick += (o, e) =>
+            TestDb.Respondiendo(paso, f =>
             {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !atendidos.Contains(f)).ToList())
-                {
-                    atendidos.Add(f);
-                    vistos.Add(string.Join(" ", Controles(f).Select(c => c.Text)));
-                    if (atender != null && atender(f)) continue;
-                    Button primero = f.GetType().Name == "MessageBoxForm" ? Controles(f).OfType<Button>().FirstOrDefault() : null;
-                    if (primero != null) primero.PerformClick(); else f.Close();
-                }
-            };
-            respuesta.Start();
-            try { paso(); } finally { respuesta.Stop(); }
+                vistos.Add(string.Join(" ", Controles(f).Select(c => c.Text)));
+                if (atender != null && atender(f)) return;
+                Button primero = f.GetType().Name == "MessageBoxForm" ? Controles(f).OfType<Button>().FirstOrDefault() : null;
+                if (primero != null) primero.PerformClick(); else f.Close();
+            });
             return vistos;
         }
 

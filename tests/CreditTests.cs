@@ -13,6 +13,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using Xunit;
+using static Tests.TestDb;
 
 namespace Tests
 {
@@ -25,24 +26,8 @@ namespace Tests
     {
         const int Cliente = 600, Aprobada = 600, Pendiente = 601;
 
-        static object Campo(object form, string nombre) =>
-            form.GetType().GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-
         static void Llamar(object form, string metodo, params object[] valores) =>
             form.GetType().GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, valores);
-
-        /// <summary>Runs a step whose windows are each answered once by respuesta.</summary>
-        static void Respondiendo(Action paso, Action<Form> respuesta)
-        {
-            var vistas = Application.OpenForms.Cast<Form>().ToList();
-            var timer = new Timer { Interval = 300 };
-            timer.Tick += (o, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().Except(vistas).ToList()) { vistas.Add(f); respuesta(f); } };
-            timer.Start();
-            try { paso(); } finally { timer.Stop(); }
-        }
-
-        // Message boxes are answered with their first button (Yes, OK).
-        static void Aceptar(Form f) => f.Controls.OfType<Button>().First().PerformClick();
 
         static ENTGetSolicitudCreditoAll_Result Solicitud(AppSession sesion, int id) =>
             new CNSolicitudCredito(sesion).mpObtenerSolicitudesCredito(0, Cliente, 0).Single(s => s.SolicitudCreditoID == id);
@@ -60,25 +45,25 @@ namespace Tests
             // combo's rows are named by hidden strings); the plan as generatePlanButton asks for it.
             using (var form = new CreditDisbursementForm(new ENTGetClientesAll { PersonaID = Cliente }, null))
             {
-                ((Control)Campo(form, "clientTextEdit")).Tag = Cliente;
-                ((BaseEdit)Campo(form, "currencyComboEdit")).EditValue = "1";
-                var producto = (LookUpEdit)Campo(form, "productLookUpEdit");
+                Campo<Control>(form, "clientTextEdit").Tag = Cliente;
+                Campo<BaseEdit>(form, "currencyComboEdit").EditValue = "1";
+                var producto = Campo<LookUpEdit>(form, "productLookUpEdit");
                 producto.Properties.DataSource = new List<ENTGetProductosAll_Result> { new ENTGetProductosAll_Result { ProductoID = 600, NombreProducto = "CREDITO MYPE", PorIntMor = 0.1m } };
                 producto.Properties.ValueMember = "ProductoID";
                 producto.EditValue = (short)600;
-                ((BaseEdit)Campo(form, "installmentTypeComboEdit")).EditValue = "1";
-                ((BaseEdit)Campo(form, "paymentFormComboEdit")).EditValue = "1";
-                ((BaseEdit)Campo(form, "installmentCountSpinEdit")).EditValue = 6m;
-                ((BaseEdit)Campo(form, "amountTextEdit")).EditValue = "1000.00";
-                ((BaseEdit)Campo(form, "teaTextEdit")).EditValue = "24.0000";
-                ((BaseEdit)Campo(form, "multiRiskInsuranceTextEdit")).EditValue = "0.20";
-                ((GridControl)Campo(form, "planGridControl")).DataSource = new CNPlanPago(sesion).mpGenerarPlanPago(CNEnumeraciones.enTipoCuota.enCuotaFija, 1000, 24, 30, 6, sesion.FechaProceso, 0, 1, 0.2, 0, 0);
+                Campo<BaseEdit>(form, "installmentTypeComboEdit").EditValue = "1";
+                Campo<BaseEdit>(form, "paymentFormComboEdit").EditValue = "1";
+                Campo<BaseEdit>(form, "installmentCountSpinEdit").EditValue = 6m;
+                Campo<BaseEdit>(form, "amountTextEdit").EditValue = "1000.00";
+                Campo<BaseEdit>(form, "teaTextEdit").EditValue = "24.0000";
+                Campo<BaseEdit>(form, "multiRiskInsuranceTextEdit").EditValue = "0.20";
+                Campo<GridControl>(form, "planGridControl").DataSource = new CNPlanPago(sesion).mpGenerarPlanPago(CNEnumeraciones.enTipoCuota.enCuotaFija, 1000, 24, 30, 6, sesion.FechaProceso, 0, 1, 0.2, 0, 0);
                 // With no request chosen the save is refused and the error flyout says why.
                 string mostrado = null;
                 Respondiendo(() => Llamar(form, "SaveDisbursement"), f => { mostrado = CNError.mpShowErrors(); f.Close(); });
                 Assert.Equal("El campo Solicitud no debe estar vacío" + Environment.NewLine, mostrado);
 
-                ((BaseEdit)Campo(form, "creditRequestButtonEdit")).EditValue = Aprobada;
+                Campo<BaseEdit>(form, "creditRequestButtonEdit").EditValue = Aprobada;
                 Respondiendo(() => Llamar(form, "SaveDisbursement"), Aceptar);
                 Assert.Equal(DialogResult.OK, form.DialogResult);
             }
@@ -102,8 +87,8 @@ namespace Tests
                 form.Show();
                 // The request as the picker hands it (the client search before it is hidden).
                 Llamar(form, "TomarSolicitud", Solicitud(sesion, Pendiente));
-                var resumen = (TreeList)Campo(form, "gvEvaluacionResumen");
-                var egresos = (List<ENTGetSolicitudCreditoTipoEvalAll_Result>)((TreeList)Campo(form, "gvTreeEvaluacionEgresos")).DataSource;
+                var resumen = Campo<TreeList>(form, "gvEvaluacionResumen");
+                var egresos = (List<ENTGetSolicitudCreditoTipoEvalAll_Result>)Campo<TreeList>(form, "gvTreeEvaluacionEgresos").DataSource;
                 var filas = (List<ENTGetSolicitudCreditoTipoEvalAll_Result>)resumen.DataSource;
                 Assert.Contains(egresos, f => f.Descripcion == "ALIMENTACION");
                 Assert.Contains(filas, f => f.Descripcion == "PAGO DE AYUDANTE" && f.ParentID == 22);
@@ -121,7 +106,7 @@ namespace Tests
                 });
                 Assert.Equal(150m, TestDb.Scalar("SELECT Monto FROM SolCreEvaluacion WHERE SolicitudCreditoID = @p0 AND ParentID = 22 AND Descripcion = @p1", Pendiente, item));
 
-                Respondiendo(() => ((BarItem)Campo(form, "btEnviarAprobacion")).PerformClick(), Aceptar);
+                Respondiendo(() => Campo<BarItem>(form, "btEnviarAprobacion").PerformClick(), Aceptar);
                 Assert.Equal("A_VALIDAR", TestDb.Scalar("SELECT EstadoID FROM SolicitudCredito WHERE SolicitudCreditoID = @p0", Pendiente));
             }
 
@@ -131,6 +116,5 @@ namespace Tests
             Assert.Equal(new[] { "Ingrese un monto válido" }, evaluacion.appResult.Msg);
         }
 
-        static IEnumerable<TreeListNode> Nodos(IEnumerable<TreeListNode> nodos) => nodos.SelectMany(n => new[] { n }.Concat(Nodos(n.Nodes)));
     }
 }

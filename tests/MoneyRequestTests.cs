@@ -18,20 +18,6 @@ namespace Tests
     /// </summary>
     public class MoneyRequestTests
     {
-        /// <summary>Runs a step whose confirmations the user accepts (the first button: Yes, OK).</summary>
-        static void Aceptando(Action paso)
-        {
-            var antes = Application.OpenForms.Cast<Form>().ToList();
-            var boton = new Timer { Interval = 300 };
-            boton.Tick += (o, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !antes.Contains(f)).ToList())
-                    f.Controls.Cast<Control>().OfType<Button>().FirstOrDefault()?.PerformClick();
-            };
-            boton.Start();
-            try { paso(); } finally { boton.Stop(); }
-        }
-
         [Fact]
         public void UndoingTheCollectionOfTheFocusedRequestPutsItBackToRequested()
         {
@@ -57,7 +43,7 @@ namespace Tests
                 Assert.Contains(filas, s => s.SolicitudID == 401 && s.MontoSolicitado == 150m);
 
                 grid.FocusedRowHandle = filas.FindIndex(s => s.SolicitudID == 400);
-                Aceptando(() => Campo<BarButtonItem>(form, "bbiDeshacerCobro").PerformClick());
+                TestDb.Respondiendo(() => Campo<BarButtonItem>(form, "bbiDeshacerCobro").PerformClick(), TestDb.Aceptar);
                 Assert.Equal("S", TestDb.Scalar("SELECT EstadoID FROM SolicitudDinero WHERE SolicitudID = 400"));
                 Assert.Equal("S", ((ENTGetSolicitudesDineroAll)grid.GetFocusedRow()).EstadoID);
             }

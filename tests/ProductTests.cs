@@ -57,18 +57,7 @@ namespace Tests
         static Action<Control> Describir(string texto, List<string> mensajes = null) => flyout =>
         {
             ((TextEdit)flyout.Controls.OfType<TextEdit>().First()).EditValue = texto;
-            var antes = Application.OpenForms.Cast<Form>().ToList();
-            var cierre = new Timer { Interval = 200 };
-            cierre.Tick += (o, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !antes.Contains(f)).ToList())
-                {
-                    mensajes?.AddRange(Textos(f));
-                    f.Close();
-                }
-            };
-            cierre.Start();
-            try { Campo<SimpleButton>(flyout, "btOk").PerformClick(); } finally { cierre.Stop(); }
+            Respondiendo(() => Campo<SimpleButton>(flyout, "btOk").PerformClick(), f => { mensajes?.AddRange(Textos(f)); f.Close(); });
         };
 
         [Fact]

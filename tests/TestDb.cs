@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using AppBase;
 using AppDat;
 using AppNeg;
+using DevExpress.XtraTreeList.Nodes;
 using MySqlConnector;
 
 namespace Tests
@@ -68,15 +69,22 @@ namespace Tests
                 .Where(f => f.FieldType == typeof(string)).Select(f => (string)f.GetValue(c)))
             .Concat(c.Controls.Cast<Control>().SelectMany(Textos)).Where(t => !string.IsNullOrEmpty(t));
 
-        /// <summary>Runs a step that may open message boxes or dialogs; each window that it opens is closed as a user would.</summary>
-        public static void Respondiendo(Action paso)
+        /// <summary>Runs a step that may open message boxes or dialogs; each window that it opens is answered once by
+        /// <paramref name="respuesta"/>, or closed as a user would.</summary>
+        public static void Respondiendo(Action paso, Action<Form> respuesta = null)
         {
-            var antes = Application.OpenForms.Cast<Form>().ToList();
-            var cierre = new Timer { Interval = 300 };
-            cierre.Tick += (o, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) if (!antes.Contains(f)) f.Close(); };
-            cierre.Start();
-            try { paso(); } finally { cierre.Stop(); }
+            var vistas = Application.OpenForms.Cast<Form>().ToList();
+            var reloj = new Timer { Interval = 300 };
+            reloj.Tick += (o, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().Except(vistas).ToList()) { vistas.Add(f); (respuesta ?? (x => x.Close()))(f); } };
+            reloj.Start();
+            try { paso(); } finally { reloj.Stop(); }
         }
+
+        /// <summary>Answers a message box with its first button (Yes, OK).</summary>
+        public static void Aceptar(Form f) => f.Controls.OfType<Button>().FirstOrDefault()?.PerformClick();
+
+        /// <summary>Every node of a tree, children after their parent.</summary>
+        public static IEnumerable<TreeListNode> Nodos(IEnumerable<TreeListNode> nodos) => nodos.SelectMany(n => new[] { n }.Concat(Nodos(n.Nodes)));
 
         /// <summary>Opens a dialog of type T through <paramref name="abrir"/> and, once it shows, uses it as a user
         /// would (its messages closed); true when it closed itself, else it is closed afterwards.</summary>
