@@ -75,6 +75,53 @@ namespace Tests
             Assert.Equal(0L, TestDb.Scalar("SELECT COUNT(*) FROM Persona WHERE NroDocumento = @p0", dni));
         }
     
+        /// <summary>The company and its client row that ClientEditForm's save builds.</summary>
+        static ENTPersona PersonaJuridica(int personaID, string ruc, string razonSocial, short ciiuID)
+        {
+            var persona = new ENTPersona
+            {
+                PersonaID = personaID, TipoPersonaID = "J", TipoDocumentoID = 6, NroDocumento = ruc, Nombres = razonSocial,
+                FechaNacimiento = new DateTime(2015, 6, 15), Direccion = "JR. UNION 5", ReferenciaDireccion = "", Email = "", TelefonoFijo = "", TelefonoMovil = ""
+            };
+            persona.Cliente.Add(new ENTCliente
+            {
+                UbigeoID = "PE150122", TipoDireccionID = "1", NroDireccion = "5", NroManzana = "", NroLote = "", NroDpto = "",
+                SectorEconomicoID = "G", CiiuID = ciiuID, FechaInicio = new DateTime(2015, 6, 15)
+            });
+            return persona;
+        }
+
+        [Fact]
+        public void ALegalPersonIsStoredThenEditedInPlace()
+        {
+            string ruc = "20" + Unico();
+            AppResult nuevo = new CNCliente(TestDb.Sesion()).mpGrabarPersonaJuridica(PersonaJuridica(0, ruc, " BODEGA SOL SAC ", 2));
+            Assert.NotNull(nuevo);
+            int id = nuevo.IDResult;
+            Assert.Equal("J|BODEGA SOL SAC|G|2", TestDb.Scalar("SELECT CONCAT(p.TipoPersonaID, '|', p.NombresCompletos, '|', c.SectorEconomicoID, '|', c.CiiuID) FROM Persona p JOIN Cliente c ON c.PersonaID = p.PersonaID WHERE p.PersonaID = @p0 AND p.NroDocumento = @p1", id, ruc));
+
+            Assert.NotNull(new CNCliente(TestDb.Sesion()).mpGrabarPersonaJuridica(PersonaJuridica(id, ruc, "BODEGA LUNA SAC", 3)));
+            Assert.Equal("BODEGA LUNA SAC|3", TestDb.Scalar("SELECT CONCAT(p.NombresCompletos, '|', c.CiiuID) FROM Persona p JOIN Cliente c ON c.PersonaID = p.PersonaID WHERE p.PersonaID = @p0", id));
+            Assert.Equal(1L, TestDb.Scalar("SELECT COUNT(*) FROM Persona WHERE NroDocumento = @p0", ruc));
+            Assert.Equal(1L, TestDb.Scalar("SELECT COUNT(*) FROM Cliente WHERE PersonaID = @p0", id));
+        }
+
+        [Fact]
+        public void AContactIsStoredThenEdited()
+        {
+            // The contact as ContactEditorControl builds it; its ID box is empty for a new one.
+            var sesion = TestDb.Sesion();
+            string nombres = "ROSA " + Unico();
+            var contacto = new ENTContacto { PersonaID = 100, ContactoID = 0, TipoContactoID = "1", ApellidoPaterno = "DIAZ", ApellidoMaterno = "ROJAS", Nombres = nombres };
+            Assert.Equal(AppResult.enStatusCode.OK, new CNContacto(sesion).mpGrabarContacto(contacto).StatusCode);
+            int id = Convert.ToInt32(TestDb.Scalar("SELECT ContactoID FROM Contacto WHERE PersonaID = 100 AND Nombres = @p0", nombres));
+
+            contacto.ContactoID = id;
+            contacto.ApellidoPaterno = "VEGA";
+            Assert.Equal(AppResult.enStatusCode.OK, new CNContacto(sesion).mpGrabarContacto(contacto).StatusCode);
+            Assert.Equal("VEGA|1", TestDb.Scalar("SELECT CONCAT(MAX(ApellidoPaterno), '|', COUNT(*)) FROM Contacto WHERE Nombres = @p0", nombres));
+        }
+
         [Fact]
         public void AnEmployeeIsCreatedAndHisBranchAndRoleSwitchesShowWhatIsStored()
         {
@@ -148,6 +195,26 @@ namespace Tests
             var cn = new CNRuta(WinAppSession.pAppSession);
             Assert.Equal(AppResult.enStatusCode.ERROR, cn.mpGrabarRuta(new ENTRuta { SucursalID = 1, NombreRuta = "", EstadoID = ConstEstado.Activo, UsuarioAltaID = 1 }).StatusCode);
             Assert.Contains("Ingrese el nombre de la ruta", cn.appResult.Msg);
+        }
+
+        [Fact]
+        public void AnUnassignedRouteNeedsAnEndDate()
+        {
+            // An assignment stored earlier (its insert is hidden), then switched off in PersonRouteEditForm,
+            // which sends an empty end date as default(DateTime).
+            var sesion = TestDb.Sesion();
+            object ruta = TestDb.Scalar("INSERT INTO Ruta (SucursalID, NombreRuta, EstadoID) VALUES (1, @p0, 'A'); SELECT LAST_INSERT_ID()", "RUTA " + Unico());
+            int id = Convert.ToInt32(TestDb.Scalar("INSERT INTO PersonaRuta (PersonaID, RutaID, FechaAsignacion, EstadoID) VALUES (100, @p0, '2024-05-01', 'AC'); SELECT LAST_INSERT_ID()", ruta));
+            var asignacion = new ENTPersonaRuta { PersonaRutaID = id, PersonaID = 100, RutaID = Convert.ToInt16(ruta), FechaAsignacion = new DateTime(2024, 5, 1), FechaTermino = default(DateTime), EstadoID = "IN", UsuarioUltModID = 1 };
+
+            var cn = new CNPersonaRuta(sesion);
+            Assert.Null(cn.mpGrabarPersonaRuta(asignacion));
+            Assert.Equal(new[] { "Ruta desasignada requiere fecha de Término." }, cn.appResult.Msg);
+            Assert.Equal("AC", TestDb.Scalar("SELECT EstadoID FROM PersonaRuta WHERE PersonaRutaID = @p0", id));
+
+            asignacion.FechaTermino = new DateTime(2024, 9, 30);
+            Assert.NotNull(cn.mpGrabarPersonaRuta(asignacion));
+            Assert.Equal("IN|2024-09-30", TestDb.Scalar("SELECT CONCAT(EstadoID, '|', DATE(FechaTermino)) FROM PersonaRuta WHERE PersonaRutaID = @p0", id));
         }
     }
 }

@@ -65,20 +65,19 @@ namespace AppNeg
                 appResult.Msg.Add("No ha seleccionado la ruta.");
             if (a.EstadoID == "IN")
             {
-                // An unset date is detected by its default DateTime text. This relies on the
-                // current culture formatting DateTime.MinValue exactly this way.
-                if (a.FechaTermino.ToString() == "01/01/0001 12:00:00")
+                // An unset date is an empty one or the first day of year 1, whatever its hour.
+                if (a.FechaTermino.GetValueOrDefault().Date == DateTime.MinValue)
                     appResult.Msg.Add("Ruta desasignada requiere fecha de Término.");
             }
             if (a.EstadoID == "IN")
             {
-                if (a.FechaAsignacion.ToString() == "01/01/0001 12:00:00")
+                if (a.FechaAsignacion.GetValueOrDefault().Date == DateTime.MinValue)
                     appResult.Msg.Add("Ruta desasignada requiere fecha de asignación.");
             }
             // An active route needs only an assignment date. Its end date is reset when saving.
             if(a.EstadoID == "AC")
             {
-                if (a.FechaAsignacion.ToString() == "01/01/0001 12:00:00")
+                if (a.FechaAsignacion.GetValueOrDefault().Date == DateTime.MinValue)
                     appResult.Msg.Add("Ruta activa requiere fecha de asignación.");
             }
 

@@ -126,7 +126,7 @@ public sealed partial class ColaboradorAssignmentForm : XtraFormRibbonBase
     {
         mpPerfilDetalle();
         var _Detalle = GridvColaborador.GetFocusedRow() as ENTGetColaboradorAll;
-        // With no focused row this becomes null, and the two loads below then fail on PersonaID.
+        if (_Detalle == null) return;
         pm_lst_Colaborador = _Detalle;
         mpCargarDatosColabirador();
         mpCargarDatosColabirador01();
