@@ -81,6 +81,29 @@ namespace Tests
         }
 
         [Fact]
+        public void ARequestIsStoredWithItsPlanLineAndOneWithoutAmountIsRefused()
+        {
+            // The request as MoneyRequestForm's save builds it (the form's own save is behind a hidden comparison).
+            var sesion = TestDb.Sesion();
+            int linea = Convert.ToInt32(TestDb.Scalar("INSERT INTO PlanificarPagoDetalle (PlanificacionPagoID, FechaPlanificada, GlosaDetalle, MontoPlanificadoDetalle, EstadoDetalleID) VALUES (401, '2030-06-01', 'PRUEBA', 80.00, 'P'); SELECT LAST_INSERT_ID()"));
+            Func<decimal, ENTSolicitudDinero> solicitud = monto =>
+            {
+                var s = new ENTSolicitudDinero { SolicitudID = 0, TipoSolicitudID = 1, PersonaID = 400, MonedaID = 1, MontoSolicitado = monto, Glosa = "PAGO " + linea, EstadoID = "S" };
+                s.PlanificarPagoDetalle.Add(new ENTPlanificarPagoDetalle { PlanificacionPagoDetalleID = linea, EstadoDetalleID = "P" });
+                return s;
+            };
+
+            var cn = new CNSolicitudDinero(sesion);
+            Assert.Equal(AppResult.enStatusCode.ERROR, cn.mpGrabarSolicitud(solicitud(0m)).StatusCode);
+            Assert.Equal(new[] { "Ingrese el monto solicitado" }, cn.appResult.Msg);
+            Assert.Equal(0L, TestDb.Scalar("SELECT COUNT(*) FROM SolicitudDinero WHERE Glosa = @p0", "PAGO " + linea));
+
+            Assert.Equal(AppResult.enStatusCode.OK, cn.mpGrabarSolicitud(solicitud(80m)).StatusCode);
+            object id = TestDb.Scalar("SELECT SolicitudID FROM SolicitudDinero WHERE Glosa = @p0 AND PersonaID = 400 AND MontoSolicitado = 80 AND EstadoID = 'S'", "PAGO " + linea);
+            Assert.Equal(id, TestDb.Scalar("SELECT SolicitudID FROM PlanificarPagoDetalle WHERE PlanificacionPagoDetalleID = @p0", linea));
+        }
+
+        [Fact]
         public void ThePaymentPlansAreListedByMonthWithTheFocusedMonthsLines()
         {
             TestDb.Sesion();
@@ -94,6 +117,8 @@ namespace Tests
                 var lineas = (List<ENTGetPlanificarPagoAll>)Campo<GridControl>(form, "detailGrid").DataSource;
                 Assert.Equal(new int?[] { 400, 403 }, lineas.Select(l => l.PlanificacionPagoDetalleID).OrderBy(i => i).ToArray());
                 Assert.All(lineas, l => Assert.Equal(100m, l.MontoPlanificadoDetalle));
+                // "Monto General" is the month's total.
+                Assert.Equal(200m, meses.GetRowCellValue(meses.FocusedRowHandle, Campo<DevExpress.XtraGrid.Columns.GridColumn>(form, "colMontoPlanificadoPlan").FieldName));
             }
         }
     }

@@ -95,7 +95,8 @@ BEGIN
            EXTRACT(YEAR_MONTH FROM t.Fecha) AS IDMes,
            CONCAT(ELT(MONTH(t.Fecha), 'ENERO', 'FEBRERO', 'MARZO', 'ABRIL', 'MAYO', 'JUNIO', 'JULIO', 'AGOSTO',
                   'SETIEMBRE', 'OCTUBRE', 'NOVIEMBRE', 'DICIEMBRE'), ' ', YEAR(t.Fecha)) AS MesLetra,
-           t.FechaPlanificada, t.FechaCancelacionDetalle, t.GlosaDetalle, t.MontoPlanificadoDetalle, t.SolicitudID, t.EstadoDetalleID,
+           t.FechaPlanificada, t.FechaCancelacionDetalle, t.GlosaDetalle, t.MontoPlanificadoDetalle,
+           SUM(t.MontoPlanificadoDetalle) OVER (PARTITION BY DATE_FORMAT(t.Fecha, '%Y%m')) AS MontoPlanificadoPlan, t.SolicitudID, t.EstadoDetalleID,
            CASE t.EstadoID WHEN 'P' THEN 'PENDIENTE' WHEN 'C' THEN 'PAGADO' ELSE t.EstadoID END AS DescriEstadoIDPlan,
            CASE t.EstadoDetalleID WHEN 'P' THEN 'PENDIENTE' WHEN 'C' THEN 'PAGADO' ELSE t.EstadoDetalleID END AS DescriEstadoIDPlanDetalle
     FROM (SELECT pp.PlanificacionPagoID, d.PlanificacionPagoDetalleID, pp.PersonaID, pp.MonedaID, pp.EstadoID,

@@ -31,6 +31,8 @@ public class uspGetPlanificarPagoAll_Result
 
     public Nullable<decimal> MontoPlanificadoDetalle { get; set; }
 
+    public Nullable<decimal> MontoPlanificadoPlan { get; set; }
+
     public Nullable<int> SolicitudID { get; set; }
 
     public string EstadoDetalleID { get; set; }

@@ -348,7 +348,7 @@ partial class CashClosingControl {
 		col_Fecha_proceso.FieldName = "FechaProceso";
 		col_Fecha_proceso.Name = "col_Fecha_proceso";
 		col_Saldo.Caption = "Saldo";
-		col_Saldo.FieldName = "Saldo";
+		col_Saldo.FieldName = "MontoSaldo";
 		col_Saldo.Name = "col_Saldo";
 		col_Saldo.OptionsColumn.AllowEdit = false;
 		col_Saldo.OptionsColumn.AllowFocus = false;
@@ -357,12 +357,12 @@ partial class CashClosingControl {
 		col_Saldo.VisibleIndex = 0;
 		col_Saldo.Width = 86;
 		col_Denominacion.Caption = "Denominacion";
-		col_Denominacion.FieldName = "Denominacion";
+		col_Denominacion.FieldName = "Valor";
 		col_Denominacion.Name = "col_Denominacion";
 		col_Denominacion.Visible = true;
 		col_Denominacion.VisibleIndex = 0;
 		col_Divisa.Caption = "Divisa";
-		col_Divisa.FieldName = "Divisa";
+		col_Divisa.FieldName = "DescriMoneda";
 		col_Divisa.Name = "col_Divisa";
 		col_Divisa.Visible = true;
 		col_Divisa.VisibleIndex = 0;

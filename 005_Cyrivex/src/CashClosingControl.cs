@@ -60,7 +60,7 @@ public sealed partial class CashClosingControl : XtraUserControlBase
 		try
 		{
 			grvSaldosCaja.ClearSorting();
-			grvSaldosCaja.Columns["Denominacion"].SortOrder = DevExpress.Data.ColumnSortOrder.Descending;
+			col_Denominacion.SortOrder = DevExpress.Data.ColumnSortOrder.Descending;
 			grvSaldosCaja.Columns["CantidadInicial"].SortOrder = DevExpress.Data.ColumnSortOrder.Ascending;
 			grvSaldosCaja.Columns["NombreDocumento"].SortOrder = DevExpress.Data.ColumnSortOrder.Descending;
 		}

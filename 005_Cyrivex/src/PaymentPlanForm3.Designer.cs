@@ -472,7 +472,7 @@ public sealed class PaymentPlanForm3 : AppBase.XtraFormRibbonBase
         // colMontoPlanificadoPlan
         // 
         this.colMontoPlanificadoPlan.Caption = "Monto General";
-        this.colMontoPlanificadoPlan.FieldName = "MontoPlanificadoDetalle";
+        this.colMontoPlanificadoPlan.FieldName = "MontoPlanificadoPlan";
         this.colMontoPlanificadoPlan.Name = "hap";
         this.colMontoPlanificadoPlan.OptionsColumn.AllowEdit = false;
         this.colMontoPlanificadoPlan.OptionsColumn.AllowFocus = false;
@@ -954,7 +954,7 @@ public sealed class PaymentPlanForm3 : AppBase.XtraFormRibbonBase
         // detColDescriAlmacen
         // 
         this.detColDescriAlmacen.Caption = "Periodo";
-        this.detColDescriAlmacen.FieldName = "GlosaDetalle";
+        this.detColDescriAlmacen.FieldName = "MesLetra";
         this.detColDescriAlmacen.Name = "hbs";
         this.detColDescriAlmacen.OptionsColumn.AllowEdit = false;
         this.detColDescriAlmacen.OptionsColumn.AllowFocus = false;
@@ -965,7 +965,7 @@ public sealed class PaymentPlanForm3 : AppBase.XtraFormRibbonBase
         // detColUsuarioMes
         // 
         this.detColUsuarioMes.Caption = "Nombre Completo";
-        this.detColUsuarioMes.FieldName = "DescriMoneda";
+        this.detColUsuarioMes.FieldName = "NombresCompletos";
         this.detColUsuarioMes.Name = "hbt";
         this.detColUsuarioMes.OptionsColumn.AllowEdit = false;
         this.detColUsuarioMes.OptionsColumn.AllowFocus = false;
@@ -976,7 +976,7 @@ public sealed class PaymentPlanForm3 : AppBase.XtraFormRibbonBase
         // detColFechaRegMes
         // 
         this.detColFechaRegMes.Caption = "Código";
-        this.detColFechaRegMes.FieldName = "FechaPlanificada";
+        this.detColFechaRegMes.FieldName = "Identificador";
         this.detColFechaRegMes.Name = "hbu";
         this.detColFechaRegMes.OptionsColumn.AllowEdit = false;
         this.detColFechaRegMes.OptionsColumn.AllowFocus = false;

@@ -523,7 +523,7 @@ namespace Cyrivex
             // 
             // rgp_CriterioFiltro
             // 
-            this.rgp_CriterioFiltro.EditValue = true;
+            this.rgp_CriterioFiltro.EditValue = 0;
             this.rgp_CriterioFiltro.Location = new System.Drawing.Point(23, 29);
             this.rgp_CriterioFiltro.MenuManager = this.rib_Principal;
             this.rgp_CriterioFiltro.Name = StringResources.aaa(1668250183);
@@ -532,10 +532,10 @@ namespace Cyrivex
             this.rgp_CriterioFiltro.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
             this.rgp_CriterioFiltro.Properties.Columns = 1;
             this.rgp_CriterioFiltro.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
-            new DevExpress.XtraEditors.Controls.RadioGroupItem(true, StringResources.aaa(1668250197)),
-            new DevExpress.XtraEditors.Controls.RadioGroupItem(false, StringResources.aaa(1668250216)),
-            new DevExpress.XtraEditors.Controls.RadioGroupItem(false, StringResources.aaa(1668250254)),
-            new DevExpress.XtraEditors.Controls.RadioGroupItem(false, StringResources.aaa(1668250265))});
+            new DevExpress.XtraEditors.Controls.RadioGroupItem(0, StringResources.aaa(1668250197)),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem(1, StringResources.aaa(1668250216)),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem(2, StringResources.aaa(1668250254)),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem(3, StringResources.aaa(1668250265))});
             this.rgp_CriterioFiltro.Size = new System.Drawing.Size(197, 104);
             this.rgp_CriterioFiltro.StyleController = this.lc_Filtros;
             this.rgp_CriterioFiltro.TabIndex = 0;
