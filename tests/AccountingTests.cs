@@ -60,6 +60,31 @@ namespace Tests
             }
         }
 
+        [Fact]
+        public void AnAccountKeyIsStoredListedForItsCentreAndDeleted()
+        {
+            TestDb.Sesion();
+            using (var form = new CostCenterForm())
+            {
+                form.Show();
+                var arbol = Campo<TreeList>(form, "treeCostCenters");
+                arbol.FocusedNode = Nodos(arbol.Nodes).Single(n => n.GetDisplayText(Campo<TreeListColumn>(form, "treeColumnName")) == "GERENCIA");
+                // The key as CostCenterAccountForm's debit button hands it (its account lookup's members are hidden).
+                form.SaveAccountKey(new ENTCuentaCntLlave { CentroCostoID = 300, CuentaCntIDDebe = 301 });
+                var vista = Campo<GridView>(form, "gridViewAccounts");
+                var claves = (List<ENTGetCuentasCntLlaveAll>)vista.GridControl.DataSource;
+                int fila = claves.FindIndex(k => k.CuentaLlaveID != 300);
+                Assert.Equal("1011 - CAJA", claves[fila].NombreCompuestoDebe);
+                int id = claves[fila].CuentaLlaveID;
+                Assert.Equal(301, TestDb.Scalar("SELECT CuentaCntIDDebe FROM CuentaCntLlave WHERE CuentaLlaveID = @p0 AND CentroCostoID = 300", id));
+
+                vista.FocusedRowHandle = fila;
+                form.GetType().GetMethod("repositoryDeleteDebe_ButtonClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, null });
+                Assert.DoesNotContain((List<ENTGetCuentasCntLlaveAll>)vista.GridControl.DataSource, k => k.CuentaLlaveID == id);
+                Assert.Null(TestDb.Scalar("SELECT CuentaLlaveID FROM CuentaCntLlave WHERE CuentaLlaveID = @p0", id));
+            }
+        }
+
         static void NuevaCuenta(AccountsForm form, string codigo, string nombre)
         {
             EnDialogo<CuentaCntEditForm>(() => Pulsar(form, "btnItmAdd"), d =>

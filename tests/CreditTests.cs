@@ -94,6 +94,9 @@ namespace Tests
                 Assert.Contains(filas, f => f.Descripcion == "PAGO DE AYUDANTE" && f.ParentID == 22);
                 Assert.Contains(filas, f => f.Descripcion == "BODEGA ROSITA" && f.ParentID == 23);
                 Assert.DoesNotContain(filas, f => f.Descripcion == "ALIMENTACION");
+                // A stored entry keeps its amount and its category shows their total.
+                Assert.Equal(300m, filas.Single(f => f.Descripcion == "ALQUILER DE CUARTO").MontoSoles);
+                Assert.Equal(300m, filas.Single(f => f.Descripcion == "OTROS INGRESOS").MontoSoles);
 
                 // An item added under "GASTOS OPERATIVOS" through its detail button's dialog.
                 resumen.FocusedNode = Nodos(resumen.Nodes).First(n => Convert.ToInt16(n.GetValue("ID")) == 22 && n.GetValue("Descripcion").Equals("GASTOS OPERATIVOS"));

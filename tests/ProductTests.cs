@@ -128,6 +128,31 @@ namespace Tests
         }
 
         [Fact]
+        public void TheSeededProductIsEditedAndItsBranchesSwitched()
+        {
+            AppSession sesion = TestDb.Sesion();
+            string nombre = "CREDITO " + DateTime.Now.Ticks.ToString().Substring(10);
+            // The product as the product list (a hidden wrapper) hands it to ProductEditForm: its stored row.
+            using (var form = new ProductEditForm(TestDb.Fila<ENTGetProductosAll_Result>("SELECT * FROM Producto WHERE ProductoID = 500")))
+            {
+                form.Show();
+                Campo<TextEdit>(form, "txtProductName").EditValue = nombre;
+                Campo<TextEdit>(form, "txtMinAmount").EditValue = 750m;
+                Pulsar(Campo<BarButtonItem>(form, "barButtonSave"));
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+            }
+            Assert.Equal(nombre + "|750.0000|0.0050", TestDb.Scalar("SELECT CONCAT(NombreProducto, '|', MontoMin, '|', ITF) FROM Producto WHERE ProductoID = 500"));
+
+            // The assignments as ProductBranchForm's switch builds them: branch 1's stored one off, a new one on.
+            TestDb.Scalar("INSERT IGNORE INTO Sucursal (SucursalID, CodigoSucursal, NombreSucursal, Habilitada, EstadoID) VALUES (2, '02', 'NORTE', 1, 'A')");
+            object nueva = TestDb.Scalar("SELECT IFNULL(MAX(ProductoSucursalID), 0) FROM ProductoSucursal WHERE ProductoID = 500 AND SucursalID = 2");
+            var cn = new CNProducto(sesion);
+            Assert.Equal(AppResult.enStatusCode.OK, cn.mpGrabarProductoSucursal(new ENTProductoSucursal { ProductoSucursalID = 500, ProductoID = 500, SucursalID = 1, HabilitadoSN = false }).StatusCode);
+            Assert.Equal(AppResult.enStatusCode.OK, cn.mpGrabarProductoSucursal(new ENTProductoSucursal { ProductoSucursalID = Convert.ToInt16(nueva), ProductoID = 500, SucursalID = 2, HabilitadoSN = true }).StatusCode);
+            Assert.Equal("1:0,2:1", TestDb.Scalar("SELECT GROUP_CONCAT(SucursalID, ':', HabilitadoSN ORDER BY SucursalID) FROM ProductoSucursal WHERE ProductoID = 500"));
+        }
+
+        [Fact]
         public void ACreditExpenseIsSavedEditedAndDeleted()
         {
             AppSession sesion = TestDb.Sesion();

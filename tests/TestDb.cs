@@ -45,17 +45,45 @@ namespace Tests
             return sesion;
         }
 
+        static MySqlConnection Conexion()
+        {
+            var s = ConfigurationManager.AppSettings;
+            return new MySqlConnection($"Server={s["DbServer"]};Database={s["DbName"]};User ID={s["DbUser"]};Password={s["DbPassword"]}");
+        }
+
         /// <summary>The first column of the first row of a query whose values are @p0, @p1, …</summary>
         public static object Scalar(string sql, params object[] valores)
         {
-            var s = ConfigurationManager.AppSettings;
-            using (var cn = new MySqlConnection($"Server={s["DbServer"]};Database={s["DbName"]};User ID={s["DbUser"]};Password={s["DbPassword"]}"))
+            using (var cn = Conexion())
             using (var cmd = new MySqlCommand(sql, cn))
             {
                 for (int i = 0; i < valores.Length; i++) cmd.Parameters.AddWithValue("@p" + i, valores[i]);
                 cn.Open();
                 object valor = cmd.ExecuteScalar();
                 return valor == DBNull.Value ? null : valor;
+            }
+        }
+
+        /// <summary>The first row of a query as a T, each column in the member of its name (as a procedure's result maps).</summary>
+        public static T Fila<T>(string sql, params object[] valores) where T : new()
+        {
+            using (var cn = Conexion())
+            using (var cmd = new MySqlCommand(sql, cn))
+            {
+                for (int i = 0; i < valores.Length; i++) cmd.Parameters.AddWithValue("@p" + i, valores[i]);
+                cn.Open();
+                using (var lector = cmd.ExecuteReader())
+                {
+                    lector.Read();
+                    var fila = new T();
+                    for (int i = 0; i < lector.FieldCount; i++)
+                    {
+                        PropertyInfo p = typeof(T).GetProperty(lector.GetName(i));
+                        if (p == null || lector.IsDBNull(i)) continue;
+                        p.SetValue(fila, Convert.ChangeType(lector.GetValue(i), Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType));
+                    }
+                    return fila;
+                }
             }
         }
 

@@ -205,12 +205,13 @@ namespace AppNeg
         /// Replaces each row's amounts that has a ParentID with the sum of its direct children's
         /// amounts. Rows are visited by descending ParentID, so deeper parents finish before the
         /// parents that sum them, as long as child categories carry higher parent IDs. A row with
-        /// no children is set to 0, which overwrites its own amount. Matching is by ID alone, so a
+        /// no children keeps its own amount. Matching is by ID alone, so a
         /// business or entry ID equal to a category ID is also summed into that category.
         /// </summary>
         List<ENTGetSolicitudCreditoTipoEvalAll_Result> mlTipos(List<ENTGetSolicitudCreditoTipoEvalAll_Result> balances) {
 
             foreach (var item in balances.Where(x => x.ParentID != null).OrderByDescending(o => o.ParentID)) {
+                if (!balances.Any(i => i.ParentID == item.ID)) continue;
 
                 // Sum skips null amounts. Convert.ToDecimal turns a null total into 0.
                 var TotalSoles = Convert.ToDecimal(balances.Where(i => i.ParentID == item.ID).Sum(i => i.MontoSoles));

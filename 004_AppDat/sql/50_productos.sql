@@ -2,8 +2,8 @@
 -- their jobs show (a product in the main branch, a client with one credit, an option of the
 -- administrator role) and the procedures of their plain wrappers.
 
-INSERT INTO `Producto` (`ProductoID`, `TipoProductoID`, `TipoModalidadID`, `TipoExclusividadID`, `TipoMovimientoID`, `CodigoProducto`, `NombreProducto`, `MonedaID`, `AplicaPenalidad`, `PlazoMax`, `PlazoMin`, `TasIntMinNor`, `TasIntMaxNor`, `MontoMin`, `MontoMax`, `PorIntMor`, `SegDesInd`, `EstadoID`, `UsuarioAltaID`, `FechaAlta`)
-VALUES (500, 1, 1, 1, 1, '0500', 'CREDITO COMERCIAL', 1, 0, 36, 3, 2.5, 4.5, 500, 20000, 0.1, 0.08, 'A', 1, NOW());
+INSERT INTO `Producto` (`ProductoID`, `TipoProductoID`, `TipoModalidadID`, `TipoExclusividadID`, `TipoMovimientoID`, `CodigoProducto`, `NombreProducto`, `MonedaID`, `AplicaPenalidad`, `PlazoMax`, `PlazoMin`, `TasIntMinNor`, `TasIntMaxNor`, `MontoMin`, `MontoMax`, `PorIntMor`, `SegDesInd`, `ITF`, `SegMulti`, `EstadoID`, `UsuarioAltaID`, `FechaAlta`)
+VALUES (500, 1, 1, 1, 1, '0500', 'CREDITO COMERCIAL', 1, 0, 36, 3, 2.5, 4.5, 500, 20000, 0.1, 0.08, 0.005, 0, 'A', 1, NOW());
 
 INSERT INTO `ProductoSucursal` (`ProductoSucursalID`, `ProductoID`, `SucursalID`, `HabilitadoSN`, `FechaAsignacion`, `FechaTermino`, `UsuarioAltaID`, `FechaAlta`)
 VALUES (500, 500, 1, 1, '2024-01-01', '1900-01-01', 1, NOW());
