@@ -65,12 +65,11 @@ namespace Tests
         }
 
         /// <summary>The first row of a query as a T, each column in the member of its name (as a procedure's result maps).</summary>
-        public static T Fila<T>(string sql, params object[] valores) where T : new()
+        public static T Fila<T>(string sql) where T : new()
         {
             using (var cn = Conexion())
             using (var cmd = new MySqlCommand(sql, cn))
             {
-                for (int i = 0; i < valores.Length; i++) cmd.Parameters.AddWithValue("@p" + i, valores[i]);
                 cn.Open();
                 using (var lector = cmd.ExecuteReader())
                 {
