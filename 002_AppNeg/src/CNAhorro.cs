@@ -179,7 +179,7 @@ namespace AppNeg
                         _interesD = 0;
                         // The running history sorted newest first. Its first row supplies the
                         // opening balance for the month being built.
-                        var _ultimoMovHistorico = _ListaTotal.OrderByDescending(xx => xx.FechaMovimiento).ToList();
+                        var _ultimoMovHistorico = _ListaTotal.OrderByDescending(xx => xx.FechaMovimiento).ThenByDescending(xx => xx.AhorroDetalleID).ToList();
 
                         //condicion para el calculo del capital temporal cuando hay un cambio de mes o existe un movimiento en DCs, conciderando eso
                         if(_ultimoMovHistorico.Count > 0)
