@@ -90,10 +90,10 @@ namespace AppNeg
             _Datos = _Datos.Where(x => x.TipoRegistroID == CNTablaConstante.CLASIFICA_CREDITO).ToList();
             foreach (ENTGetCreditoAhorroXClienteAll cre in _Datos)
             {
-                // Convert.ToString maps a null address to an empty string, so both null and blank
+                // A null address is treated as an empty string, so both null and blank
                 // addresses are shown as "-". The entries are changed in place in the caller's
                 // objects.
-                if (Convert.ToString(cre.DireccionCliente).Trim() == string.Empty)
+                if ((cre.DireccionCliente ?? string.Empty).Trim() == string.Empty)
                 {
                     cre.DireccionCliente = "-";
                 }
@@ -107,7 +107,7 @@ namespace AppNeg
             _Datos = _Datos.Where(x => x.TipoRegistroID == CNTablaConstante.CLASIFICA_AHORRO).ToList();
             foreach (ENTGetCreditoAhorroXClienteAll cre in _Datos)
             {
-                if (Convert.ToString(cre.DireccionCliente).Trim() == string.Empty)
+                if ((cre.DireccionCliente ?? string.Empty).Trim() == string.Empty)
                 {
                     cre.DireccionCliente = "-";
                 }
@@ -164,8 +164,9 @@ namespace AppNeg
         {
             // Surname and names are joined with single spaces. When the maternal surname is empty,
             // the result has a double space, which the next line collapses to one. For example,
-            // "Rojas", "" and "Ana" give "Rojas Ana". Every part must be non-null or Trim throws.
-            _Persona.NombresCompletos = _Persona.ApellidoPaterno.Trim() + " " + _Persona.ApellidoMaterno.Trim() + " " + _Persona.Nombres.Trim()  ;
+            // "Rojas", "" and "Ana" give "Rojas Ana". A null maternal surname counts as empty; the
+            // other parts must be non-null or Trim throws.
+            _Persona.NombresCompletos = _Persona.ApellidoPaterno.Trim() + " " + (_Persona.ApellidoMaterno ?? string.Empty).Trim() + " " + _Persona.Nombres.Trim()  ;
             _Persona.NombresCompletos = _Persona.NombresCompletos.Replace("  ", " ");
             // The session user is stamped as both creator and last modifier; the insert reads the
             // first and the update reads the second.
