@@ -32,9 +32,8 @@ namespace AppNeg
         public List<ENTGetCreditoPlanPagoAll> mpObtenerCreditosPlanPagoAll(Int32 _PersonaID, Int32 _CreditoID, string _EstadoID, DateTime? _FechaAprobDesem, DateTime? _FechaDesembolso)
         {
             AppDat.BDSIFEntities _entityGral = new AppDat.BDSIFEntities(CNConexiones.mpConnetionDinamyc(this.appSession.CodEmpresa));
-            // A null date turns into DateTime.MinValue through Convert.ToDateTime before it
-            // reaches the procedure.
-            List<uspGetCreditoPlanPagoAll_Result> lista = _entityGral.uspGetCreditoPlanPagoAll(_PersonaID, _CreditoID, _EstadoID, Convert.ToDateTime(_FechaAprobDesem), Convert.ToDateTime(_FechaDesembolso)).ToList();
+            // A null date reaches the procedure as null.
+            List<uspGetCreditoPlanPagoAll_Result> lista = _entityGral.uspGetCreditoPlanPagoAll(_PersonaID, _CreditoID, _EstadoID, _FechaAprobDesem, _FechaDesembolso).ToList();
             // Entries with detail state "0001" are left out of this list.
             return pMapper.Map<List<ENTGetCreditoPlanPagoAll>>(lista).ToList().Where(q => q.EstadoIDDetalle != "0001").ToList();
         }
@@ -42,7 +41,7 @@ namespace AppNeg
         public List<ENTGetCreditoPlanPagoAll> mpObtenerCreditoPlanPagoCompleto(Int32 _PersonaID, Int32 _CreditoID, string _EstadoID, DateTime? _FechaAprobDesem, DateTime? _FechaDesembolso)
         {
             AppDat.BDSIFEntities _entityGral = new AppDat.BDSIFEntities(CNConexiones.mpConnetionDinamyc(this.appSession.CodEmpresa));
-            List<uspGetCreditoPlanPagoAll_Result> lista = _entityGral.uspGetCreditoPlanPagoAll(_PersonaID, _CreditoID, _EstadoID, Convert.ToDateTime(_FechaAprobDesem), Convert.ToDateTime(_FechaDesembolso)).ToList();
+            List<uspGetCreditoPlanPagoAll_Result> lista = _entityGral.uspGetCreditoPlanPagoAll(_PersonaID, _CreditoID, _EstadoID, _FechaAprobDesem, _FechaDesembolso).ToList();
             // Unlike the method above, this one keeps state "0001" and leaves out "0003" and
             // "0004".
             return pMapper.Map<List<ENTGetCreditoPlanPagoAll>>(lista).ToList().Where(q => q.EstadoIDDetalle != "0003" && q.EstadoIDDetalle != "0004").ToList();
@@ -255,14 +254,15 @@ namespace AppNeg
                         break;
                 }
 
-                // The rounding is taken from the total worked out in the first loop, before that
-                // total is rebuilt below.
+                // The rounding is worked out again once the total is rebuilt below.
                 decimal _Redondeo = CNFunciones.mpObtenerRedondoDecimal(Convert.ToDecimal(ENTGetCreditoPlanPagoAll.TotalGeneralDetalle)) - Convert.ToDecimal(ENTGetCreditoPlanPagoAll.TotalGeneralDetalle);
                 ENTGetCreditoPlanPagoAll.EstadoIDDetalle = CNEnumeraciones.EstadosCreditoDetalle.enPendiente;
                 ENTGetCreditoPlanPagoAll.DescriEstadoDetalle = CNEnumeraciones.DescEstCred.enPendiente;
                 ENTGetCreditoPlanPagoAll.Redondeo = _Redondeo;
 
                 ENTGetCreditoPlanPagoAll.TotalGeneralDetalle = ENTGetCreditoPlanPagoAll.AmortizacionDetalle + ENTGetCreditoPlanPagoAll.InteresDetalle + ENTGetCreditoPlanPagoAll.SeguroDesgDetalle + ENTGetCreditoPlanPagoAll.ITF + ENTGetCreditoPlanPagoAll.InteresCompDetalle + ENTGetCreditoPlanPagoAll.InteresMoraDetalle;
+                _Redondeo = CNFunciones.mpObtenerRedondoDecimal(Convert.ToDecimal(ENTGetCreditoPlanPagoAll.TotalGeneralDetalle)) - Convert.ToDecimal(ENTGetCreditoPlanPagoAll.TotalGeneralDetalle);
+                ENTGetCreditoPlanPagoAll.Redondeo = _Redondeo;
 
                 // The payoff amount is the capital balance left after the paid entry, plus this
                 // installment's interest, insurance, ITF and late charges.
@@ -406,8 +406,8 @@ namespace AppNeg
 
             cuotaNueva.MontoCuotaDetalle = _TotalGeneral;
             cuotaNueva.TotalGeneralDetalle = cuotaNueva.MontoCuotaDetalle;
-            // Here the amount to pay is the total minus the rounding difference.
-            cuotaNueva.TotalAPagar = Convert.ToDecimal(cuotaNueva.MontoCuotaDetalle - cuotaNueva.Redondeo);
+            // Here the amount to pay is the total plus the rounding difference.
+            cuotaNueva.TotalAPagar = Convert.ToDecimal(cuotaNueva.MontoCuotaDetalle + cuotaNueva.Redondeo);
             cuotaNueva.EstadoIDDetalle = CNEnumeraciones.EstadosCreditoDetalle.enPendiente;
             cuotaNueva.DescriEstadoDetalle = CNEnumeraciones.DescEstCred.enPendiente;
 
