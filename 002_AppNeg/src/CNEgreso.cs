@@ -181,6 +181,7 @@ namespace AppNeg
                         }
 
                         _TransaccionSQL.Complete();
+                        _IDGenerado = _Egreso.EgresoID;
                     }
                     return _IDGenerado;
                 }
