@@ -281,7 +281,7 @@ namespace AppNeg
 
                     if (_BaseImponible + _Igv < _Monto)
                     {
-                        decimal _Diferencia = _Monto - _BaseImponible;
+                        decimal _Diferencia = _Monto - (_BaseImponible + _Igv);
                         _BaseImponible += _Diferencia;
                     }
 
@@ -503,7 +503,7 @@ namespace AppNeg
             }
 
             entero = Convert.ToInt64(Math.Truncate(nro));
-            decimales = Convert.ToInt32(Math.Round((nro - entero) * 100, 2));
+            decimales = Convert.ToInt32(Math.Round(Math.Abs(nro - entero) * 100, 2));
             if (decimales > 0)
             {
                 dec = " CON " + decimales.ToString() + "/100";
@@ -558,6 +558,8 @@ namespace AppNeg
                 cad = "CATORCE";
             else if (a == 15)
                 cad = "QUINCE";
+            else if (a < 0)
+                cad = "MENOS " + mpNumeroALetras(-a);
             else if (a < 20)
                 cad = "DIECI" + mpNumeroALetras(a - 10);
             else if (a == 20)
