@@ -777,9 +777,9 @@ namespace AppNeg
                         }
                         else if (_AfectarMonto)
                         {
-                            // The rebuilt plan is matched to the stored rows by instalment number.
-                            // A number missing from that plan gives null here.
-                            PlanPagoAux _PlanPagoMonto = _GenerarPlanDePagoPorCuota.Where(w => w.pNro == _DatosPlan.NroCuotaDetalle).SingleOrDefault();
+                            // The rebuilt plan is matched to the stored rows by position after the
+                            // paid instalment. A number missing from that plan gives null here.
+                            PlanPagoAux _PlanPagoMonto = _GenerarPlanDePagoPorCuota.Where(w => w.pNro == _DatosPlan.NroCuotaDetalle - _CuotaActual.NroCuotaDetalle).SingleOrDefault();
                             _DatosPlan.FechaDesdeDetalle = _PlanPagoMonto.FechaDesde;
                             _DatosPlan.FechaHastaDetalle = _PlanPagoMonto.FechaHasta;
                             _DatosPlan.FechaVctoDetalle = _PlanPagoMonto.FechaVcto;
@@ -816,11 +816,10 @@ namespace AppNeg
                     _DatosPlan.SaldoCapitalDetalle = 0;
                 }
 
-                // Insurance on the new closing balance. The sum below reads the row's existing
-                // SeguroDesgDetalle, which is only replaced afterwards.
+                // Insurance on the new closing balance. The sum below uses this new amount.
                 _NewSeguroDesgravament = Convert.ToDouble(_DatosPlan.SaldoCapitalDetalle) * Convert.ToDouble(_DatosPlan.SeguroDesg) / 100;
 
-                double _SumTotal = Convert.ToDouble(_Amortizacion) + Convert.ToDouble(_Interes) + Convert.ToDouble(_DatosPlan.SeguroDesgDetalle) + Convert.ToDouble(_CuotaActual.OtrosCargos);
+                double _SumTotal = Convert.ToDouble(_Amortizacion) + Convert.ToDouble(_Interes) + Convert.ToDouble(_NewSeguroDesgravament) + Convert.ToDouble(_CuotaActual.OtrosCargos);
 
                 _NewITF = Convert.ToDouble(_SumTotal) * Convert.ToDouble(_DatosPlan.ITF) / 100;
 
@@ -838,7 +837,7 @@ namespace AppNeg
                 _PlanPago.Add(_DatosPlan);
             }
             //---- Agregamos los datos restantes del plan de pago original
-            List<ENTGetCreditoPlanPagoAll> _DatosRestantes = _Datos.Where(w => (w.FechaVctoDetalle != null)).ToList();
+            List<ENTGetCreditoPlanPagoAll> _DatosRestantes = _Datos.Where(w => (w.FechaVctoDetalle != null) && (w.NroCuotaDetalle < _CuotaActual.NroCuotaDetalle)).ToList();
             _PlanPago.AddRange(_DatosRestantes);
             
             // The result is ordered by instalment number. This order does not depend on how the
@@ -1125,7 +1124,7 @@ namespace AppNeg
 
             foreach (ENTGetCreditoPlanPagoAll _DatosPlan in _PlanPagoOriginal.Where(w => (w.NroCuotaDetalle > _CuotaActual.NroCuotaDetalle)).ToList())
             {
-                ENTGetCreditoPlanPagoAll _PlanPagoOriginal3 = _PlanPagoOriginal.Where(w => w.NroCuotaDetalle == _DatosPlan.NroCuotaDetalle).SingleOrDefault();
+                ENTGetCreditoPlanPagoAll _PlanPagoOriginal3 = _PlanPagoOriginal.Where(w => w.NroCuotaDetalle == _DatosPlan.NroCuotaDetalle - 1).SingleOrDefault();
                 int _TotalDias = CNFunciones.mpDevolverCantidadDiasEntreDosFechas(
                     Convert.ToDateTime((_PlanPagoOriginal3.UltimaFechaPago.Value.ToShortDateString() == StringResource.Get(-1033924901) ? _PlanPagoOriginal3.FechaVctoDetalle : _PlanPagoOriginal3.UltimaFechaPago)),
                     Convert.ToDateTime(_DatosPlan.FechaVctoDetalle));
@@ -1308,13 +1307,13 @@ namespace AppNeg
 
             _DatosPlanPago.Add(_CuotaActual);
 
-            List<ENTGetCreditoPlanPagoAll> _DatosRestantes = _PlanPagoOriginal.Where(w => (w.FechaVctoDetalle != null)).ToList();
+            List<ENTGetCreditoPlanPagoAll> _DatosRestantes = _PlanPagoOriginal.Where(w => (w.FechaVctoDetalle != null) && (w.NroCuotaDetalle < _CuotaActual.NroCuotaDetalle)).ToList();
 
             _DatosPlanPago.AddRange(_DatosRestantes);
             _DatosPlanPago = _DatosPlanPago.OrderBy(o => o.NroCuotaDetalle).ToList();
 
-            // Later instalments are appended again without recalculation. A row can therefore
-            // appear more than once after the sort.
+            // Later instalments are appended without recalculation. Each row therefore appears
+            // once after the sort.
             List<ENTGetCreditoPlanPagoAll> _DatosPosteriores = _PlanPagoOriginal.Where(w => (w.NroCuotaDetalle > _CuotaActual.NroCuotaDetalle)).ToList();
 
             _DatosPlanPago.AddRange(_DatosPosteriores);
@@ -1419,10 +1418,8 @@ namespace AppNeg
             {
                 var datosPlan = _PlanPagoOriginal.Where(w => w.NroCuotaDetalle == Convert.ToInt16(i + 1)).SingleOrDefault();
                 var oDato = _PlanPagoAux[_PlanPagoAux.Count - 1];
-                // The next original row is read by list position, which assumes _PlanPagoOriginal
-                // is sorted by number and has no gaps. Near the end of the list, this index can
-                // pass the last row.
-                var oDatoSiguiente = _PlanPagoOriginal[_PlanPagoAux.Count + 1];
+                // The original row with this instalment's number supplies its end date.
+                var oDatoSiguiente = datosPlan;
 
                 PlanPagoAux _CuotaP = new PlanPagoAux();
                 _CuotaP.PlanPagoID = datosPlan.CreditoPlanPagoID;
@@ -1448,7 +1445,7 @@ namespace AppNeg
                 if ( _TipoCuota == CNEnumeraciones.enTipoCuota.enFechaFija)
                 {
                     _CantidadCuotasRestantes = Convert.ToInt32(_CuotaActual.CantCuotas) - Convert.ToInt32(_CuotaActual.NroCuotaDetalle);
-                    lFechaPlanPago = mlFechasPlanPago(_CantidadCuotasRestantes, _CuotaP.FechaDesde, Convert.ToByte(_CuotaActual.DiaPago), Convert.ToInt32(_CuotaActual.NroCuotaDetalle));
+                    lFechaPlanPago = mlFechasPlanPago(_CantidadCuotasRestantes, _CuotaP.FechaDesde, Convert.ToByte(_CuotaActual.DiaPago), _CuotaP.pNro);
                 }
                 int _totalDias2 = CNFunciones.mpDevolverCantidadDiasEntreDosFechas(_CuotaP.FechaDesde, _CuotaP.FechaHasta);
 
@@ -1484,7 +1481,7 @@ namespace AppNeg
                         FechasPlanPago _dance = lFechaPlanPago.Where(d => (d.pNro == _CuotaP.pNro)).SingleOrDefault();
                         _CuotaP.FechaDesde = _dance.FechaDesde;
                         _CuotaP.FechaHasta = _dance.FechaHasta;
-                        _CuotaP.FechaVcto = _CuotaP.FechaDesde;
+                        _CuotaP.FechaVcto = _CuotaP.FechaHasta;
                         _totalDias2 = CNFunciones.mpDevolverCantidadDiasEntreDosFechas(_CuotaP.FechaDesde, _CuotaP.FechaHasta);
                         _CuotaP.InteresCuota = mpCalcularInteresCuotaXDias(Convert.ToDouble(_CuotaActual.TEA), oDato.SaldoCapital, Convert.ToInt16(_totalDias2));
                         _CuotaP.Amortizacion = Convert.ToDouble(_CuotaActual.MontoCuotaDetalle) - _CuotaP.InteresCuota;
@@ -1679,7 +1676,7 @@ namespace AppNeg
             short _nroAuxiliar1 = _Cuota.pNro;
 
             //---------->
-            foreach(PlanPagoAux _PlanPagoGenerado in _GenerarPlanDePagoPorCuota)
+            foreach(PlanPagoAux _PlanPagoGenerado in _GenerarPlanDePagoPorCuota.Where(w => w.pNro > 0))
             {
                 // The new plan is numbered from 1 and is renumbered to follow the paid instalment.
                 // Only numbers that exist in the stored plan are kept, so the plan never grows
@@ -1723,8 +1720,8 @@ namespace AppNeg
                     break;
             }
 
-            // The day count here is fixed to end on a constant date rather than a payment date.
-            DateTime _FechaPlanPago = Convert.ToDateTime("01/01/1900");
+            // The day count here ends on the process date of the session.
+            DateTime _FechaPlanPago = appSession.FechaProceso;
 
             ENTGetTabGenAll_Result _Plazo = CNSistema.pTablaGenerica.Where(t => t.Identificador == StringResource.Get(-1033928016)/*PlazoPago*/ && t.CampoID == Convert.ToString(_CuotaActual.FormaPagoID)).SingleOrDefault();
 
@@ -1846,21 +1843,21 @@ namespace AppNeg
             {
                 case CNEnumeraciones.enTipoCuota.enCuotaFija:
                     _Cuota.InteresCuota = mpCalcularInteresCuotaXDias(Convert.ToDouble(_CuotaActual.TEA), Convert.ToDouble(_MontoSaldoCapitalAPagar), Convert.ToInt16(_totalDiasAtraso));
-                    // Settlement repays all capital owed in one go. SaldoCapital holds the same
-                    // amount, and insurance is charged on it.
+                    // Settlement repays all capital owed in one go. SaldoCapital is left at
+                    // zero.
                     _Cuota.Amortizacion = Convert.ToDouble(_MontoSaldoCapitalAPagar);
-                    _Cuota.SaldoCapital = Convert.ToDouble(_MontoSaldoCapitalAPagar);
+                    _Cuota.SaldoCapital = 0;
                     break;
                 case CNEnumeraciones.enTipoCuota.enCuotaDecreciente:
                     double _TasaDiariaC = mlTasaEfectivaAl100(Convert.ToDouble(_CuotaActual.TEA), Convert.ToDouble(_Tasa.Valor));
                     _Cuota.InteresCuota = Convert.ToDouble(_MontoSaldoCapitalAPagar) * _TasaDiariaC;
                     _Cuota.Amortizacion = Convert.ToDouble(_MontoSaldoCapitalAPagar);
-                    _Cuota.SaldoCapital = Convert.ToDouble(_MontoSaldoCapitalAPagar);
+                    _Cuota.SaldoCapital = 0;
                     break;
                 case CNEnumeraciones.enTipoCuota.enFechaFija:
                     _Cuota.InteresCuota = mpCalcularInteresCuotaXDias(Convert.ToDouble(_CuotaActual.TEA), Convert.ToDouble(_MontoSaldoCapitalAPagar), Convert.ToInt16(_totalDiasAtraso));
                     _Cuota.Amortizacion = Convert.ToDouble(_MontoSaldoCapitalAPagar);
-                    _Cuota.SaldoCapital = Convert.ToDouble(_MontoSaldoCapitalAPagar);
+                    _Cuota.SaldoCapital = 0;
                     break;
             }
 
@@ -1960,10 +1957,10 @@ namespace AppNeg
                     _AnioSigu = _date.Year;
                 }
 
-                // The due date is built as text from day, month and year and then parsed. This
-                // fails when _DiaPago does not exist in that month (for example 31 in a 30-day
-                // month) or when the order does not match the current culture.
-                _Fecha.FechaHasta = Convert.ToDateTime(_DiaPago.ToString() + StringResource.Get(-1033916873) + _mesSigu.ToString() + StringResource.Get(-1033916873) + _AnioSigu.ToString());
+                // The due date is built as text from day, month and year and then parsed. A
+                // _DiaPago past the end of that month is moved to its last day. Parsing fails
+                // when the order does not match the current culture.
+                _Fecha.FechaHasta = Convert.ToDateTime(Math.Min((int)_DiaPago, DateTime.DaysInMonth(_AnioSigu, _mesSigu)).ToString() + StringResource.Get(-1033916873) + _mesSigu.ToString() + StringResource.Get(-1033916873) + _AnioSigu.ToString());
 
                 int _cantidad = CNFunciones.mpDevolverCantidadDiasEntreDosFechas(_Fecha.FechaDesde, _Fecha.FechaHasta);
 
@@ -2023,7 +2020,7 @@ namespace AppNeg
 
                 // Parsed from text in the same way as in mlMontoCuotaFechaFija, so the same rules
                 // apply to invalid days and to the culture's date order.
-                _Fecha.FechaHasta = Convert.ToDateTime(_DiaPago.ToString() + StringResource.Get(-1033916873) + _mesSigu.ToString() + StringResource.Get(-1033916873) + _AnioSigu.ToString());
+                _Fecha.FechaHasta = Convert.ToDateTime(Math.Min((int)_DiaPago, DateTime.DaysInMonth(_AnioSigu, _mesSigu)).ToString() + StringResource.Get(-1033916873) + _mesSigu.ToString() + StringResource.Get(-1033916873) + _AnioSigu.ToString());
 
                 _Fechas = new FechasPlanPago();
                 _Fechas.pNro = _NroPosicionInicial;
