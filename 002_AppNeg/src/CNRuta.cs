@@ -30,15 +30,15 @@ namespace AppNeg
         }
 
         /// <summary>
-        /// Clears earlier messages and collects all failures. A null NombreRuta throws on Trim
-        /// instead of adding a message.
+        /// Clears earlier messages and collects all failures. A null or blank NombreRuta adds
+        /// a message.
         /// </summary>
         private bool mpValidarRuta(ENTRuta _Ruta)
         {
             appResult.Msg.Clear();
 
           
-            if (_Ruta.NombreRuta.Trim() == string.Empty)
+            if (string.IsNullOrWhiteSpace(_Ruta.NombreRuta))
             {
                 appResult.Msg.Add("Ingrese el nombre de la ruta");
             }
