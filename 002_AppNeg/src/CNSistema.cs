@@ -246,11 +246,11 @@ namespace AppNeg
         {
             BDSIFEntities Entidad = new BDSIFEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa));
             // Both values are trimmed only for the comparison, which is case-sensitive. The
-            // untrimmed _PassNuevo is what gets stored, and it is stored for appSession.UsuarioID,
-            // not for the usuarioID argument. A null password throws before anything is written.
+            // untrimmed _PassNuevo is what gets stored, and it is stored for the usuarioID
+            // argument. A null password throws before anything is written.
             if ((string.Compare(_PassNuevo.Trim(), _PassConfirma.Trim(), false) == 0))
             {
-                Entidad.uspPersonaPasswordUpdate(appSession.UsuarioID, _PassNuevo);
+                Entidad.uspPersonaPasswordUpdate(usuarioID, _PassNuevo);
                 // The result message and status go to appResult, which keeps messages from earlier
                 // calls.
                 appResult.Msg.Add("Password Cambiado, con éxito.");
