@@ -164,8 +164,8 @@ namespace AppNeg
             }
             else
             {
-                // When validation fails, appResult holds the messages, but StatusCode is left as
-                // it was before this call.
+                // When validation fails, appResult holds the messages and StatusCode is set to ERROR.
+                appResult.StatusCode = AppResult.enStatusCode.ERROR;
                 return appResult;
             }
         }
