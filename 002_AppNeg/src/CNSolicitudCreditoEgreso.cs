@@ -56,8 +56,8 @@ namespace AppNeg
             if (solicitudCreditoEgreso.SolicitudCreditoID == 0) { this.appResult.Msg.Add(Properties.Resource1._170201_SolicitudCreditoID_Obligatorio); }
             if (solicitudCreditoEgreso.PersonaIDCliente == 0) { this.appResult.Msg.Add(Properties.Resource1._170202_PersonaIDCliente_Obligatorio); }
             if (solicitudCreditoEgreso.TipoEgresoID == 0) { this.appResult.Msg.Add(Properties.Resource1._170203_TipoEgresoID_Obligatorio); }
-            // Trim is called directly, so EspecificacionEgreso must not be null.
-            if (solicitudCreditoEgreso.EspecificacionEgreso.Trim() == string.Empty) { this.appResult.Msg.Add(Properties.Resource1._170205_EspecificacionEgreso_Obligatorio); }
+            // A null EspecificacionEgreso is treated as blank.
+            if (string.IsNullOrWhiteSpace(solicitudCreditoEgreso.EspecificacionEgreso)) { this.appResult.Msg.Add(Properties.Resource1._170205_EspecificacionEgreso_Obligatorio); }
             if (solicitudCreditoEgreso.MontoEgreso <= 0) { this.appResult.Msg.Add(Properties.Resource1._170207_MontoEgreso_Invalido); }
 
             if (this.appResult.Msg.Count > 0) {
@@ -119,9 +119,9 @@ namespace AppNeg
                     return appResult;
                 }
                 catch (Exception ex) {
-                    // Only the inner exception's message is reported. An exception without an
-                    // inner one would throw again here.
-                    appResult.Msg.Add(ex.InnerException.Message);
+                    // The inner exception's message is reported when there is one; otherwise the
+                    // exception's own message is reported.
+                    appResult.Msg.Add((ex.InnerException ?? ex).Message);
                     appResult.StatusCode = AppResult.enStatusCode.ERROR;
                     return appResult;
                 }
