@@ -57,7 +57,7 @@ namespace AppNeg
             if (item.TipoGarantiaID == 0) this.appResult.Msg.Add("Seleccione tipo de garantía a ingresar");
 
             // A description made only of spaces counts as empty.
-            if (item.Descripcion.Trim() == string.Empty) this.appResult.Msg.Add("Ingrese descripción de la garantía");
+            if (string.IsNullOrWhiteSpace(item.Descripcion)) this.appResult.Msg.Add("Ingrese descripción de la garantía");
 
             // Zero and negative amounts are both rejected.
             if (item.ValorGarantia <= 0) this.appResult.Msg.Add("Ingrese Valor de la garantía");
