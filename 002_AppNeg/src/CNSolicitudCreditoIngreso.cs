@@ -103,9 +103,8 @@ namespace AppNeg
                     // is still OK.
                     if (codigo > 0)
                     {
-                        // Convert.ToInt16 throws above 32767, which the catch below reports as an
-                        // error.
-                        dato.SolCredNegocioDetaID = Convert.ToInt16(codigo);
+                        // The key returned by the insert is kept as it is.
+                        dato.SolCredNegocioDetaID = codigo;
 
                         appResult.IDResult = dato.SolCredNegocioDetaID;
                     }
@@ -151,14 +150,14 @@ namespace AppNeg
 
             if (item.PersonaIDCliente == 0) this.appResult.Msg.Add("Seleccione cliente vinculado");
 
-            if (item.TipoIngresoID.Trim() == string.Empty) this.appResult.Msg.Add("Seleccione tipo de ingreso");
+            if (string.IsNullOrWhiteSpace(item.TipoIngresoID)) this.appResult.Msg.Add("Seleccione tipo de ingreso");
 
             // A business row must be linked to a business person. A null ID and an ID of 0 are
             // both treated as unset. The match with "Negocio" is case-sensitive after trimming.
-            if (item.TipoIngresoID.Trim() == "Negocio")
+            if (item.TipoIngresoID != null && item.TipoIngresoID.Trim() == "Negocio")
                 if (item.PersonaIDNegocio == null || item.PersonaIDNegocio == 0) this.appResult.Msg.Add("Seleccione negocio vinculado");
 
-            if (item.EspecificacionIngreso.Trim() == string.Empty) this.appResult.Msg.Add("Ingrese especificación del ingreso");
+            if (string.IsNullOrWhiteSpace(item.EspecificacionIngreso)) this.appResult.Msg.Add("Ingrese especificación del ingreso");
 
             if (string.IsNullOrEmpty(item.SectorEconomicoID)) this.appResult.Msg.Add("Seleccione sector económico");
 
