@@ -86,7 +86,7 @@ namespace AppNeg
             {
                 // Unlike the country methods, this does not check pUbigeo for null and throws if
                 // the cache is not loaded.
-                foreach (var itme in CNSistema.pUbigeo.Where(x=> x.PaisID == _PaisID && x.ProvinciaID =="" && x.DistritoID == "").ToList())
+                foreach (var itme in CNSistema.pUbigeo.Where(x=> x.PaisID == _PaisID && x.DepartamentoID != "" && x.ProvinciaID =="" && x.DistritoID == "").ToList())
                 {
                     eENT = new ENTGetUbigeoAll_Result();
                     eENT.DepartamentoID = itme.DepartamentoID;
