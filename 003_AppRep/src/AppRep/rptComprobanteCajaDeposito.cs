@@ -250,6 +250,8 @@ namespace AppRep {
 			// lblNumeroComprobante
 			// 
 			this.lblNumeroComprobante.Dpi = 96F;
+			this.lblNumeroComprobante.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[NUM_COMPROBANTE]")});
 			this.lblNumeroComprobante.Font = new System.Drawing.Font("Courier New", 13F, System.Drawing.FontStyle.Bold);
 			this.lblNumeroComprobante.LocationFloat = new DevExpress.Utils.PointFloat(113.6F, 17.60001F);
 			this.lblNumeroComprobante.Multiline = true;
@@ -596,7 +598,7 @@ namespace AppRep {
 			this.xrLblOficina.StylePriority.UseTextAlignment = false;
 			this.xrLblOficina.Text = "xrLblOficina";
 			this.xrLblOficina.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-			this.xrLblOficina.TextFormatString = "FEC. VENC. {0:dd-MMM-yyyy}";
+			this.xrLblOficina.TextFormatString = "{0}";
 			// 
 			// xrLblEmpresa
 			// 
