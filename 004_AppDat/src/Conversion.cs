@@ -25,16 +25,17 @@ namespace AppDat
                 {
                     objPropertyValue = myobj.GetType().GetProperty(member.Name).GetValue(myobj, null);
 
-                    // A null source value becomes an empty string, so a target property of any
-                    // non-string type throws on SetValue.
-                    if (objPropertyValue == null)
+                    // A null source value becomes an empty string when the target property is a
+                    // string; other targets receive null.
+                    if (objPropertyValue == null && x.PropertyType == typeof(string))
                     {
                         objPropertyValue = string.Empty;
                     }
 
-                    // Only Int32 values become text; Int16, Byte, DateTime and others pass through
-                    // unchanged and must match the target type. Example: 42 becomes "42".
-                    if (objPropertyValue.GetType().ToString() == "System.Int32")
+                    // Only Int32 values become text, and only for a string target; Int16, Byte,
+                    // DateTime and others pass through unchanged and must match the target type.
+                    // Example: 42 becomes "42".
+                    if (objPropertyValue != null && x.PropertyType == typeof(string) && objPropertyValue.GetType().ToString() == "System.Int32")
                     {
                         objPropertyValue = Convert.ToString(objPropertyValue);
                     }
