@@ -716,7 +716,7 @@ sealed partial class ClientEditForm
         // 
         // pz
         // 
-        this.apartmentLabel.Location = new System.Drawing.Point(472, 308);
+        this.apartmentLabel.Location = new System.Drawing.Point(472, 322);
         this.apartmentLabel.Name = "pz";
         this.apartmentLabel.Size = new System.Drawing.Size(27, 13);
         this.apartmentLabel.TabIndex = 43;
@@ -724,7 +724,7 @@ sealed partial class ClientEditForm
         // 
         // qa
         // 
-        this.apartmentEdit.Location = new System.Drawing.Point(504, 305);
+        this.apartmentEdit.Location = new System.Drawing.Point(504, 319);
         this.apartmentEdit.MenuManager = this.mainRibbon;
         this.apartmentEdit.Name = "qa";
         this.apartmentEdit.Size = new System.Drawing.Size(43, 20);
