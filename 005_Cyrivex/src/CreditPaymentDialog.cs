@@ -86,7 +86,7 @@ public sealed class CreditPaymentDialog : AppBase.XtraUserControlBase
     {
         // Blank text counts as 0, and any other text must parse as a decimal or Convert throws a
         // FormatException.
-        decimal TotalDelPago = Convert.ToDecimal(Convert.ToString(labelControl55.Text).Trim() == string.Empty ? "0" : Convert.ToString(labelControl55.Text).Trim());
+        decimal TotalDelPago = Convert.ToDecimal(Convert.ToString(labelControl9.Text).Trim() == string.Empty ? "0" : Convert.ToString(labelControl9.Text).Trim());
         // A cleared editor gives a null EditValue, which Convert.ToDecimal turns into 0.
         decimal TotalRecibido = Convert.ToDecimal(tbTotalRecibidoCaja.EditValue);
         // This equals received minus due. For example, 120.50 due and 150.00 received gives 29.50,
