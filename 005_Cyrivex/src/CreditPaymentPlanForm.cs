@@ -65,10 +65,10 @@ public sealed partial class CreditPaymentPlanForm
 		if (Convert.ToInt32(DevExpress.XtraEditors.XtraMessageBox.Show("¿Está seguro de hacer la operación?", "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question)) == Convert.ToInt32(DialogResult.Yes))
 		{
             _LoadENT.Redondeo = 0;
-            // All three totals take the entered disbursement amount, not the cash received.
+            // The two totals take the entered disbursement amount; the cash received is stored as entered.
             _LoadENT.TotalGeneralDetalle = Convert.ToDecimal(TextEdit2.EditValue);
             _LoadENT.TotalAPagar = Convert.ToDecimal(TextEdit2.EditValue);
-            _LoadENT.TotalRecibidoCaja = Convert.ToDecimal(TextEdit2.EditValue);
+            _LoadENT.TotalRecibidoCaja = Convert.ToDecimal(txtTotalRecibido.EditValue);
             // The change is read back from the text shown with the "n2" format.
             _LoadENT.Vuelto = Convert.ToDecimal(((lblVuelto1.Text.Trim()) == string.Empty ? "0.00" : lblVuelto1.Text.Trim()));
 			Form xfrm = (Form)(this.Parent as DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog);
