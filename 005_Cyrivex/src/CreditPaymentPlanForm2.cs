@@ -221,6 +221,7 @@ public sealed class CreditPaymentPlanForm2 : XtraFormRibbonBase
         // copies.
         List<ENTGetCreditoPlanPagoAll> olstPlanPagoPago = ((IEnumerable<ENTGetCreditoPlanPagoAll>)txgPlanPago.DataSource).ToList();
         List<ENTGetCreditoPlanPagoAll> olstPlanPagoOld = oCNPlanPago.mpRecuperarPlanPagoOriginal(olstPlanPagoPago);
+        List<ENTGetCreditoPlanPagoAll> olstPlanPagoFieldOld = oCNPlanPago.mpRecuperarPlanPagoOriginal(olstPlanPago);
         ENTGetCreditoPlanPagoAll oENTPlanPagoOld = oCNPlanPago.mpRecuperarPlanPagoOriginal(this.oENTPlanPago);            
 
         PaymentPlanDialog ofly = new PaymentPlanDialog(olstPlanPago, this.oENTPlanPago, enTipoPago);
@@ -256,7 +257,7 @@ public sealed class CreditPaymentPlanForm2 : XtraFormRibbonBase
             int ingresoId = oCNIngreso.mpGrabarIngresoCreditoCuota(olstPlanPagoNew, olstPlanPagoNew.Where(o => o.NroCuota == ofly.NroCuota).SingleOrDefault(), ofly.RemainingBalance);
 
             // A positive id is the only success signal. Anything else shows the generic error
-            // flyout and leaves the grid with the dialog's changes.
+            // flyout and puts the grid, plan and entity back to their state before the dialog.
             if (ingresoId > 0)
             {
                 XtraMessageBox.Show(StringResources.aaa(1668264158), StringResources.aaa(1668261132), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -279,6 +280,10 @@ public sealed class CreditPaymentPlanForm2 : XtraFormRibbonBase
             else
             {
                 DialogLauncher.ShowErrorFlyout();
+                txgPlanPago.DataSource = null;
+                txgPlanPago.DataSource = olstPlanPagoOld;
+                olstPlanPago = olstPlanPagoFieldOld;
+                oENTPlanPago = oCNPlanPago.mpRecuperarPlanPagoOriginal(oENTPlanPagoOld);
             }
         }
         else
@@ -287,6 +292,7 @@ public sealed class CreditPaymentPlanForm2 : XtraFormRibbonBase
             // same shape.
             txgPlanPago.DataSource = null;
             txgPlanPago.DataSource = olstPlanPagoOld;
+            olstPlanPago = olstPlanPagoFieldOld;
             oENTPlanPago = oCNPlanPago.mpRecuperarPlanPagoOriginal(oENTPlanPagoOld);
         }
     }
