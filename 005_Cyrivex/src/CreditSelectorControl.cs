@@ -46,7 +46,7 @@ public sealed partial class CreditSelectorControl : XtraUserControlBase
 
                 rltCreditois = n.mpObtenerCreditosVigentesXCliente(creditoAhorroxCliente);
 
-                rltCreditois = creditoAhorroxCliente.Where(x => x.IntCatTipoCreditoAhorroID == 1).ToList();
+                rltCreditois = rltCreditois.Where(x => x.IntCatTipoCreditoAhorroID == 1).ToList();
 
                 break;
 
