@@ -447,7 +447,7 @@ public sealed class CustomerEditForm : AppBase.XtraFormRibbonBase
                 case "DevExpress.XtraEditors.TextEdit":
                     ((TextEdit)this.Controls[i]).EditValue = null;
                     break;
-                case "Financiera.AppBase.AppComboEdit":
+                case "AppBase.AppComboEdit":
                     ((AppComboEdit)this.Controls[i]).EditValue = null;
                     break;
                 case "DevExpress.XtraEditors.DateEdit":
