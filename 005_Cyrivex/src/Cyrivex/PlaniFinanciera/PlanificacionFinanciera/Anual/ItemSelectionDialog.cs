@@ -78,8 +78,11 @@ public ItemSelectionDialog(List<EntGetEgresoPlanAllAux> _lstSol, int _solicitudI
 				XtraMessageBox.Show(StringResources.aaa(1668196042), StringResources.aaa(1668261132), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				return;
 			}
-			// Throws when no row is selected, because list2 is then empty.
-			CurrencyId = list2[0].MonedaID;
+			// With no row selected, list2 is empty and CurrencyId keeps its value.
+			if (list2.Count > 0)
+			{
+				CurrencyId = list2[0].MonedaID;
+			}
 			// Returns every row, selected or not; callers tell them apart by Seleccionado or
 			// EstadoDetalleID.
 			SelectedItems = list;
@@ -99,7 +102,7 @@ public ItemSelectionDialog(List<EntGetEgresoPlanAllAux> _lstSol, int _solicitudI
 			{
 				// Runs through BeginInvoke so the editor value is posted after the grid finishes
 				// its own cell-change handling.
-				GridView view = ((sender as BaseEdit).Parent as GridControl).MainView as GridView;
+				GridView view = sender as GridView;
 				view.PostEditor();
 				view.UpdateCurrentRow();
 			});
