@@ -5,8 +5,8 @@ using System.Windows.Forms;
 public sealed class ExchangeRateControl : AppBase.XtraUserControlBase
 {
     /// <summary>
-    /// Set only by the dated constructor; the parameterless one leaves it at DateTime's default
-    /// value.
+    /// Set by both constructors; the parameterless one uses 12/31/1899, which unlocks the date
+    /// editor.
     /// </summary>
     private DateTime eso;
 
@@ -37,6 +37,7 @@ public sealed class ExchangeRateControl : AppBase.XtraUserControlBase
     public ExchangeRateControl()
     {
         InitializeComponent();
+        eso = new DateTime(1899, 12, 31);
     }
 
     /// <summary>
@@ -50,16 +51,15 @@ public sealed class ExchangeRateControl : AppBase.XtraUserControlBase
     }
 
     /// <summary>
-    /// Both branches query rates with eso; they differ only in whether the editor and button are
-    /// enabled and in the date the editor shows.
+    /// The locked branch queries rates with eso; the open one queries today's, the date the editor
+    /// shows.
     /// </summary>
     private void mpMostrarTipoCambio()
     {
         AppNeg.CNTipoCambio tc = new AppNeg.CNTipoCambio(AppBase.WinAppSession.pAppSession);
 
-        // ToShortDateString follows the current culture's short date pattern, so this text match
-        // depends on that culture; any date whose text differs takes the locked branch.
-        if (eso.ToShortDateString() != "12/31/1899")
+        // Any date other than 12/31/1899 takes the locked branch.
+        if (eso.Date != new DateTime(1899, 12, 31))
         {
             btCambio.Enabled = false;
             deFecha.Enabled = false;
@@ -72,7 +72,7 @@ public sealed class ExchangeRateControl : AppBase.XtraUserControlBase
             btCambio.Enabled = true;
             deFecha.Enabled = true;
             deFecha.EditValue = DateTime.Today;
-            grdTipoCambio.DataSource = tc.mpObtenerTipoCambioAll(eso);
+            grdTipoCambio.DataSource = tc.mpObtenerTipoCambioAll(DateTime.Today);
         }
 
 
