@@ -51,7 +51,7 @@ public sealed class MoneyRequestPicker : AppBase.XtraUserControlBase
 	}
 
 	/// <summary>
-	/// Accept and OK both close the dialog with OK without checking that a request is selected.
+	/// Accept closes the dialog with OK without checking that a request is selected.
 	/// </summary>
 	private void OnAccept(object sender, System.EventArgs e)
 	{
@@ -84,14 +84,18 @@ public sealed class MoneyRequestPicker : AppBase.XtraUserControlBase
 
 	private void OnFocusedRowObjectChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowObjectChangedEventArgs e)
 	{
-		// GetFocusedRow returns null on a group row or an empty grid, so SelectedRequest can be
-		// null after OK.
+		// GetFocusedRow returns null on a group row or an empty grid.
 		SelectedRequest = (AppNeg.ENTGetSolicitudesDineroAll)gridView.GetFocusedRow();
 	}
 
 
 	private void OnOkClick(object sender, System.EventArgs e)
 	{
+		SelectedRequest = (AppNeg.ENTGetSolicitudesDineroAll)gridView.GetFocusedRow();
+		if (SelectedRequest == null)
+		{
+			return;
+		}
 		CloseDialogWithOk();
 	}
 
