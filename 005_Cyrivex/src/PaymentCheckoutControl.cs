@@ -61,8 +61,7 @@ public sealed class PaymentCheckoutControl : AppBase.XtraUserControlBase
             
 
     /// <summary>
-    /// Wired only to txtPago, so editing txtTotal alone does not refresh the change until the
-    /// received amount is edited again.
+    /// Wired to txtPago and txtTotal, so editing either amount refreshes the change.
     /// </summary>
     private void tecEvent_EditValueChanged(object sender, EventArgs e)
     {
@@ -209,6 +208,7 @@ public sealed class PaymentCheckoutControl : AppBase.XtraUserControlBase
         this.btOk.Location = new System.Drawing.Point(420, 488);
         this.btOk.Size = new System.Drawing.Size(245, 40);
         this.btOk.Text = "Confirmar";
+        this.btOk.Click += new System.EventHandler(this.btOk_Click);
         // 
         // lblSubtituloBase
         // 
@@ -609,6 +609,7 @@ public sealed class PaymentCheckoutControl : AppBase.XtraUserControlBase
         this.txtTotal.Properties.Padding = new System.Windows.Forms.Padding(10);
         this.txtTotal.Size = new System.Drawing.Size(245, 40);
         this.txtTotal.TabIndex = 0;
+        this.txtTotal.EditValueChanged += new System.EventHandler(this.tecEvent_EditValueChanged);
         // 
         // Label13
         // 
