@@ -31,6 +31,7 @@ public sealed partial class PaymentPlanDialog : XtraUserControlBase
     public PaymentPlanDialog(List<ENTGetCreditoPlanPagoAll> ltEntCreditoPlanPago, ENTGetCreditoPlanPagoAll entCLavesPrincipales, CNEnumeraciones.enTiposPagoCuota enTiposPagoCuota)
     {
         InitializeComponent();
+        txtMonto.EditValueChanged += txtMora_EditValueChanged;
         _entCLavesPrincipales = entCLavesPrincipales;
         _ltEntCreditoPlanPago = ltEntCreditoPlanPago;
         _enTiposPagoCuota = enTiposPagoCuota;
@@ -78,8 +79,8 @@ public sealed partial class PaymentPlanDialog : XtraUserControlBase
         decimal varMonto = Convert.ToDecimal(txtMonto.EditValue);
         decimal varMora = Convert.ToDecimal(txtMora.EditValue);
         // The shown difference is mora minus amount: amount 100.00 with mora 120.00 shows 20.00,
-        // and mora 80.00 shows -20.00. It is recomputed only when the mora changes, not when the
-        // amount does.
+        // and mora 80.00 shows -20.00. It is recomputed when either the mora or the amount
+        // changes.
         decimal varDescuentoMora = (varMonto - varMora) * -1;
         lblFechaLetra.Text = Convert.ToDecimal(varDescuentoMora).ToString("n2");
     }
