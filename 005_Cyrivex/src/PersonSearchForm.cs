@@ -110,6 +110,8 @@ public sealed partial class PersonSearchForm : XtraFormSimpleBase
             // The last argument is the overlay opacity as a fraction: 100 / 255 is about 0.39.
             OverlayWindowOptions options = new OverlayWindowOptions(null, null, null, null, 100.0 / 255.0);
             IOverlaySplashScreenHandle overlay = SplashScreenManager.ShowOverlayForm(this, options);
+            try
+            {
 
             CNPersona personaLogic = new CNPersona(WinAppSession.pAppSession);
             CNColaborador colaboradorLogic = new CNColaborador(WinAppSession.pAppSession);
@@ -151,8 +153,12 @@ public sealed partial class PersonSearchForm : XtraFormSimpleBase
                 default:
                     break;
             }
-            // The overlay is closed only after the grid has been rebound.
-            overlay.Close();
+            }
+            finally
+            {
+                // The overlay is closed after the grid has been rebound or the load has failed.
+                overlay.Close();
+            }
         }
 
         private void SearchTextEdit_KeyDown(object sender, KeyEventArgs e)
