@@ -110,6 +110,28 @@ public sealed partial class ReportRibbonForm : XtraFormRibbonBase
     {
     }
 
+    private void ExportXmlItemClick(object sender, ItemClickEventArgs e)
+    {
+        using (SaveFileDialog dialog = new SaveFileDialog())
+        {
+            dialog.Filter = "XML (*.xml)|*.xml";
+            if (dialog.ShowDialog(this) != DialogResult.OK) return;
+            using (System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(dialog.FileName, new System.Xml.XmlWriterSettings { Indent = true }))
+            {
+                writer.WriteStartElement("Filas");
+                for (int rowHandle = 0; rowHandle < gridView.DataRowCount; rowHandle++)
+                {
+                    writer.WriteStartElement("Fila");
+                    foreach (GridColumn column in gridView.Columns)
+                        if (!string.IsNullOrEmpty(column.FieldName))
+                            writer.WriteElementString(column.FieldName, Convert.ToString(gridView.GetRowCellValue(rowHandle, column.FieldName)));
+                    writer.WriteEndElement();
+                }
+                writer.WriteEndElement();
+            }
+        }
+    }
+
     protected override void Dispose(bool disposing)
     {
         if (disposing && (components != null))
@@ -218,7 +240,7 @@ public sealed partial class ReportRibbonForm : XtraFormRibbonBase
         this.exportXmlButton.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("rz.ImageOptions.SvgImage")));
         this.exportXmlButton.Name = "rz";
         this.exportXmlButton.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
-        this.exportXmlButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.CloseItemClick);
+        this.exportXmlButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ExportXmlItemClick);
         // 
         // monthlyReportSubItem
         // 
