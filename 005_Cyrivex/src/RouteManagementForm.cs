@@ -32,10 +32,12 @@ public sealed class RouteManagementForm : XtraFormRibbonBase
     /// </summary>
     private void mpLlenarGrillas()
     {
-        // The overlay blocks the form while the data loads. An exception in the calls below skips
-        // Close, so the overlay stays up.
+        // The overlay blocks the form while the data loads. It is closed in finally, so an exception
+        // in the calls below still removes it.
         IOverlaySplashScreenHandle overlaySplashScreenHandle =
             SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions(opacity: 100d / 255));
+        try
+        {
         var oeRuta = new CNRuta(WinAppSession.pAppSession);
         var oeColaborador = new CNColaborador(WinAppSession.pAppSession);
         var oePersonaRuta = new CNPersonaRuta(WinAppSession.pAppSession);
@@ -49,8 +51,11 @@ public sealed class RouteManagementForm : XtraFormRibbonBase
         // grid's data source.
         lpRutas = liRutaAll;
         grcRutas.DataSource = liRutaAll;
-
-        overlaySplashScreenHandle.Close();
+        }
+        finally
+        {
+            overlaySplashScreenHandle.Close();
+        }
     }
 
     #endregion PROCEDIMIENTOS Y FUNCIONES PRIVADAS
