@@ -215,6 +215,7 @@ public sealed class SavingsForm2 : XtraFormRibbonBase
 
         intPersonaID = 0;
         intCredAhoID = 0;
+        decSaldoDisponible = 0;
         btnDepositar.Enabled = btnRetirar.Enabled = btnExtorno.Enabled = btnNuevaOperacion.Enabled = false;
         btnBuscar.Enabled = true;
 
@@ -298,9 +299,9 @@ public sealed class SavingsForm2 : XtraFormRibbonBase
 
                     //Imprimir Comprobante
                     ovrHandle = DialogLauncher.ShowOverlaySplash(MainRibbonForm.GetActiveInstance());
-                    // The receipt is built from the saved record id. The available balance set on
-                    // each row is the one from before this deposit, because the grid is not
-                    // reloaded first.
+                    // The receipt is built from the saved record id. The grid is reloaded first, so
+                    // the available balance set on each row includes this deposit.
+                    mpMostrarResultadoGrilla();
                     List<ENTGetIngresosAll> lIngreso = oCNIngreso.mpObtenerIngresoAll(appRes.IDResult, 0, 0, 0, StringResources.aaa(1668272815), string.Empty, string.Empty);
                     foreach (ENTGetIngresosAll Ingreso in lIngreso)
                     {
