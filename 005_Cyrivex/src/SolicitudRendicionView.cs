@@ -155,8 +155,8 @@ public sealed class SolicitudRendicionView : XtraUserControlBase
     {
         // Setting the toggles, quantity and price here can raise their change events, which
         // recalculate the totals.
-        this.tsIncluyeServicioTransporte.EditValue = true;
-        this.tsIncluyeIgv.EditValue = true;
+        this.tsIncluyeServicioTransporte.EditValue = Convert.ToInt16(this.cboTipoDoc.EditValue) == 1;
+        this.tsIncluyeIgv.EditValue = Convert.ToInt16(this.cboTipoDoc.EditValue) == 1;
         this.txtSubtotal.Enabled = false;
         this.txtIgv.Enabled = false;
         this.txtFechaDoc.DateTime = DateTime.Today;
