@@ -355,6 +355,7 @@ sealed partial class WithdrawalPanel
         this.lblMontoRecibido.Properties.Padding = new System.Windows.Forms.Padding(10);
         this.lblMontoRecibido.Size = new System.Drawing.Size(245, 40);
         this.lblMontoRecibido.TabIndex = 0;
+        this.lblMontoRecibido.EditValueChanged += new System.EventHandler(this.lblMontoPagado_EditValueChanged);
         // 
         // lblMontoMaximo
         // 

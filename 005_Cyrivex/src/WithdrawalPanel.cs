@@ -37,7 +37,7 @@ public sealed partial class WithdrawalPanel : AppBase.XtraUserControlBase
         decimal decMontoRecibido = System.Convert.ToDecimal(lblMontoRecibido.EditValue == null ? "0" : lblMontoRecibido.EditValue);
         decimal decMontoPagado = System.Convert.ToDecimal(lblMontoPagado.EditValue);
         // Change is paid minus received. For example, lblMontoRecibido 80 and lblMontoPagado 100
-        // give 20. It is recomputed only when lblMontoPagado changes.
+        // give 20. It is recomputed when either amount changes.
         decimal decVuelto = (decMontoRecibido - decMontoPagado) * -1;
         lblVueltoMostrar.Text = System.Convert.ToDecimal(decVuelto).ToString("n2");
     }
@@ -59,9 +59,8 @@ public sealed partial class WithdrawalPanel : AppBase.XtraUserControlBase
             // customer-received editor.
             myObj.MontoPagado = System.Convert.ToDecimal(this.lblMontoRecibido.EditValue);
             myObj.MontoRecibido = System.Convert.ToDecimal(this.lblMontoPagado.EditValue);
-            // Vuelto is read back from the shown text, so it holds the value from the last
-            // recompute.
-            myObj.Vuelto = System.Convert.ToDecimal(this.lblVueltoMostrar.Text.Trim());
+            // Vuelto is computed from the current editor values, as paid minus received.
+            myObj.Vuelto = (System.Convert.ToDecimal(this.lblMontoRecibido.EditValue) - System.Convert.ToDecimal(this.lblMontoPagado.EditValue)) * -1;
             myObj.MontoMaximo = System.Convert.ToDecimal(this.lblMontoMaximo.Text.Trim() == string.Empty ? "0" : this.lblMontoMaximo.Text.Trim());
 
             this.Withdrawal = myObj;
