@@ -90,7 +90,7 @@ namespace AppNeg
         {
             appResult.Msg.Clear();
             if (_Registro.ApellidoPaterno == String.Empty) { appResult.Msg.Add("Ingrese Apellido Paterno"); }
-            if (_Registro.ApellidoMaterno == String.Empty) { appResult.Msg.Add("Ingrese Apellido Materno"); }
+            if (string.IsNullOrEmpty(_Registro.ApellidoMaterno)) { appResult.Msg.Add("Ingrese Apellido Materno"); }
             if (_Registro.Nombres == String.Empty) { appResult.Msg.Add("Ingrese Nombres de la Persona"); }
             if (_Registro.TipoDocumentoID == 0) { appResult.Msg.Add("Seleccione Tipo de Documento"); }
             if (_Registro.NroDocumento == String.Empty) { appResult.Msg.Add("Ingrese # Documento (DNI, CE, RUC)"); }
