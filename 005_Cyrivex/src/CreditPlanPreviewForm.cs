@@ -73,10 +73,10 @@ public sealed partial class CreditPlanPreviewForm : XtraUserControlBase
         if (XtraMessageBox.Show("¿Desea continuar?", "Pagos", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
         {
             obENTGetCreditoPlanPagoAll.Redondeo = 0;
-            // All three totals take the amount received.
+            // The two totals take the amount to pay; the cash received is stored as entered.
             obENTGetCreditoPlanPagoAll.TotalGeneralDetalle = Convert.ToDecimal(txtTotalRecibido.EditValue);
             obENTGetCreditoPlanPagoAll.TotalAPagar = Convert.ToDecimal(txtTotalRecibido.EditValue);
-            obENTGetCreditoPlanPagoAll.TotalRecibidoCaja = Convert.ToDecimal(txtTotalRecibido.EditValue);
+            obENTGetCreditoPlanPagoAll.TotalRecibidoCaja = Convert.ToDecimal(txtTotalPago.EditValue);
             // Change is read back from the label, so it is whatever was last shown there.
             obENTGetCreditoPlanPagoAll.Vuelto = Convert.ToDecimal(lblVuelto.Text.Trim() == "" ? "0.00" : lblVuelto.Text.Trim());
 
