@@ -135,8 +135,7 @@ namespace AppNeg
         private bool mpVerificarExistenciaRequeridos(ENTCaja _Caja)
         {
             appResult.Msg.Clear();
-            // Throws if the name is null, because Trim is called before comparing.
-            if (_Caja.NombreCaja.Trim() == string.Empty)
+            if (string.IsNullOrWhiteSpace(_Caja.NombreCaja))
             {
                 appResult.Msg.Add("Ingrese nombre de caja");
             }

@@ -32,12 +32,12 @@ namespace AppNeg
         #region CRUD
 
         /// <summary>
-        /// Only the name is required; a null name throws on Trim instead of adding a message.
+        /// Only the name is required; a null or blank name adds a message.
         /// </summary>
         private bool mpVerificarExistenciaRequeridos(ENTCentroCostos _Rubro)
         {
             appResult.Msg.Clear();
-            if (_Rubro.NombreCentroCosto.Trim() == string.Empty)
+            if (string.IsNullOrWhiteSpace(_Rubro.NombreCentroCosto))
             {
                 appResult.Msg.Add("Ingrese nombre");
             }

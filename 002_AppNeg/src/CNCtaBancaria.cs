@@ -68,11 +68,10 @@ namespace AppNeg
             { appResult.Msg.Add("Ingrese Banco"); }
             if (_CtaBanco.MonedaID == 0)
             { appResult.Msg.Add("Ingrese Moneda"); }
-            // NombreCuenta and NroCuenta must not be null, since Trim is called on them. A value
-            // of only spaces counts as empty.
-            if (_CtaBanco.NombreCuenta.Trim() == String.Empty)
+            // A null value or one of only spaces counts as empty.
+            if (string.IsNullOrWhiteSpace(_CtaBanco.NombreCuenta))
             { appResult.Msg.Add("Ingrese Nombre Cuenta"); }
-            if (_CtaBanco.NroCuenta.Trim() == String.Empty)
+            if (string.IsNullOrWhiteSpace(_CtaBanco.NroCuenta))
             { appResult.Msg.Add("Ingrese Número cuenta"); }
             if (appResult.Msg.Count > 0)
             { return false; }

@@ -89,10 +89,9 @@ namespace AppNeg
         private bool mpValidar(ENTCuentaCnt _CtaCnt)
         {
             appResult.Msg.Clear();
-            // Codigo and NombreCuenta must not be null, since Trim is called on them.
-            if (_CtaCnt.Codigo.Trim() == String.Empty)
+            if (string.IsNullOrWhiteSpace(_CtaCnt.Codigo))
             { appResult.Msg.Add("Ingrese Código"); }
-            if (_CtaCnt.NombreCuenta.Trim() == String.Empty)
+            if (string.IsNullOrWhiteSpace(_CtaCnt.NombreCuenta))
             { appResult.Msg.Add("Ingrese Nombre de la Cuenta"); }
             if (appResult.Msg.Count > 0)
             { return false; }

@@ -118,17 +118,15 @@ namespace AppNeg
             {
                 appResult.Msg.Add("Debe ingresar Moneda");
             }
-            // SerieDoc, NumeroDoc and Glosa must not be null, because Trim is called on them
-            // directly.
-            if (a.SerieDoc.Trim() == string.Empty)
+            if (string.IsNullOrWhiteSpace(a.SerieDoc))
             {
                 appResult.Msg.Add("Debe ingresar Serie de Documento");
             }
-            if (a.NumeroDoc.Trim() == string.Empty)
+            if (string.IsNullOrWhiteSpace(a.NumeroDoc))
             {
                 appResult.Msg.Add("Debe ingresar Número de Documento");
             }
-            if (a.Glosa.Trim() == string.Empty)
+            if (string.IsNullOrWhiteSpace(a.Glosa))
             {
                 appResult.Msg.Add("Debe ingresar Motivo de Planificación");
             }

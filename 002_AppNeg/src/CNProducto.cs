@@ -99,8 +99,7 @@ namespace AppNeg
             {
                 appResult.Msg.Add("Seleccione los movimientos del producto");
             }
-            // Trim is called on the name, so a null name throws here instead of adding a message.
-            if (_Producto.NombreProducto.Trim() == string.Empty)
+            if (string.IsNullOrWhiteSpace(_Producto.NombreProducto))
             {
                 appResult.Msg.Add("Ingrese el nombre del producto");
             }

@@ -63,15 +63,15 @@ namespace AppNeg
             {
                 appResult.Msg.Add(await.goo.blt.Locales.Idiomas.CMGDatFEC);
             }
-            if (_SolicitudRendicion.SerieDoc.Trim() == string.Empty)
+            if (string.IsNullOrWhiteSpace(_SolicitudRendicion.SerieDoc))
             {
                 appResult.Msg.Add(await.goo.blt.Locales.Idiomas.CMGDatSER);
             }
-            if (_SolicitudRendicion.NumeroDoc.Trim() == string.Empty)
+            if (string.IsNullOrWhiteSpace(_SolicitudRendicion.NumeroDoc))
             {
                 appResult.Msg.Add(await.goo.blt.Locales.Idiomas.CMGDatNUM);
             }
-            if (_SolicitudRendicion.GlosaRendicion.Trim() == string.Empty)
+            if (string.IsNullOrWhiteSpace(_SolicitudRendicion.GlosaRendicion))
             {
                 appResult.Msg.Add(await.goo.blt.Locales.Idiomas.CMGDatRES);
             }

@@ -656,13 +656,12 @@ namespace AppNeg
 
         /// <summary>
         /// Clears earlier messages first, so a reused instance does not report stale errors. A
-        /// description made only of spaces counts as empty. Descripcion must not be null, because
-        /// Trim is called on it.
+        /// description made only of spaces counts as empty.
         /// </summary>
         public bool mlValidarDatosTG(ENTGetTabGenAll_Result _TG)
         {
             appResult.Msg.Clear();
-            if (_TG.Descripcion.Trim() == string.Empty)
+            if (string.IsNullOrWhiteSpace(_TG.Descripcion))
             {
                 appResult.Msg.Add("Ingrese una descripción");
             }
