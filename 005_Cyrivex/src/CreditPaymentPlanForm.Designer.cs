@@ -557,6 +557,7 @@ public sealed partial class CreditPaymentPlanForm : AppBase.XtraUserControlBase
 			this.TextEdit2.Properties.Padding = new System.Windows.Forms.Padding(10);
 			this.TextEdit2.Size = new System.Drawing.Size(245, 40);
 			this.TextEdit2.TabIndex = 0;
+			this.TextEdit2.EditValueChanged += new System.EventHandler(this.txtTotalRecibido_EditValueChanged);
 			//
 			//labelControl30
 			//

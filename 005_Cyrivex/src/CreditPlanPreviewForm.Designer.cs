@@ -504,6 +504,7 @@ partial class CreditPlanPreviewForm
         this.txtTotalRecibido.Properties.Padding = new System.Windows.Forms.Padding(10);
         this.txtTotalRecibido.Size = new System.Drawing.Size(245, 40);
         this.txtTotalRecibido.TabIndex = 0;
+        this.txtTotalRecibido.EditValueChanged += new System.EventHandler(this.txtVuelto_EditValueChanged);
         // 
         // lblTotalRecibidoTitulo
         // 

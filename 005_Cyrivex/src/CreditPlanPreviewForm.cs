@@ -34,8 +34,7 @@ public sealed partial class CreditPlanPreviewForm : XtraUserControlBase
     }
 
     /// <summary>
-    /// Wired only to txtTotalPago's EditValueChanged, so the change is refreshed when the amount to
-    /// pay is edited, not when the amount received is.
+    /// Wired to txtTotalPago and txtTotalRecibido, so editing either amount refreshes the change.
     /// </summary>
     private void txtVuelto_EditValueChanged(object sender, EventArgs e)
     {
