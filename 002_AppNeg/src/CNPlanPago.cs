@@ -799,7 +799,7 @@ namespace AppNeg
                         _NewSaldoCapital = Convert.ToDouble(_DetalleActual.SaldoCapitalDetalle) - Convert.ToDouble(_Amortizacion);
                         break;
                     case CNEnumeraciones.enTipoCuota.enFechaFija:
-                        _Interes = _CNPlanPago.mpCalcularInteresCuotaXDias(_TEA, Convert.ToDouble(_DatosPlan.SaldoCapitalDetalle), Convert.ToInt16(_TotalDiasAtraso));
+                        _Interes = _CNPlanPago.mpCalcularInteresCuotaXDias(_TEA, Convert.ToDouble(_DetalleActual.SaldoCapitalDetalle), Convert.ToInt16(_TotalDiasAtraso));
                         _NewSaldoCapital = Convert.ToDouble(_DetalleActual.SaldoCapitalDetalle) - Convert.ToDouble(_Amortizacion);
                         break;
                 }
@@ -1151,7 +1151,7 @@ namespace AppNeg
                         _NewSaldoCapital = Convert.ToDouble(_PlanPagoOriginal3.SaldoCapitalDetalle) - Convert.ToDouble(_Amortizacion);
                         break;
                     case CNEnumeraciones.enTipoCuota.enFechaFija:
-                        _Interes = _CNPlanPago.mpCalcularInteresCuotaXDias(Convert.ToDouble(_DatosPlan.TEA), Convert.ToDouble(_DatosPlan.SaldoCapitalDetalle), Convert.ToInt16(_TotalDias));
+                        _Interes = _CNPlanPago.mpCalcularInteresCuotaXDias(Convert.ToDouble(_DatosPlan.TEA), Convert.ToDouble(_PlanPagoOriginal3.SaldoCapitalDetalle), Convert.ToInt16(_TotalDias));
                         _NewSaldoCapital = Convert.ToDouble(_PlanPagoOriginal3.SaldoCapitalDetalle) - Convert.ToDouble(_Amortizacion);
                         break;
                 }
@@ -1169,7 +1169,7 @@ namespace AppNeg
 
                 _NewSeguroDesgravament = Convert.ToDouble(_DatosPlan.SaldoCapitalDetalle) * Convert.ToDouble(_DatosPlan.SeguroDesg) / 100;
 
-                double _SumTotal = Convert.ToDouble(_Amortizacion) + Convert.ToDouble(_Interes) + Convert.ToDouble(_DatosPlan.SeguroDesgDetalle) + Convert.ToDouble(_CuotaActual.OtrosCargos);
+                double _SumTotal = Convert.ToDouble(_Amortizacion) + Convert.ToDouble(_Interes) + Convert.ToDouble(_NewSeguroDesgravament) + Convert.ToDouble(_CuotaActual.OtrosCargos);
 
                 _NewITF = Convert.ToDouble(_SumTotal) * Convert.ToDouble(_DatosPlan.ITF) / 100;
 
