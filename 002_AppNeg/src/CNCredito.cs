@@ -364,29 +364,27 @@ namespace AppNeg
                 case CNEnumeraciones.enTipoCuota.enCuotaFija:
                     double _InteresX = CNPlanPago.mpCalcularInteresCuotaXDias(Convert.ToDouble(_CuotaActual.TEA), Convert.ToDouble(_Saldo), Convert.ToInt16(_CantDias));
                     cuotaNueva.InteresDetalle = Convert.ToDecimal(_InteresX.ToString("#.00"));
-                    // The whole opening balance is amortized at once, so amortization and balance
-                    // are the same figure.
+                    // The whole opening balance is amortized at once, so no balance is left.
                     cuotaNueva.AmortizacionDetalle = Convert.ToDecimal(_Saldo.ToString("#.00"));
-                    cuotaNueva.SaldoCapitalDetalle = Convert.ToDecimal(_Saldo.ToString("#.00"));
+                    cuotaNueva.SaldoCapitalDetalle = 0;
                     break;
                 case CNEnumeraciones.enTipoCuota.enCuotaDecreciente:
                     double _TasaEfectivaAl100 = CNPlanPago.mlTasaEfectivaAl100(Convert.ToDouble(_CuotaActual.TEA), Convert.ToDouble(_CuotaMoratorios.Valor));
                     double _InteresD = Convert.ToDouble(_Saldo) * _TasaEfectivaAl100;
                     cuotaNueva.InteresDetalle = Convert.ToDecimal(_InteresD.ToString("#.00"));
                     cuotaNueva.AmortizacionDetalle = Convert.ToDecimal(_Saldo.ToString("#.00"));
-                    cuotaNueva.SaldoCapitalDetalle = Convert.ToDecimal(_Saldo.ToString("#.00"));
+                    cuotaNueva.SaldoCapitalDetalle = 0;
                     break;
                 case CNEnumeraciones.enTipoCuota.enFechaFija:
                     double _InteresF = CNPlanPago.mpCalcularInteresCuotaXDias(Convert.ToDouble(_CuotaActual.TEA), Convert.ToDouble(_Saldo), Convert.ToInt16(_CantDias));
                     cuotaNueva.InteresDetalle = Convert.ToDecimal(_InteresF.ToString("#.00"));
                     cuotaNueva.AmortizacionDetalle = Convert.ToDecimal(_Saldo.ToString("#.00"));
-                    cuotaNueva.SaldoCapitalDetalle = Convert.ToDecimal(_Saldo.ToString("#.00"));
+                    cuotaNueva.SaldoCapitalDetalle = 0;
                     break;
             }
 
             cuotaNueva.OtrosCargos = 0;
-            // Insurance is a percentage of the balance being paid off. With 1000 and a rate of
-            // 0.05, it comes to 0.50.
+            // Insurance is a percentage of the balance left, which a payoff brings to zero.
             double _SeguroDesg = Convert.ToDouble(cuotaNueva.SaldoCapitalDetalle) * Convert.ToDouble(_CuotaActual.SeguroDesg) / 100;
             cuotaNueva.SeguroDesgDetalle = Convert.ToDecimal(_SeguroDesg.ToString("#.00"));
 
