@@ -34,12 +34,15 @@ public sealed partial class AccountsForm : XtraFormRibbonBase {
         // the account list loads.
         OverlayWindowOptions overlayOptions = new OverlayWindowOptions(opacity: 100 / 255d);
         IOverlaySplashScreenHandle waitHandler = SplashScreenManager.ShowOverlayForm(this, overlayOptions);
+        try {
         vmlstCuentas.Clear();
         List<ENTGetCuentasCntAll> lstCuentas = new CNCuenta(WinAppSession.pAppSession).mpObtenerCuentasAll(0);
         // The list is flat. KeyFieldName "CuentaCntID" and ParentFieldName "CuentaCntID_Padre"
         // make the tree build the hierarchy from it.
         tlCuentas.DataSource = lstCuentas;
-        waitHandler.Close();
+        } finally {
+            waitHandler.Close();
+        }
     }
 
     private void mtdEditar() {

@@ -87,6 +87,8 @@ public sealed class BankAccountForm : AppBase.XtraFormRibbonBase
         IOverlaySplashScreenHandle overlayHandle =
             SplashScreenManager.ShowOverlayForm(this,
                 new OverlayWindowOptions(opacity: 100 / 255d));
+        try
+        {
 
         CNCtaBancaria accountService = new CNCtaBancaria(WinAppSession.pAppSession);
         CNCtaBancariaDoc chequeBookService = new CNCtaBancariaDoc(WinAppSession.pAppSession);
@@ -100,7 +102,11 @@ public sealed class BankAccountForm : AppBase.XtraFormRibbonBase
         // list.
         accountGridControl.DataSource = accountList;
 
-        overlayHandle.Close();
+        }
+        finally
+        {
+            overlayHandle.Close();
+        }
     }
 
 

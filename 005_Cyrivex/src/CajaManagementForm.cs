@@ -71,14 +71,16 @@ public sealed class CajaManagementForm : XtraFormRibbonBase
 
     /// <summary>
     /// Reloads both lists and rebinds the register grid; called on load and after every dialog that
-    /// returns OK. Being async void, exceptions are not observable by callers and the overlay stays
-    /// open if a load call throws.
+    /// returns OK. Being async void, exceptions are not observable by callers; the overlay is closed
+    /// in finally, so it does not stay open if a load call throws.
     /// </summary>
     private async void InitializeDataAsync()
     {
-        // The overlay blocks input on this form during the reload; it is closed only on the normal
-        // path.
+        // The overlay blocks input on this form during the reload; it is closed in finally, so it
+        // is also removed when a load call throws.
         var _wait = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions(opacity: 0.3921568627450980392156862745098));
+        try
+        {
 
         CNCaja _CNCaja = new CNCaja(WinAppSession.pAppSession);
         CNCajaPersona _CNCajaPersona = new CNCajaPersona(WinAppSession.pAppSession);
@@ -105,7 +107,11 @@ public sealed class CajaManagementForm : XtraFormRibbonBase
         // expanded here.
         this.gridViewCajas.ExpandAllGroups();
 
-        _wait.Close();
+        }
+        finally
+        {
+            _wait.Close();
+        }
     }
 
     /// <summary>

@@ -109,6 +109,8 @@ public sealed class CostCenterForm : AppBase.XtraFormRibbonBase
         OverlayWindowOptions optionsConOpacidad = new OverlayWindowOptions(null, null, null, null, 100 / 255d, null, null, null, null, null, null, null, null, null, null);
 
         ovlH = SplashScreenManager.ShowOverlayForm(this, optionsConOpacidad);
+        try
+        {
         // costCenters is refilled from scratch on every load, so earlier entries, including the
         // root entry from InsertRootItem, are dropped.
         costCenters.Clear();
@@ -138,7 +140,11 @@ public sealed class CostCenterForm : AppBase.XtraFormRibbonBase
             AddChildNodes(0, null, items);
             treeCostCenters.ExpandAll();
         }
-        ovlH.Close();
+        }
+        finally
+        {
+            ovlH.Close();
+        }
     }
 
     private void AddChildNodes(Int32 parentId, TreeListNode parentNode, List<ENTGetCentroCostosAll> items)

@@ -59,6 +59,8 @@ public sealed class CostCenterPicker : AppBase.XtraUserControlBase
        var lobj_overlay = new OverlayWindowOptions(opacity: 100 / 255d);
             
         var handle = SplashScreenManager.ShowOverlayForm(this, lobj_overlay);
+        try
+        {
 
         CNCentroCostos lobj_CentroCosto = new CNCentroCostos(WinAppSession.pAppSession);
         CNColaborador lobj_Colaborador = new CNColaborador(WinAppSession.pAppSession);
@@ -77,9 +79,12 @@ public sealed class CostCenterPicker : AppBase.XtraUserControlBase
 
         mpObtenerCentroCostos(0, null, lreg_centrocosto);
         tllDetalle.ExpandAll();
-        // The overlay is closed only on the normal path; an exception while loading leaves it
-        // open.
-        handle.Close();
+        }
+        finally
+        {
+            // The overlay is closed in finally, so an exception while loading still removes it.
+            handle.Close();
+        }
     }
 
     void mpObtenerCentroCostos(int pintIDPadre,TreeListNode App_TreeListNode, List<ENTGetCentroCostosAll> lreg_centrocosto)

@@ -136,10 +136,16 @@ public sealed class MainRibbonForm : XtraFormRibbonBase
     private void FormDeMenu_Load(object sender, EventArgs e)
     {
         DevExpress.XtraSplashScreen.IOverlaySplashScreenHandle openSplashScreen = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions(opacity: 100 / 255d));
+        try
+        {
 
         this.SetRibbonStructure(new List<RibbonTabAndButton>());
         obtenerPermisosUsuario();
-        openSplashScreen.Close();
+        }
+        finally
+        {
+            openSplashScreen.Close();
+        }
     }
 
     private void obtenerPermisosUsuario()
@@ -239,13 +245,19 @@ public sealed class MainRibbonForm : XtraFormRibbonBase
         {
             case CNEnumeraciones.enTypeOpenForm.enFormRibbonChildrenMdi:
                 IOverlaySplashScreenHandle openSplashScreen = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions(opacity: 100 / 255d));
+                try
+                {
                 pXtraFormRibbonBase.MdiParent = this;
                 pXtraFormRibbonBase.Show();
                 if (this.ribbonControl1.MergedCategories.Count > 0)
                 {
                     ribbonControl1.SelectedPage = ribbonControl1.MergedCategories[0].Pages[0];
                 }
-                openSplashScreen.Close();
+                }
+                finally
+                {
+                    openSplashScreen.Close();
+                }
                 break;
             case CNEnumeraciones.enTypeOpenForm.enFormXtraForm:
                 IOverlaySplashScreenHandle openSplashScreen1 = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions(opacity: 100 / 255d));
@@ -427,8 +439,14 @@ public sealed class MainRibbonForm : XtraFormRibbonBase
     private void barButtonItem9_ItemClick_1(object sender, ItemClickEventArgs e)
     {
         IOverlaySplashScreenHandle openSplashScreen = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions(opacity: 100 / 255d));
+        try
+        {
         obtenerPermisosUsuario();
-        openSplashScreen.Close();
+        }
+        finally
+        {
+            openSplashScreen.Close();
+        }
     }
 
     private System.ComponentModel.IContainer components = null;

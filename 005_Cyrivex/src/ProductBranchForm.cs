@@ -100,6 +100,7 @@ public sealed class ProductBranchForm : XtraFormRibbonBase {
     // An opacity of 0.39215686274509803 equals 100/255, so the overlay is about 39% opaque.
     OverlayWindowOptions options = new OverlayWindowOptions(opacity: 0.39215686274509803);
     var overlay = SplashScreenManager.ShowOverlayForm(this, options);
+    try {
     CNProducto productService = new CNProducto(WinAppSession.pAppSession);
     CNSucursal branchService = new CNSucursal(WinAppSession.pAppSession);
     var products = productService.mpObtenerProductosCreditoAll(0, 0, string.Empty);
@@ -113,7 +114,9 @@ public sealed class ProductBranchForm : XtraFormRibbonBase {
     // The products view is grouped by one column, so the groups are expanded to keep product rows
     // visible after each reload.
     productsGridView.ExpandAllGroups();
-    overlay.Close();
+    } finally {
+      overlay.Close();
+    }
   }
   private void ProductBranchForm_Load(object sender, EventArgs e) {
     LoadData();
