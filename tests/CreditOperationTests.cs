@@ -137,5 +137,49 @@ namespace Tests
             Assert.Null(TestDb.Scalar("SELECT IngresoID FROM CreditoPlanPago WHERE CreditoPlanPagoID = 811"));
             Assert.Equal(310.86m, Convert.ToDecimal(TestDb.Scalar("SELECT MontoCuota FROM CreditoPlanPago WHERE CreditoPlanPagoID = 811")));
         }
+
+        [Fact]
+        public void TheAdvancePaymentCheckoutConfirmsTheAmountsAsLastEntered()
+        {
+            TestDb.Sesion();
+            // The panel as PaymentPlanForm2's advance payment opens it; the received amount typed before the amount due.
+            var cuota = new ENTGetCreditoPlanPagoAll { CreditoID = 801, CodigoCredito = "CR0000801", NombresCompletosCliente = "QUISPE MAMANI JORGE" };
+            var panel = new PaymentCheckoutControl(new List<ENTGetCreditoPlanPagoAll> { cuota }, cuota);
+            DialogResult resultado = DialogResult.None;
+            Respondiendo(() => resultado = FlyoutDialog.Show(null, panel, new FlyoutAction(), new FlyoutProperties()),
+                f =>
+                {
+                    if (!(f is FlyoutDialog)) return false;
+                    f.BeginInvoke(new Action(() =>
+                    {
+                        Campo<TextEdit>(typeof(PaymentCheckoutControl), "txtPago", panel).EditValue = 200m;
+                        Campo<TextEdit>(typeof(PaymentCheckoutControl), "txtTotal", panel).EditValue = 150m;
+                        Campo<SimpleButton>(typeof(XtraUserControlBase), "btOk", panel).PerformClick();
+                        if (f.Visible) f.Close();
+                    }));
+                    return true;
+                });
+
+            Assert.Equal(DialogResult.OK, resultado);
+            Assert.Equal(150m, cuota.TotalAPagar);
+            Assert.Equal(200m, cuota.TotalRecibidoCaja);
+            Assert.Equal(50m, cuota.Vuelto);
+        }
+
+        [Fact]
+        public void ThePayoffQuoteIsTheRoundedTotalWithNoBalanceLeft()
+        {
+            TestDb.Sesion();
+            // Credit 801's next instalment with 1000 of capital owed, 30 days after its period began.
+            var cuota = new ENTGetCreditoPlanPagoAll { CreditoID = 801, TipoCuotaID = 1, TEA = 12, SaldoCapitalDetalle = 0, AmortizacionDetalle = 1000,
+                FechaDesdeDetalle = new DateTime(2026, 1, 1), SeguroDesg = 1, ITF = 0 };
+            ENTGetCreditoPlanPagoAll pago = new CNCredito(WinAppSession.pAppSession)
+                .mpEstablecerCancelacionCredito(new DateTime(2026, 1, 31), new List<ENTGetCreditoPlanPagoAll> { cuota }, cuota);
+
+            Assert.Equal(0m, pago.SaldoCapitalDetalle);
+            Assert.Equal(0m, pago.SeguroDesgDetalle);
+            Assert.Equal(1009.49m, pago.TotalGeneralDetalle);
+            Assert.Equal(1009.40m, pago.TotalAPagar);
+        }
     }
 }

@@ -99,6 +99,15 @@ namespace Tests
         }
 
         [Fact]
+        public void ACountrysDepartmentsLeaveOutTheCountryRow()
+        {
+            AppSession sesion = Ingresar();
+            new CNSistema(sesion).InicializarSistema(sesion);
+
+            Assert.Equal(new[] { "15 LIMA" }, new CNUbigeo(sesion).mpObtenerDepartamentos("PE").Select(d => d.DepartamentoID + " " + d.Nombre));
+        }
+
+        [Fact]
         public void TheComboListsReadTheLoadedCataloguesRolesAndBranches()
         {
             AppSession sesion = Ingresar();

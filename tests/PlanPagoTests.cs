@@ -69,5 +69,56 @@ namespace Tests
             Assert.Null(plan);
             Assert.Single(cn.appResult.Msg);
         }
+
+        /// <summary>A stored schedule of 1000 at TEA 24 in four monthly instalments (row 0 the disbursement), as the credit list hands it.</summary>
+        static List<ENTGetCreditoPlanPagoAll> PlanGuardado()
+        {
+            decimal[,] filas = { { 1000, 0, 0 }, { 756.68m, 243.32m, 261.41m }, { 508.96m, 247.72m, 261.41m }, { 256.76m, 252.20m, 261.41m }, { 0, 256.76m, 261.40m } };
+            return Enumerable.Range(0, 5).Select(n => new ENTGetCreditoPlanPagoAll
+            {
+                CreditoID = 900, CreditoPlanPagoID = 900 + n, NroCuotaDetalle = (short)n, TipoCuotaID = 1, FormaPagoID = 1, TEA = 24, CantCuotas = 4, MontoCredito = 1000,
+                SeguroDesg = 0, ITF = 0, OtrosCargos = 0,
+                FechaDesdeDetalle = new DateTime(2026, 1, 5).AddMonths(Math.Max(n - 1, 0)),
+                FechaHastaDetalle = new DateTime(2026, 1, 5).AddMonths(n),
+                FechaVctoDetalle = new DateTime(2026, 1, 5).AddMonths(n),
+                SaldoCapitalDetalle = filas[n, 0], AmortizacionDetalle = filas[n, 1], MontoCuotaDetalle = filas[n, 2]
+            }).ToList();
+        }
+
+        [Fact]
+        public void AnAmountReductionRebuildKeepsEveryRemainingInstalment()
+        {
+            CNPlanPago cn = NuevoPlan();
+            CNSistema.pTablaGenerica[0].CampoID = "1";
+            List<ENTGetCreditoPlanPagoAll> guardado = PlanGuardado();
+
+            List<PlanPagoAux> plan = cn.mpGenerarPlanPagoCuotaPorCuotaAfectadoMonto(new DateTime(2026, 2, 5), guardado, guardado[1], 400);
+
+            var siguientes = plan.Where(c => c.pNro > 1).OrderBy(c => c.pNro).ToList();
+            Assert.Equal(new[] { 2, 3, 4 }, siguientes.Select(c => (int)c.pNro));
+            Assert.All(siguientes, c => Assert.True(c.InteresCuota > 0));
+            Assert.Equal(0, siguientes.Last().SaldoCapital, 4);
+        }
+
+        [Fact]
+        public void ATermShorteningRebuildKeepsEachInstalmentsOwnDueDate()
+        {
+            // Instalment 2 paid on its due date with 20 more than its amount.
+            List<ENTGetCreditoPlanPagoAll> guardado = PlanGuardado();
+            List<PlanPagoAux> plan = NuevoPlan().mpGenerarPlanPagoCuotaPorCuotaAfectadoPlazo(new DateTime(2026, 3, 5), guardado, guardado[2], 281.41m);
+
+            Assert.Equal(new DateTime(2026, 4, 5), plan.Single(c => c.pNro == 3).FechaVcto);
+            Assert.Equal(new DateTime(2026, 5, 5), plan.Single(c => c.pNro == 4).FechaVcto);
+        }
+
+        [Fact]
+        public void AFullSettlementLeavesNoCapitalOwed()
+        {
+            List<ENTGetCreditoPlanPagoAll> guardado = PlanGuardado();
+            PlanPagoAux cancelacion = NuevoPlan().mpCancelacionCredito(new DateTime(2026, 3, 5), guardado, guardado[2]).Single();
+
+            Assert.Equal(756.68, cancelacion.Amortizacion, 2);
+            Assert.Equal(0, cancelacion.SaldoCapital);
+        }
     }
 }
