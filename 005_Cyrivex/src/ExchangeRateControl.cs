@@ -8,7 +8,7 @@ public sealed class ExchangeRateControl : AppBase.XtraUserControlBase
     /// Set by both constructors; the parameterless one uses 12/31/1899, which unlocks the date
     /// editor.
     /// </summary>
-    private DateTime eso;
+    private DateTime fechaTipoCambio;
 
     private System.ComponentModel.IContainer components;
     private DevExpress.XtraEditors.LabelControl lblFecha;
@@ -32,12 +32,12 @@ public sealed class ExchangeRateControl : AppBase.XtraUserControlBase
     public ExchangeRateControl(DateTime fecha)
     {
         InitializeComponent();
-        eso = fecha;
+        fechaTipoCambio = fecha;
     }
     public ExchangeRateControl()
     {
         InitializeComponent();
-        eso = new DateTime(1899, 12, 31);
+        fechaTipoCambio = new DateTime(1899, 12, 31);
     }
 
     /// <summary>
@@ -51,7 +51,7 @@ public sealed class ExchangeRateControl : AppBase.XtraUserControlBase
     }
 
     /// <summary>
-    /// The locked branch queries rates with eso; the open one queries today's, the date the editor
+    /// The locked branch queries rates with fechaTipoCambio; the open one queries today's, the date the editor
     /// shows.
     /// </summary>
     private void mpMostrarTipoCambio()
@@ -59,12 +59,12 @@ public sealed class ExchangeRateControl : AppBase.XtraUserControlBase
         AppNeg.CNTipoCambio tc = new AppNeg.CNTipoCambio(AppBase.WinAppSession.pAppSession);
 
         // Any date other than 12/31/1899 takes the locked branch.
-        if (eso.Date != new DateTime(1899, 12, 31))
+        if (fechaTipoCambio.Date != new DateTime(1899, 12, 31))
         {
             btCambio.Enabled = false;
             deFecha.Enabled = false;
-            deFecha.EditValue = eso;
-            grdTipoCambio.DataSource = tc.mpObtenerTipoCambioAll(eso);
+            deFecha.EditValue = fechaTipoCambio;
+            grdTipoCambio.DataSource = tc.mpObtenerTipoCambioAll(fechaTipoCambio);
 
         }
         else
