@@ -5,10 +5,6 @@ using System.Data;
 
 namespace AppBase
 {
-    public class PlaceholderClass
-    {
-    }
-
     /// <summary>
     /// Scores a password from 0 to 100, rates it and keeps a per-rule breakdown table. Row 0 of
     /// that table holds the final score and rating.
