@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using AppDat;
-using TSheet = System.Collections.Generic.List<object>;
-using TTable = System.Collections.Generic.List<System.Collections.Generic.List<object>>;
 using System.Data.SqlClient;
 
 namespace AppNeg

@@ -18,13 +18,6 @@ using DevExpress.Utils;
 using AppNeg;
 using AppBase;
 
-using AppEntidades = AppNeg;
-using AppReportesXtraReport = AppRep;
-using AppReportesDatasets = AppRep;
-//Definiendo aliases
-using BeInfo = DevExpress.XtraBars.BarAndDockingController;
-using AppEntDatManager = AppNeg.CNSistema;
-
 using DevExpress.XtraBars.Ribbon.Internal;
 using DevExpress.Utils.Base;
 
@@ -38,19 +31,19 @@ public sealed partial class ClientEditForm : AppBase.XtraFormRibbonBase
     int relatedPersonId = 0;
 
 
-    public ClientEditForm(AppNeg.ENTGetClientesAll infoNeg, AppNeg.enTipoPersona infoNeg2)
+    public ClientEditForm(AppNeg.ENTGetClientesAll cliente, AppNeg.enTipoPersona tipoPersona)
     {
         InitializeComponent();
-        this.personType = infoNeg2;
-        this.ClientData = infoNeg;
+        this.personType = tipoPersona;
+        this.ClientData = cliente;
 
     }
 
-    public ClientEditForm(AppNeg.ENTGetClientesAll infoNeg, AppNeg.enTipoPersona infoNeg2, int nroPersona)
+    public ClientEditForm(AppNeg.ENTGetClientesAll cliente, AppNeg.enTipoPersona tipoPersona, int nroPersona)
     {
         InitializeComponent();
-        this.personType = infoNeg2;
-        this.ClientData = infoNeg;
+        this.personType = tipoPersona;
+        this.ClientData = cliente;
         this.relatedPersonId = nroPersona;
 
     }
@@ -82,7 +75,7 @@ public sealed partial class ClientEditForm : AppBase.XtraFormRibbonBase
             return;
         }
 
-        AppNeg.CNFunciones infoNeg;
+        AppNeg.CNFunciones cnFunciones;
 
         for (k = 0; k < this.Controls.Count; k++)
         {
@@ -102,10 +95,10 @@ public sealed partial class ClientEditForm : AppBase.XtraFormRibbonBase
         // assignment is what the user sees.
         startDateEdit.DateTime = Convert.ToDateTime(ClientData.FechaNacimiento);
 
-        infoNeg = new AppNeg.CNFunciones(WinAppSession.pAppSession);
+        cnFunciones = new AppNeg.CNFunciones(WinAppSession.pAppSession);
         // Only the description text is written to the editor. Its Tag, which mmSave reads as the
         // ubigeo code, is set only by the ubigeo picker.
-        this.ubigeoEdit.EditValue = infoNeg.mpDevolverDescripcionUbigeoCompleto(this.ClientData.UbigeoID);
+        this.ubigeoEdit.EditValue = cnFunciones.mpDevolverDescripcionUbigeoCompleto(this.ClientData.UbigeoID);
 
         // A null address type becomes an empty string so that Trim does not fail.
         addressTypeCombo.EditValue = Convert.ToString(ClientData.TipoDireccionID == null ? string.Empty : ClientData.TipoDireccionID).Trim();
@@ -181,8 +174,8 @@ public sealed partial class ClientEditForm : AppBase.XtraFormRibbonBase
     /// </summary>
     void mmSave()
     {
-        AppEntidades.ENTPersona infoNegClientesPersonaNatural = new AppEntidades.ENTPersona();
-        AppEntidades.ENTCliente infoNegClientesJuridica = new AppEntidades.ENTCliente();
+        AppNeg.ENTPersona infoNegClientesPersonaNatural = new AppNeg.ENTPersona();
+        AppNeg.ENTCliente infoNegClientesJuridica = new AppNeg.ENTCliente();
         // An empty id becomes 0. Any other text must parse as an integer, or Convert throws.
         infoNegClientesPersonaNatural.PersonaID =   Convert.ToInt32(personIdEdit.Text.Trim()==string.Empty?"0":personIdEdit.Text);
         infoNegClientesPersonaNatural.TipoPersonaID = "J";
@@ -255,9 +248,9 @@ public sealed partial class ClientEditForm : AppBase.XtraFormRibbonBase
         AppNeg.CNCliente infoClienteNeg = new AppNeg.CNCliente(WinAppSession.pAppSession);
         Int16 TipoDocumentoID =Convert.ToInt16(this.documentTypeCombo.EditValue);
 
-        string NroDocumenro = documentNumberEdit.Text.Trim();
+        string nroDocumento = documentNumberEdit.Text.Trim();
 
-        var rsTablaClie = infoClienteNeg.mpObtenerClientesXTipoDocYNro(TipoDocumentoID, NroDocumenro);
+        var rsTablaClie = infoClienteNeg.mpObtenerClientesXTipoDocYNro(TipoDocumentoID, nroDocumento);
 
         if (rsTablaClie.Count > 0)
         {
