@@ -44,7 +44,7 @@ namespace AppNeg
             List<uspGetCreditoPlanPagoAll_Result> lista = _entityGral.uspGetCreditoPlanPagoAll(_PersonaID, _CreditoID, _EstadoID, _FechaAprobDesem, _FechaDesembolso).ToList();
             // Unlike the method above, this one keeps state "0001" and leaves out "0003" and
             // "0004".
-            return pMapper.Map<List<ENTGetCreditoPlanPagoAll>>(lista).ToList().Where(q => q.EstadoIDDetalle != "0003" && q.EstadoIDDetalle != "0004").ToList();
+            return pMapper.Map<List<ENTGetCreditoPlanPagoAll>>(lista).ToList().Where(q => q.EstadoIDDetalle != CNEnumeraciones.EstadosCreditoDetalle.enCancelado && q.EstadoIDDetalle != "0004").ToList();
         }
 
         public List<ENTGetMovimientosCredito> mpMovimientosCredito(Int32 _CreditoID)
@@ -199,7 +199,7 @@ namespace AppNeg
             List<ENTGetCreditoPlanPagoAll> _DetalleCreditoCompleto = _DetalleCredito;
             // The full list is kept aside because the paid entry is needed later, and this filter
             // may drop it.
-            _DetalleCredito = _DetalleCredito.Where(q => q.EstadoIDDetalle != "0001").OrderBy(q => q.NroCuotaDetalle).ToList();
+            _DetalleCredito = _DetalleCredito.Where(q => q.EstadoIDDetalle != CNEnumeraciones.EstadosCreditoDetalle.enPagada).OrderBy(q => q.NroCuotaDetalle).ToList();
             if (_DetalleCredito.Count > 0)
             {
                 ENTGetCreditoPlanPagoAll = _DetalleCredito[0];

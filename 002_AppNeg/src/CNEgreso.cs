@@ -106,7 +106,7 @@ namespace AppNeg
             // Only cash income (MedioPagoID 1) is summed. This check only requires the total to be
             // positive; it does not compare it with MontoTotal the way the disbursement validation
             // does.
-            decimal _TotalDisponible = Convert.ToDecimal(_Dinero.mpObtenerIngresosXCajaYFecha(Convert.ToInt16(_Egreso.CajaID), _Egreso.FechaProceso).Where(o => o.MedioPagoID == 1).Sum(o => o.MontoDetalle));
+            decimal _TotalDisponible = Convert.ToDecimal(_Dinero.mpObtenerIngresosXCajaYFecha(Convert.ToInt16(_Egreso.CajaID), _Egreso.FechaProceso).Where(o => o.MedioPagoID == ConstMedioPago.Efectivo).Sum(o => o.MontoDetalle));
             if (_TotalDisponible <= 0)
             {
                 appResult.Msg.Add("No hay efectivo para pagar el egreso");
@@ -205,7 +205,7 @@ namespace AppNeg
             if (_Egreso.TipoDocumentoID == 0) { appResult.Msg.Add("Debes seleccionar un tipo de documento."); }
             // Medio de pago 2 requires a bank and a cheque number. Medio de pago 6 requires the
             // source bank, the destination bank and the destination account.
-            if (_Egreso.MedioPagoID == 2)
+            if (_Egreso.MedioPagoID == ConstMedioPago.Diferido)
             {
                 if (!_Egreso.BancoID.HasValue) { appResult.Msg.Add("Debes ingrese un Banco"); }
                 if (string.IsNullOrEmpty(_Egreso.NroCheque)) { appResult.Msg.Add("Debes ingrese un Nro de cheque"); }
@@ -222,8 +222,8 @@ namespace AppNeg
             CNIngreso _Dinero = new CNIngreso(appSession);
             // Only cash income counts here. Bank or cheque income does not make money available
             // for a cash disbursement.
-            decimal _TotalDineroIngresos = Convert.ToDecimal(_Dinero.mpObtenerIngresosXCajaYFecha(Convert.ToInt16(_Egreso.CajaID), _Egreso.FechaProceso).Where(o => o.MedioPagoID == 1).Sum(o => o.MontoDetalle));
-            decimal _TotalDineroEgresos = Convert.ToDecimal(mpObtenerSaldosCaja(Convert.ToInt16(_Egreso.CajaID), _Egreso.FechaProceso).Where(o => o.MedioPagoID == 1).ToList().Sum(o => o.Total));
+            decimal _TotalDineroIngresos = Convert.ToDecimal(_Dinero.mpObtenerIngresosXCajaYFecha(Convert.ToInt16(_Egreso.CajaID), _Egreso.FechaProceso).Where(o => o.MedioPagoID == ConstMedioPago.Efectivo).Sum(o => o.MontoDetalle));
+            decimal _TotalDineroEgresos = Convert.ToDecimal(mpObtenerSaldosCaja(Convert.ToInt16(_Egreso.CajaID), _Egreso.FechaProceso).Where(o => o.MedioPagoID == ConstMedioPago.Efectivo).ToList().Sum(o => o.Total));
             // Available cash is cash income (MedioPagoID 1) plus the cash total from
             // mpObtenerSaldosCaja. For example, income of 1000 and a balance total of -300 give
             // 700, so an outflow of 800 is rejected and one of 700 passes.
@@ -321,7 +321,7 @@ namespace AppNeg
         {
             ENTEgreso _Egre = new ENTEgreso()
             {
-                MedioPagoID = 1,
+                MedioPagoID = ConstMedioPago.Efectivo,
                 MonedaID = _Egreso.MonedaID,
                 PersonaID = Convert.ToInt32(_Egreso.PersonaID),
                 TipoEgresoID = "R"

@@ -211,7 +211,7 @@ namespace AppNeg
 
             // Savings receipts are always recorded as cash, as medio de pago 1, whatever the
             // caller sent.
-            temp.MedioPagoID = 1; //siempre en el evento de obtener los datos para ahorros lo pasamos a efectivo
+            temp.MedioPagoID = ConstMedioPago.Efectivo; //siempre en el evento de obtener los datos para ahorros lo pasamos a efectivo
             temp.MonedaID = _Ingreso.MonedaID;
             temp.PersonaID = Convert.ToInt32(_Ingreso.PersonaID);
             temp.TipoIngresoID = "A"; //siempre para ahorros
@@ -500,7 +500,7 @@ namespace AppNeg
             ingreso.SerieDoc = serieNumero.Serie;
             ingreso.NumeroDoc = serieNumero.Numero;
             ingreso.PersonaID = _Cuota.PersonaID;
-            ingreso.MedioPagoID = 1; //siempre efectivo
+            ingreso.MedioPagoID = ConstMedioPago.Efectivo; //siempre efectivo
             ingreso.FechaProceso = appSession.FechaProceso;
             ingreso.FechaDocumento = appSession.FechaProceso;
             ingreso.FechaCancelacion = appSession.FechaProceso;
@@ -702,7 +702,7 @@ namespace AppNeg
             ingreso.SerieDoc = SerieNumero.Serie;
             ingreso.NumeroDoc = SerieNumero.Numero;
             ingreso.PersonaID = _CuotaActual.PersonaID;
-            ingreso.MedioPagoID = 1; //siempre forzamos el medio de pago efectivo
+            ingreso.MedioPagoID = ConstMedioPago.Efectivo; //siempre forzamos el medio de pago efectivo
             ingreso.FechaProceso = appSession.FechaProceso;
             ingreso.FechaDocumento = appSession.FechaProceso;
             ingreso.FechaCancelacion = appSession.FechaProceso;

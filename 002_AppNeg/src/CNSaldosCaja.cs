@@ -224,7 +224,7 @@ namespace AppNeg
                 // then paired with every one of those currencies. For example, 2 methods and 2
                 // currencies give 4 consolidated rows, even where a pair has no configured
                 // denominations; such a pair gets an opening of 0.
-                List<ENTGetSaldosCaja> _SaldosCajaConsolidado = (from p in _SaldosCaja.Where(t => t.MedioPagoID == 1)
+                List<ENTGetSaldosCaja> _SaldosCajaConsolidado = (from p in _SaldosCaja.Where(t => t.MedioPagoID == ConstMedioPago.Efectivo)
                                                                  group p by new { p.MonedaID } into g
                                                                  select g.First()).OrderBy(t => t.MonedaID).ToList();
                 List<EntResultConsolidadoCaja> _Consolidado = new List<EntResultConsolidadoCaja>();
@@ -296,7 +296,7 @@ namespace AppNeg
                                        ).OrderBy(t => t.MedioPagoID).ToList();
 
             // As before, only payment method 1 rows decide which currencies appear.
-            List<ENTGetSaldosCaja> _SaldosCajaConsolidado = (from p in _Detalle.Where(t => t.MedioPagoID == 1)
+            List<ENTGetSaldosCaja> _SaldosCajaConsolidado = (from p in _Detalle.Where(t => t.MedioPagoID == ConstMedioPago.Efectivo)
                                                              group p by new { p.MonedaID } into g
                                                              select g.First()).OrderBy(t => t.MonedaID).ToList();
             List<EntResultConsolidadoCaja> _Consolidado = new List<EntResultConsolidadoCaja>();
@@ -377,7 +377,7 @@ namespace AppNeg
 
                 // Only payment method 1 carries denomination detail. Other methods are saved with
                 // an empty detail list.
-                List<ENTGetSaldosCaja> datoDetalle = _Datos.Where(t => t.MonedaID == item.MonedaID && t.MedioPagoID == 1 && t.MedioPagoID == item.MedioPagoID).ToList();
+                List<ENTGetSaldosCaja> datoDetalle = _Datos.Where(t => t.MonedaID == item.MonedaID && t.MedioPagoID == ConstMedioPago.Efectivo && t.MedioPagoID == item.MedioPagoID).ToList();
 
                 foreach (ENTGetSaldosCaja _TempDeta in datoDetalle)
                 {
