@@ -157,7 +157,7 @@ namespace AppNeg
                         oItem1 = _List.Where(w => (w.pNro == q)).SingleOrDefault();
 
                         _Cuota.pNro = Convert.ToInt16(q + 1);
-                        _Cuota.Plazo = Convert.ToInt16(Convert.ToInt16(oTGPlazo.DescripcionAux));
+                        _Cuota.Plazo = Convert.ToInt16(oTGPlazo.DescripcionAux);
 
                         _Cuota.OtrosCargos = _OtrosAportes;
                         
@@ -241,7 +241,7 @@ namespace AppNeg
 
                         double _TasaMensual1 = mlTasaEfectivaAl100(_TasaInteres, _Plazo); //Convertir a Tasa mensual.
                         _Cuota.pNro = Convert.ToInt16(q + 1);
-                        _Cuota.Plazo = Convert.ToInt16(Convert.ToInt16(oTGPlazo.DescripcionAux));
+                        _Cuota.Plazo = Convert.ToInt16(oTGPlazo.DescripcionAux);
 
                         _Cuota.OtrosCargos = _OtrosAportes;
 
@@ -324,7 +324,7 @@ namespace AppNeg
                         double _TasaMensual2 = mlTasaEfectivaAl100(_TasaInteres, _Plazo); //Convertir a Tasa mensual.
 
                         _Cuota.pNro = Convert.ToInt16(q + 1);
-                        _Cuota.Plazo = Convert.ToInt16(Convert.ToInt16(oTGPlazo.DescripcionAux));
+                        _Cuota.Plazo = Convert.ToInt16(oTGPlazo.DescripcionAux);
 
                         _Cuota.OtrosCargos = _OtrosAportes;
 
@@ -404,14 +404,14 @@ namespace AppNeg
 
                         _Cuota.pNro = Convert.ToInt16(n + 1);
 
-                        _Cuota.Plazo = Convert.ToInt16(Convert.ToInt16(oTGPlazo1.DescripcionAux));
+                        _Cuota.Plazo = Convert.ToInt16(oTGPlazo1.DescripcionAux);
 
                         _Cuota.OtrosCargos = _OtrosAportes;
 
-                        FechasPlanPago _dance1 = lFechaPlanPago.Where(d => d.pNro == n+1).SingleOrDefault();
+                        FechasPlanPago _FechasCuota = lFechaPlanPago.Where(d => d.pNro == n+1).SingleOrDefault();
 
-                        _Cuota.FechaDesde = _dance1.FechaDesde;
-                        _Cuota.FechaHasta = _dance1.FechaHasta;
+                        _Cuota.FechaDesde = _FechasCuota.FechaDesde;
+                        _Cuota.FechaHasta = _FechasCuota.FechaHasta;
                         _Cuota.FechaVcto = _Cuota.FechaHasta;
                         
                         int _totalDias2 = CNFunciones.mpDevolverCantidadDiasEntreDosFechas(_Cuota.FechaDesde, _Cuota.FechaHasta);
@@ -672,14 +672,14 @@ namespace AppNeg
                     // Decreasing: the capital share stays P/n whatever amount is paid, and
                     // interest is one period's rate on the last recorded balance.
                     _CuotaActual.AmortizacionDetalle = Convert.ToDecimal(_AmortizaCuotaC);
-                    _CuotaActual.InteresDetalle = Convert.ToDecimal(Convert.ToDecimal(Convert.ToDouble(_UltimoMovimiento.SaldoCapital) * _TasaMensualC));
+                    _CuotaActual.InteresDetalle = Convert.ToDecimal(Convert.ToDouble(_UltimoMovimiento.SaldoCapital) * _TasaMensualC);
                     _CuotaActual.SaldoAmortizacionDetalle = Convert.ToDecimal(_CuotaActual.AmortizacionOriginal) - Convert.ToDecimal(_CuotaActual.AmortizacionDetalle);
                     _CuotaActual.SaldoSaldoCapitalDetalle = Convert.ToDecimal(_UltimoMovimiento.SaldoCapital) - Convert.ToDecimal(_CuotaActual.AmortizacionDetalle);
                     break;
                 case CNEnumeraciones.enTipoCuota.enFechaFija:
                     _CuotaActual.InteresDetalle = Convert.ToDecimal(_CNPlanPago.mpCalcularInteresCuotaXDias(Convert.ToDouble(_CuotaActual.TEA), Convert.ToDouble(_CuotaActual.SaldoCapitalDetalle), Convert.ToInt16(_totalDias)));
-                    _CuotaActual.AmortizacionDetalle = Convert.ToDecimal(Convert.ToDecimal(Convert.ToDouble(_MontoPagado) - Convert.ToDouble(_CuotaActual.InteresDetalle)));
-                    _CuotaActual.SaldoCapitalDetalle = Convert.ToDecimal(Convert.ToDecimal(Convert.ToDouble(_UltimoMovimiento.SaldoCapital) - Convert.ToDouble(_CuotaActual.AmortizacionDetalle)));
+                    _CuotaActual.AmortizacionDetalle = Convert.ToDecimal(Convert.ToDouble(_MontoPagado) - Convert.ToDouble(_CuotaActual.InteresDetalle));
+                    _CuotaActual.SaldoCapitalDetalle = Convert.ToDecimal(Convert.ToDouble(_UltimoMovimiento.SaldoCapital) - Convert.ToDouble(_CuotaActual.AmortizacionDetalle));
                     _CuotaActual.SaldoAmortizacionDetalle = Convert.ToDecimal(_CuotaActual.AmortizacionOriginal) - Convert.ToDecimal(_CuotaActual.AmortizacionDetalle);
                     _CuotaActual.SaldoSaldoCapitalDetalle = Convert.ToDecimal(_UltimoMovimiento.SaldoCapital) - Convert.ToDecimal(_CuotaActual.AmortizacionDetalle);
                     
@@ -1478,9 +1478,9 @@ namespace AppNeg
                     case "4":
                     {
                         _TipoCuota = CNEnumeraciones.enTipoCuota.enCuotaFija;
-                        FechasPlanPago _dance = lFechaPlanPago.Where(d => (d.pNro == _CuotaP.pNro)).SingleOrDefault();
-                        _CuotaP.FechaDesde = _dance.FechaDesde;
-                        _CuotaP.FechaHasta = _dance.FechaHasta;
+                        FechasPlanPago _FechasCuota = lFechaPlanPago.Where(d => (d.pNro == _CuotaP.pNro)).SingleOrDefault();
+                        _CuotaP.FechaDesde = _FechasCuota.FechaDesde;
+                        _CuotaP.FechaHasta = _FechasCuota.FechaHasta;
                         _CuotaP.FechaVcto = _CuotaP.FechaHasta;
                         _totalDias2 = CNFunciones.mpDevolverCantidadDiasEntreDosFechas(_CuotaP.FechaDesde, _CuotaP.FechaHasta);
                         _CuotaP.InteresCuota = mpCalcularInteresCuotaXDias(Convert.ToDouble(_CuotaActual.TEA), oDato.SaldoCapital, Convert.ToInt16(_totalDias2));
