@@ -616,7 +616,7 @@ namespace AppNeg
                         {
                             // The income row is created only after the account ID is known, and it
                             // is linked through auxAhorroID.
-                            var asd = _objAccesoDatosCns.uspIngresoInsert(_Ingreso.CajaID,
+                            var idsIngreso = _objAccesoDatosCns.uspIngresoInsert(_Ingreso.CajaID,
                                                           _Ingreso.MedioPagoID,
                                                           _Ingreso.MonedaID,
                                                           _Ingreso.PersonaID,
@@ -648,10 +648,8 @@ namespace AppNeg
                                                           _Ingreso.SUNMontoIgv,
                                                           _Ahorro.UsuarioAltaID);
 
-                            var asdr = asd.ToList();
-
                             // The first value returned by the procedure is the new income ID.
-                            auxIngresoID = Convert.ToInt32(asdr[0]);
+                            auxIngresoID = Convert.ToInt32(idsIngreso.ToList()[0]);
 
                             if (auxIngresoID > 0)
                             {

@@ -41,10 +41,10 @@ namespace AppNeg
             // This check comes after the load, so a null ID still triggers the list load.
             if (_EmpresaID == null) { return string.Empty; }
             // SingleOrDefault throws if two companies share an ID.
-            var NomBd = CNEmpresa.pEmpresa.Where(w => w.EmpresaID == _EmpresaID).SingleOrDefault();
-            if (NomBd != null)
+            var empresa = CNEmpresa.pEmpresa.Where(w => w.EmpresaID == _EmpresaID).SingleOrDefault();
+            if (empresa != null)
             {
-                return CNConexiones.mpConnectionStringLocal(NomBd.NomSer, NomBd.NomBd, NomBd.NomUser, NomBd.PassBd);
+                return CNConexiones.mpConnectionStringLocal(empresa.NomSer, empresa.NomBd, empresa.NomUser, empresa.PassBd);
             }else { return string.Empty; }            
         }
         public static string mpConnectionStringFake()

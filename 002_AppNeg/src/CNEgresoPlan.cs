@@ -99,83 +99,83 @@ namespace AppNeg
         /// Validates a plan and collects every failure in appResult.Msg, clearing earlier messages
         /// first. It returns true only when no message was added.
         /// </summary>
-        bool mg(ENTPlanificarPago a)
+        bool mpValidarDatos(ENTPlanificarPago _Plan)
         {
             appResult.Msg.Clear();
-            int n;
-            decimal m;
-            if (a.PersonaID == 0)
+            int _NroLinea;
+            decimal _SumaDetalle;
+            if (_Plan.PersonaID == 0)
             {
                 appResult.Msg.Add("Debe ingresar Colaborador");
             }
-            if (a.TipoDocumentoID == 0)
+            if (_Plan.TipoDocumentoID == 0)
             {
                 appResult.Msg.Add("Debe ingresar Tipo de Documento");
             }
             // MonedaID is compared through ToString, so a value that formats to blank counts as
             // missing.
-            if(a.MonedaID.ToString().Trim() == string.Empty)
+            if(_Plan.MonedaID.ToString().Trim() == string.Empty)
             {
                 appResult.Msg.Add("Debe ingresar Moneda");
             }
-            if (string.IsNullOrWhiteSpace(a.SerieDoc))
+            if (string.IsNullOrWhiteSpace(_Plan.SerieDoc))
             {
                 appResult.Msg.Add("Debe ingresar Serie de Documento");
             }
-            if (string.IsNullOrWhiteSpace(a.NumeroDoc))
+            if (string.IsNullOrWhiteSpace(_Plan.NumeroDoc))
             {
                 appResult.Msg.Add("Debe ingresar Número de Documento");
             }
-            if (string.IsNullOrWhiteSpace(a.Glosa))
+            if (string.IsNullOrWhiteSpace(_Plan.Glosa))
             {
                 appResult.Msg.Add("Debe ingresar Motivo de Planificación");
             }
 
             // FechaDocumento must have a value, because reading .Value on an empty nullable throws
             // instead of adding a message.
-            if (a.FechaDocumento.Value.ToShortDateString() == EncodedStrings.Get(-1033924901))
+            if (_Plan.FechaDocumento.Value.ToShortDateString() == EncodedStrings.Get(-1033924901))
             {
                 appResult.Msg.Add("Debe ingresar Fecha de Documento");
             }
             
-            if (a.MontoPlanificado <= 0)
+            if (_Plan.MontoPlanificado <= 0)
             {
                 appResult.Msg.Add("Debe ingresar Monto Planificado");
             }
             
-            // n gives the 1-based line number used in messages, and m holds the running total of
+            // _NroLinea gives the 1-based line number used in messages, and _SumaDetalle holds the running total of
             // instalment amounts.
-            n = 0;
-            m = 0;
-            foreach (var item in a.PlanificarPagoDetalle)
+            _NroLinea = 0;
+            _SumaDetalle = 0;
+            foreach (var item in _Plan.PlanificarPagoDetalle)
             {
                 if (item.FechaPlanificada == Convert.ToDateTime(EncodedStrings.Get(-1033924901)))
                 {
-                    appResult.Msg.Add("Debe ingresar Fecha Planificada en la linea n: " + (n+1).ToString());
+                    appResult.Msg.Add("Debe ingresar Fecha Planificada en la linea n: " + (_NroLinea+1).ToString());
                 }
                 if (item.GlosaDetalle == string.Empty)
                 {
-                    appResult.Msg.Add("Debe ingresar Motivo de Planificación en la linea n: " + (n + 1).ToString() + ".");
+                    appResult.Msg.Add("Debe ingresar Motivo de Planificación en la linea n: " + (_NroLinea + 1).ToString() + ".");
                 }
                 if (item.MontoPlanificadoDetalle <= 0)
                 {
-                    appResult.Msg.Add("Debe ingresar Monto Planificado en la linea n: " + (n + 1).ToString() + ".");
+                    appResult.Msg.Add("Debe ingresar Monto Planificado en la linea n: " + (_NroLinea + 1).ToString() + ".");
                 }
                 // Amounts are added even when a line fails validation, so the total check below
                 // still runs. For example, instalments of 100 and 50 against a plan of 150 pass
                 // that check.
-                m += Convert.ToDecimal(item.MontoPlanificadoDetalle);
-                n++;
+                _SumaDetalle += Convert.ToDecimal(item.MontoPlanificadoDetalle);
+                _NroLinea++;
             }
             // An exact decimal comparison with no tolerance. For example, 100.00 against
             // instalments of 33.33 ×3 = 99.99 fails.
-            if (a.MontoPlanificado != m)
+            if (_Plan.MontoPlanificado != _SumaDetalle)
             {
                 appResult.Msg.Add("El monto de la planificación debe ser igual al de la suma de planificaciones");
             }
-            // An empty instalment list gives m = 0 and adds this message. A positive total also
+            // An empty instalment list gives _SumaDetalle = 0 and adds this message. A positive total also
             // adds the mismatch message above.
-            if (a.PlanificarPagoDetalle.Count == 0)
+            if (_Plan.PlanificarPagoDetalle.Count == 0)
             {
                 appResult.Msg.Add("Debe ingresar Planificaciones");
             }
@@ -192,7 +192,7 @@ namespace AppNeg
         public bool mpGrabarEgreso(ENTPlanificarPago _Egreso)
         {
             var bRetorno = false;
-            if (mg(_Egreso))
+            if (mpValidarDatos(_Egreso))
             {
                 // Defaults for state, process date and users are set only for new plans (ID 0).
                 // Existing plans keep their values.

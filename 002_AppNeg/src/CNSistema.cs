@@ -66,14 +66,14 @@ namespace AppNeg
             // Only active assignments count, and the first active row sets the cash desk. If none
             // is active, CajaID and NombreCaja keep their earlier values. Convert.ToInt16 throws
             // if CajaID falls outside the short range.
-            List<ENTGetCajaPersonaAll> cjParsId = cnCajaPersona.mpObtenerCajaPersonas(_Persona.UsuarioID, 0);
-            if (cjParsId.Count > 0)
+            List<ENTGetCajaPersonaAll> cajasPersona = cnCajaPersona.mpObtenerCajaPersonas(_Persona.UsuarioID, 0);
+            if (cajasPersona.Count > 0)
             {
-                cjParsId = cjParsId.Where(ac => ac.Activo == true).ToList();
-                if (cjParsId.Count > 0)
+                cajasPersona = cajasPersona.Where(ac => ac.Activo == true).ToList();
+                if (cajasPersona.Count > 0)
                 {
-                    appSession.CajaID = Convert.ToInt16(cjParsId[0].CajaID);
-                    appSession.NombreCaja = cjParsId[0].NombreCaja;
+                    appSession.CajaID = Convert.ToInt16(cajasPersona[0].CajaID);
+                    appSession.NombreCaja = cajasPersona[0].NombreCaja;
                 }
             }
             // The server date is fetched here, before the process date is chosen.
@@ -99,17 +99,17 @@ namespace AppNeg
             }
 
             CNPersonaSucursal cnPerSuc = new CNPersonaSucursal(appSession);
-            List<ENTGetPersonaSucursalAll> jj;
+            List<ENTGetPersonaSucursalAll> sucursalesPrincipales;
             List<ENTGetPersonaSucursalAll> result = cnPerSuc.mpObtenerPersonaSucursal(_Persona.UsuarioID);
             if (result.Count > 0)
             {
                 // Only an active main branch is used. If several match, the highest
                 // PersonaSucursalID wins. Convert.ToByte throws for IDs above 255.
-                jj = result.Where(sc => sc.Activo == true && sc.SucursalPrincipal == true).OrderByDescending(s => s.PersonaSucursalID).ToList();
-                if (jj.Count > 0)
+                sucursalesPrincipales = result.Where(sc => sc.Activo == true && sc.SucursalPrincipal == true).OrderByDescending(s => s.PersonaSucursalID).ToList();
+                if (sucursalesPrincipales.Count > 0)
                 {
-                    appSession.SucursalID = Convert.ToByte(jj[0].SucursalID);
-                    appSession.NombreSucursal = Convert.ToString(jj[0].NombreSucursal);
+                    appSession.SucursalID = Convert.ToByte(sucursalesPrincipales[0].SucursalID);
+                    appSession.NombreSucursal = Convert.ToString(sucursalesPrincipales[0].NombreSucursal);
                 }
             }
             // The argument is returned. The cash desk, branch and dates were written to

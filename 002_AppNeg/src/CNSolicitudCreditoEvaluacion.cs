@@ -89,13 +89,13 @@ namespace AppNeg
                         // Entries take the sort order of their parent category. Both branches run
                         // the same lookup, so a missing parent leaves the value null and throws in
                         // the else branch.
-                        var motoSolesShow = lItems.Where(i => i.ID == balItem2.ParentID).SingleOrDefault();
-                        if (motoSolesShow != null) {
-                            balItem2.Orden = motoSolesShow.Orden;
+                        var categoriaPadre = lItems.Where(i => i.ID == balItem2.ParentID).SingleOrDefault();
+                        if (categoriaPadre != null) {
+                            balItem2.Orden = categoriaPadre.Orden;
                         }
                         else {
-                            var motoDolaresShow = lItems.Where(i => i.ID == balItem2.ParentID).SingleOrDefault();
-                            balItem2.Orden = motoDolaresShow.Orden;
+                            var categoriaPadreOtraVez = lItems.Where(i => i.ID == balItem2.ParentID).SingleOrDefault();
+                            balItem2.Orden = categoriaPadreOtraVez.Orden;
                         }
 
 
@@ -158,14 +158,14 @@ namespace AppNeg
                 blItem.MontoDolares = 0;
                 blItem.MontoSoles = Convert.ToDecimal(lInventario);
                 blItem.ParentID = 23;
-                var motoSolesShow = lItems.Where(i => i.ID == blItem.ParentID).SingleOrDefault();
-                if (motoSolesShow != null) {
-                    blItem.Orden = motoSolesShow.Orden;
-                    blItem.Tipo = motoSolesShow.Tipo;
+                var categoriaPadre = lItems.Where(i => i.ID == blItem.ParentID).SingleOrDefault();
+                if (categoriaPadre != null) {
+                    blItem.Orden = categoriaPadre.Orden;
+                    blItem.Tipo = categoriaPadre.Tipo;
                 }
                 else {
-                    var motoDolaresShow = lItems.Where(i => i.ID == blItem.ParentID).SingleOrDefault();
-                    blItem.Orden = motoDolaresShow.Orden;
+                    var categoriaPadreOtraVez = lItems.Where(i => i.ID == blItem.ParentID).SingleOrDefault();
+                    blItem.Orden = categoriaPadreOtraVez.Orden;
                 }
                 blItem.Totalizable = false;
                 lTipos.Add(blItem);
@@ -182,16 +182,16 @@ namespace AppNeg
                 // 5,000 with margin 12 gives 5,000 × 0.88 = 4,400.
                 blItem2.MontoSoles = Convert.ToDecimal(lInventario) * (1 - item.MargenVenta / 100);
                 blItem2.ParentID = 24;
-                var motoSolesShow2 = lItems.Where(i => i.ID == blItem2.ParentID).SingleOrDefault();
+                var categoriaPadre2 = lItems.Where(i => i.ID == blItem2.ParentID).SingleOrDefault();
                 // Tests the category-23 lookup result, not the category-24 one. The category-24
                 // lookup is the one read on either branch.
-                if (motoSolesShow != null) {
-                    blItem2.Orden = motoSolesShow2.Orden;
-                    blItem2.Tipo = motoSolesShow2.Tipo;
+                if (categoriaPadre != null) {
+                    blItem2.Orden = categoriaPadre2.Orden;
+                    blItem2.Tipo = categoriaPadre2.Tipo;
                 }
                 else {
-                    var motoDolaresShow2 = lItems.Where(i => i.ID == blItem2.ParentID).SingleOrDefault();
-                    blItem2.Orden = motoDolaresShow2.Orden;
+                    var categoriaPadre2OtraVez = lItems.Where(i => i.ID == blItem2.ParentID).SingleOrDefault();
+                    blItem2.Orden = categoriaPadre2OtraVez.Orden;
                 }
                 blItem2.Totalizable = false;
                 lTipos.Add(blItem2);
