@@ -14,13 +14,13 @@ using DevExpress.Utils.Menu;
 public sealed partial class CreditPaymentPlanForm
 {
 	
-	public CreditPaymentPlanForm(ENTGetCreditoPlanPagoAll xENTCaja,List<ENTGetCreditoPlanPagoAll> yCronogramaTipo2)
+	public CreditPaymentPlanForm(ENTGetCreditoPlanPagoAll cuota,List<ENTGetCreditoPlanPagoAll> cronograma)
 	{
 		
 		//Llamada necesaria para el diseñador.
 		InitializeComponent();
-		_LoadENT = xENTCaja;
-		lfsDetalle = yCronogramaTipo2;
+		_LoadENT = cuota;
+		lfsDetalle = cronograma;
 	}
 	
 	public override void mvLoad()
@@ -35,12 +35,12 @@ public sealed partial class CreditPaymentPlanForm
 	{
 		// An empty disbursement box counts as zero, so the change updates before an amount is
 		// entered.
-		decimal monto = Convert.ToDecimal(((TextEdit2.Text.Trim()) == string.Empty ? "0.00" : TextEdit2.Text.Trim()));
-		decimal pagar = Convert.ToDecimal(txtTotalRecibido.EditValue);
+		decimal montoAPagar = Convert.ToDecimal(((TextEdit2.Text.Trim()) == string.Empty ? "0.00" : TextEdit2.Text.Trim()));
+		decimal recibido = Convert.ToDecimal(txtTotalRecibido.EditValue);
 		// Change due is the cash received minus the disbursement amount; for example 200.00
 		// received against 150.00 gives 50.00, and it goes negative when less is received.
-		decimal vuelto = (monto - pagar) * -1;
-        lblVuelto1.Text = Convert.ToDecimal(vuelto).ToString("n2");
+		decimal vuelto = (montoAPagar - recibido) * -1;
+        lblVuelto1.Text = vuelto.ToString("n2");
 	}
 
 	private void btnCredito_Click(object sender, EventArgs e)

@@ -46,12 +46,12 @@ partial class CreditPlanPreviewForm
         this.lblValor14 = new DevExpress.XtraEditors.LabelControl();
         this.lblEtiqueta14 = new DevExpress.XtraEditors.LabelControl();
         this.separatorControl1 = new DevExpress.XtraEditors.SeparatorControl();
-        this.txtTotalPago = new DevExpress.XtraEditors.TextEdit();
+        this.txtEfectivoRecibido = new DevExpress.XtraEditors.TextEdit();
         this.lblVueltoTitulo = new DevExpress.XtraEditors.LabelControl();
         this.lblVuelto = new DevExpress.XtraEditors.LabelControl();
         this.lblValor15 = new DevExpress.XtraEditors.LabelControl();
         this.lblEtiqueta15 = new DevExpress.XtraEditors.LabelControl();
-        this.txtTotalRecibido = new DevExpress.XtraEditors.TextEdit();
+        this.txtTotalAPagar = new DevExpress.XtraEditors.TextEdit();
         this.lblTotalRecibidoTitulo = new DevExpress.XtraEditors.LabelControl();
         this.btnValidarIngreso = new DevExpress.XtraEditors.SimpleButton();
         this.lblTotalPagoTitulo = new DevExpress.XtraEditors.LabelControl();
@@ -61,8 +61,8 @@ partial class CreditPlanPreviewForm
         ((System.ComponentModel.ISupportInitialize)(this.panelControl2Base)).BeginInit();
         ((System.ComponentModel.ISupportInitialize)(this.bindingSource1)).BeginInit();
         ((System.ComponentModel.ISupportInitialize)(this.separatorControl1)).BeginInit();
-        ((System.ComponentModel.ISupportInitialize)(this.txtTotalPago.Properties)).BeginInit();
-        ((System.ComponentModel.ISupportInitialize)(this.txtTotalRecibido.Properties)).BeginInit();
+        ((System.ComponentModel.ISupportInitialize)(this.txtEfectivoRecibido.Properties)).BeginInit();
+        ((System.ComponentModel.ISupportInitialize)(this.txtTotalAPagar.Properties)).BeginInit();
         this.SuspendLayout();
         // 
         // separatorControl1Base
@@ -422,25 +422,25 @@ partial class CreditPlanPreviewForm
         this.separatorControl1.Size = new System.Drawing.Size(33, 610);
         this.separatorControl1.TabIndex = 121;
         // 
-        // txtTotalPago
+        // txtEfectivoRecibido
         // 
-        this.txtTotalPago.EnterMoveNextControl = true;
-        this.txtTotalPago.Location = new System.Drawing.Point(421, 354);
-        this.txtTotalPago.Name = "txtTotalPago";
-        this.txtTotalPago.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Bold);
-        this.txtTotalPago.Properties.Appearance.ForeColor = System.Drawing.Color.Green;
-        this.txtTotalPago.Properties.Appearance.Options.UseFont = true;
-        this.txtTotalPago.Properties.Appearance.Options.UseForeColor = true;
-        this.txtTotalPago.Properties.Appearance.Options.UseTextOptions = true;
-        this.txtTotalPago.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-        this.txtTotalPago.Properties.Mask.EditMask = "0.00";
-        this.txtTotalPago.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
-        this.txtTotalPago.Properties.Mask.UseMaskAsDisplayFormat = true;
-        this.txtTotalPago.Properties.NullValuePrompt = "0.00";
-        this.txtTotalPago.Properties.Padding = new System.Windows.Forms.Padding(10);
-        this.txtTotalPago.Size = new System.Drawing.Size(245, 40);
-        this.txtTotalPago.TabIndex = 2;
-        this.txtTotalPago.EditValueChanged += new System.EventHandler(this.txtVuelto_EditValueChanged);
+        this.txtEfectivoRecibido.EnterMoveNextControl = true;
+        this.txtEfectivoRecibido.Location = new System.Drawing.Point(421, 354);
+        this.txtEfectivoRecibido.Name = "txtTotalPago";
+        this.txtEfectivoRecibido.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Bold);
+        this.txtEfectivoRecibido.Properties.Appearance.ForeColor = System.Drawing.Color.Green;
+        this.txtEfectivoRecibido.Properties.Appearance.Options.UseFont = true;
+        this.txtEfectivoRecibido.Properties.Appearance.Options.UseForeColor = true;
+        this.txtEfectivoRecibido.Properties.Appearance.Options.UseTextOptions = true;
+        this.txtEfectivoRecibido.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+        this.txtEfectivoRecibido.Properties.Mask.EditMask = "0.00";
+        this.txtEfectivoRecibido.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+        this.txtEfectivoRecibido.Properties.Mask.UseMaskAsDisplayFormat = true;
+        this.txtEfectivoRecibido.Properties.NullValuePrompt = "0.00";
+        this.txtEfectivoRecibido.Properties.Padding = new System.Windows.Forms.Padding(10);
+        this.txtEfectivoRecibido.Size = new System.Drawing.Size(245, 40);
+        this.txtEfectivoRecibido.TabIndex = 2;
+        this.txtEfectivoRecibido.EditValueChanged += new System.EventHandler(this.txtVuelto_EditValueChanged);
         // 
         // lblVueltoTitulo
         // 
@@ -486,25 +486,25 @@ partial class CreditPlanPreviewForm
         this.lblEtiqueta15.TabIndex = 132;
         this.lblEtiqueta15.Text = "";
         // 
-        // txtTotalRecibido
+        // txtTotalAPagar
         // 
-        this.txtTotalRecibido.EnterMoveNextControl = true;
-        this.txtTotalRecibido.Location = new System.Drawing.Point(421, 202);
-        this.txtTotalRecibido.Name = "txtTotalRecibido";
-        this.txtTotalRecibido.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Bold);
-        this.txtTotalRecibido.Properties.Appearance.ForeColor = System.Drawing.Color.Green;
-        this.txtTotalRecibido.Properties.Appearance.Options.UseFont = true;
-        this.txtTotalRecibido.Properties.Appearance.Options.UseForeColor = true;
-        this.txtTotalRecibido.Properties.Appearance.Options.UseTextOptions = true;
-        this.txtTotalRecibido.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-        this.txtTotalRecibido.Properties.Mask.EditMask = "0.00";
-        this.txtTotalRecibido.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
-        this.txtTotalRecibido.Properties.Mask.UseMaskAsDisplayFormat = true;
-        this.txtTotalRecibido.Properties.NullValuePrompt = "0.00";
-        this.txtTotalRecibido.Properties.Padding = new System.Windows.Forms.Padding(10);
-        this.txtTotalRecibido.Size = new System.Drawing.Size(245, 40);
-        this.txtTotalRecibido.TabIndex = 0;
-        this.txtTotalRecibido.EditValueChanged += new System.EventHandler(this.txtVuelto_EditValueChanged);
+        this.txtTotalAPagar.EnterMoveNextControl = true;
+        this.txtTotalAPagar.Location = new System.Drawing.Point(421, 202);
+        this.txtTotalAPagar.Name = "txtTotalRecibido";
+        this.txtTotalAPagar.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Bold);
+        this.txtTotalAPagar.Properties.Appearance.ForeColor = System.Drawing.Color.Green;
+        this.txtTotalAPagar.Properties.Appearance.Options.UseFont = true;
+        this.txtTotalAPagar.Properties.Appearance.Options.UseForeColor = true;
+        this.txtTotalAPagar.Properties.Appearance.Options.UseTextOptions = true;
+        this.txtTotalAPagar.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+        this.txtTotalAPagar.Properties.Mask.EditMask = "0.00";
+        this.txtTotalAPagar.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+        this.txtTotalAPagar.Properties.Mask.UseMaskAsDisplayFormat = true;
+        this.txtTotalAPagar.Properties.NullValuePrompt = "0.00";
+        this.txtTotalAPagar.Properties.Padding = new System.Windows.Forms.Padding(10);
+        this.txtTotalAPagar.Size = new System.Drawing.Size(245, 40);
+        this.txtTotalAPagar.TabIndex = 0;
+        this.txtTotalAPagar.EditValueChanged += new System.EventHandler(this.txtVuelto_EditValueChanged);
         // 
         // lblTotalRecibidoTitulo
         // 
@@ -567,12 +567,12 @@ partial class CreditPlanPreviewForm
         this.Controls.Add(this.lblTotalPagoTitulo);
         this.Controls.Add(this.btnValidarIngreso);
         this.Controls.Add(this.lblTotalRecibidoTitulo);
-        this.Controls.Add(this.txtTotalRecibido);
+        this.Controls.Add(this.txtTotalAPagar);
         this.Controls.Add(this.lblValor15);
         this.Controls.Add(this.lblEtiqueta15);
         this.Controls.Add(this.lblVueltoTitulo);
         this.Controls.Add(this.lblVuelto);
-        this.Controls.Add(this.txtTotalPago);
+        this.Controls.Add(this.txtEfectivoRecibido);
         this.Controls.Add(this.separatorControl1);
         this.Controls.Add(this.lblValor14);
         this.Controls.Add(this.lblEtiqueta14);
@@ -635,12 +635,12 @@ partial class CreditPlanPreviewForm
         this.Controls.SetChildIndex(this.lblEtiqueta14, 0);
         this.Controls.SetChildIndex(this.lblValor14, 0);
         this.Controls.SetChildIndex(this.separatorControl1, 0);
-        this.Controls.SetChildIndex(this.txtTotalPago, 0);
+        this.Controls.SetChildIndex(this.txtEfectivoRecibido, 0);
         this.Controls.SetChildIndex(this.lblVuelto, 0);
         this.Controls.SetChildIndex(this.lblVueltoTitulo, 0);
         this.Controls.SetChildIndex(this.lblEtiqueta15, 0);
         this.Controls.SetChildIndex(this.lblValor15, 0);
-        this.Controls.SetChildIndex(this.txtTotalRecibido, 0);
+        this.Controls.SetChildIndex(this.txtTotalAPagar, 0);
         this.Controls.SetChildIndex(this.lblTotalRecibidoTitulo, 0);
         this.Controls.SetChildIndex(this.btnValidarIngreso, 0);
         this.Controls.SetChildIndex(this.lblTotalPagoTitulo, 0);
@@ -657,8 +657,8 @@ partial class CreditPlanPreviewForm
         ((System.ComponentModel.ISupportInitialize)(this.panelControl2Base)).EndInit();
         ((System.ComponentModel.ISupportInitialize)(this.bindingSource1)).EndInit();
         ((System.ComponentModel.ISupportInitialize)(this.separatorControl1)).EndInit();
-        ((System.ComponentModel.ISupportInitialize)(this.txtTotalPago.Properties)).EndInit();
-        ((System.ComponentModel.ISupportInitialize)(this.txtTotalRecibido.Properties)).EndInit();
+        ((System.ComponentModel.ISupportInitialize)(this.txtEfectivoRecibido.Properties)).EndInit();
+        ((System.ComponentModel.ISupportInitialize)(this.txtTotalAPagar.Properties)).EndInit();
         this.ResumeLayout(false);
         this.PerformLayout();
     }
@@ -694,12 +694,12 @@ partial class CreditPlanPreviewForm
     private DevExpress.XtraEditors.LabelControl lblValor14;
     private DevExpress.XtraEditors.LabelControl lblEtiqueta14;
     private DevExpress.XtraEditors.SeparatorControl separatorControl1;
-    private DevExpress.XtraEditors.TextEdit txtTotalPago;
+    private DevExpress.XtraEditors.TextEdit txtEfectivoRecibido;
     private DevExpress.XtraEditors.LabelControl lblVueltoTitulo;
     private DevExpress.XtraEditors.LabelControl lblVuelto;
     private DevExpress.XtraEditors.LabelControl lblValor15;
     private DevExpress.XtraEditors.LabelControl lblEtiqueta15;
-    private DevExpress.XtraEditors.TextEdit txtTotalRecibido;
+    private DevExpress.XtraEditors.TextEdit txtTotalAPagar;
     private DevExpress.XtraEditors.LabelControl lblTotalRecibidoTitulo;
     private DevExpress.XtraEditors.SimpleButton btnValidarIngreso;
     private DevExpress.XtraEditors.LabelControl lblTotalPagoTitulo;

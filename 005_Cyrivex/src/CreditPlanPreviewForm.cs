@@ -34,24 +34,24 @@ public sealed partial class CreditPlanPreviewForm : XtraUserControlBase
     }
 
     /// <summary>
-    /// Wired to txtTotalPago and txtTotalRecibido, so editing either amount refreshes the change.
+    /// Wired to txtEfectivoRecibido and txtTotalAPagar, so editing either amount refreshes the change.
     /// </summary>
     private void txtVuelto_EditValueChanged(object sender, EventArgs e)
     {
         // Empty text counts as 0.00 instead of failing the decimal conversion.
-        decimal _TotalRecibido = Convert.ToDecimal(txtTotalRecibido.Text.Trim() == "" ? "0.00" : txtTotalRecibido.Text.Trim());
-        decimal _TotalPago = Convert.ToDecimal(txtTotalPago.EditValue);
-        // Gives amount to pay minus amount received: received 100.00 and pay 80.00 show -20.00.
-        decimal _Vuelo = (_TotalRecibido - _TotalPago) * -1;
+        decimal _TotalAPagar = Convert.ToDecimal(txtTotalAPagar.Text.Trim() == "" ? "0.00" : txtTotalAPagar.Text.Trim());
+        decimal _EfectivoRecibido = Convert.ToDecimal(txtEfectivoRecibido.EditValue);
+        // Gives cash received minus amount to pay: received 100.00 and pay 80.00 show 20.00.
+        decimal _Vuelto = (_TotalAPagar - _EfectivoRecibido) * -1;
 
-        lblVuelto.Text = Convert.ToDecimal(_Vuelo).ToString("0.00");
+        lblVuelto.Text = _Vuelto.ToString("0.00");
     }
 
     private void btnValidarIngreso_Click(object sender, EventArgs e)
     {
         CNPlanPago obCNPlanPago = new CNPlanPago(WinAppSession.pAppSession);
-        // The schedule preview is built from the amount received, not the amount to pay.
-        decimal _TotalPago = Convert.ToDecimal(txtTotalRecibido.EditValue);
+        // The schedule preview is built from the amount to pay, not the cash received.
+        decimal _TotalPago = Convert.ToDecimal(txtTotalAPagar.EditValue);
         decimal _PagosDolarInmediato = Convert.ToDecimal(obENTGetCreditoPlanPagoAll.SaldoCapitalDetalle) + Convert.ToDecimal(obENTGetCreditoPlanPagoAll.AmortizacionDetalle);
         DateTime _Fecha = WinAppSession.pAppSession.FechaProceso;
 
@@ -73,9 +73,9 @@ public sealed partial class CreditPlanPreviewForm : XtraUserControlBase
         {
             obENTGetCreditoPlanPagoAll.Redondeo = 0;
             // The two totals take the amount to pay; the cash received is stored as entered.
-            obENTGetCreditoPlanPagoAll.TotalGeneralDetalle = Convert.ToDecimal(txtTotalRecibido.EditValue);
-            obENTGetCreditoPlanPagoAll.TotalAPagar = Convert.ToDecimal(txtTotalRecibido.EditValue);
-            obENTGetCreditoPlanPagoAll.TotalRecibidoCaja = Convert.ToDecimal(txtTotalPago.EditValue);
+            obENTGetCreditoPlanPagoAll.TotalGeneralDetalle = Convert.ToDecimal(txtTotalAPagar.EditValue);
+            obENTGetCreditoPlanPagoAll.TotalAPagar = Convert.ToDecimal(txtTotalAPagar.EditValue);
+            obENTGetCreditoPlanPagoAll.TotalRecibidoCaja = Convert.ToDecimal(txtEfectivoRecibido.EditValue);
             // Change is read back from the label, so it is whatever was last shown there.
             obENTGetCreditoPlanPagoAll.Vuelto = Convert.ToDecimal(lblVuelto.Text.Trim() == "" ? "0.00" : lblVuelto.Text.Trim());
 

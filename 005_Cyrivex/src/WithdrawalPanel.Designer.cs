@@ -47,8 +47,8 @@ sealed partial class WithdrawalPanel
         this.lblVuelto = new DevExpress.XtraEditors.LabelControl();
         this.lblVueltoMostrar = new DevExpress.XtraEditors.LabelControl();
         this.labelControl5 = new DevExpress.XtraEditors.LabelControl();
-        this.lblMontoPagado = new DevExpress.XtraEditors.TextEdit();
-        this.lblMontoRecibido = new DevExpress.XtraEditors.TextEdit();
+        this.txtMontoRecibido = new DevExpress.XtraEditors.TextEdit();
+        this.txtMontoPagado = new DevExpress.XtraEditors.TextEdit();
         this.lblMontoMaximo = new DevExpress.XtraEditors.LabelControl();
         this.lblMontoMaximoMostrar = new DevExpress.XtraEditors.LabelControl();
         ((System.ComponentModel.ISupportInitialize)(this.separatorControl1Base)).BeginInit();
@@ -56,8 +56,8 @@ sealed partial class WithdrawalPanel
         ((System.ComponentModel.ISupportInitialize)(this.panelControl2Base)).BeginInit();
         ((System.ComponentModel.ISupportInitialize)(this.egresoBindingSource)).BeginInit();
         ((System.ComponentModel.ISupportInitialize)(this.separatorControl1)).BeginInit();
-        ((System.ComponentModel.ISupportInitialize)(this.lblMontoPagado.Properties)).BeginInit();
-        ((System.ComponentModel.ISupportInitialize)(this.lblMontoRecibido.Properties)).BeginInit();
+        ((System.ComponentModel.ISupportInitialize)(this.txtMontoRecibido.Properties)).BeginInit();
+        ((System.ComponentModel.ISupportInitialize)(this.txtMontoPagado.Properties)).BeginInit();
         this.SuspendLayout();
         // 
         // separatorControl1Base
@@ -317,45 +317,45 @@ sealed partial class WithdrawalPanel
         this.labelControl5.TabIndex = 134;
         this.labelControl5.Text = "Monto cliente entrega recibido";
         // 
-        // lblMontoPagado
+        // txtMontoRecibido
         // 
-        this.lblMontoPagado.EnterMoveNextControl = true;
-        this.lblMontoPagado.Location = new System.Drawing.Point(421, 222);
-        this.lblMontoPagado.Name = "lblMontoPagado";
-        this.lblMontoPagado.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Bold);
-        this.lblMontoPagado.Properties.Appearance.ForeColor = System.Drawing.Color.Green;
-        this.lblMontoPagado.Properties.Appearance.Options.UseFont = true;
-        this.lblMontoPagado.Properties.Appearance.Options.UseForeColor = true;
-        this.lblMontoPagado.Properties.Appearance.Options.UseTextOptions = true;
-        this.lblMontoPagado.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-        this.lblMontoPagado.Properties.Mask.EditMask = "n2";
-        this.lblMontoPagado.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
-        this.lblMontoPagado.Properties.Mask.UseMaskAsDisplayFormat = true;
-        this.lblMontoPagado.Properties.NullValuePrompt = "0";
-        this.lblMontoPagado.Properties.Padding = new System.Windows.Forms.Padding(10);
-        this.lblMontoPagado.Size = new System.Drawing.Size(245, 40);
-        this.lblMontoPagado.TabIndex = 1;
-        this.lblMontoPagado.EditValueChanged += new System.EventHandler(this.lblMontoPagado_EditValueChanged);
+        this.txtMontoRecibido.EnterMoveNextControl = true;
+        this.txtMontoRecibido.Location = new System.Drawing.Point(421, 222);
+        this.txtMontoRecibido.Name = "lblMontoPagado";
+        this.txtMontoRecibido.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Bold);
+        this.txtMontoRecibido.Properties.Appearance.ForeColor = System.Drawing.Color.Green;
+        this.txtMontoRecibido.Properties.Appearance.Options.UseFont = true;
+        this.txtMontoRecibido.Properties.Appearance.Options.UseForeColor = true;
+        this.txtMontoRecibido.Properties.Appearance.Options.UseTextOptions = true;
+        this.txtMontoRecibido.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+        this.txtMontoRecibido.Properties.Mask.EditMask = "n2";
+        this.txtMontoRecibido.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+        this.txtMontoRecibido.Properties.Mask.UseMaskAsDisplayFormat = true;
+        this.txtMontoRecibido.Properties.NullValuePrompt = "0";
+        this.txtMontoRecibido.Properties.Padding = new System.Windows.Forms.Padding(10);
+        this.txtMontoRecibido.Size = new System.Drawing.Size(245, 40);
+        this.txtMontoRecibido.TabIndex = 1;
+        this.txtMontoRecibido.EditValueChanged += new System.EventHandler(this.Montos_EditValueChanged);
         // 
-        // lblMontoRecibido
+        // txtMontoPagado
         // 
-        this.lblMontoRecibido.EnterMoveNextControl = true;
-        this.lblMontoRecibido.Location = new System.Drawing.Point(421, 152);
-        this.lblMontoRecibido.Name = "lblMontoRecibido";
-        this.lblMontoRecibido.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Bold);
-        this.lblMontoRecibido.Properties.Appearance.ForeColor = System.Drawing.Color.Green;
-        this.lblMontoRecibido.Properties.Appearance.Options.UseFont = true;
-        this.lblMontoRecibido.Properties.Appearance.Options.UseForeColor = true;
-        this.lblMontoRecibido.Properties.Appearance.Options.UseTextOptions = true;
-        this.lblMontoRecibido.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-        this.lblMontoRecibido.Properties.Mask.EditMask = "n2";
-        this.lblMontoRecibido.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
-        this.lblMontoRecibido.Properties.Mask.UseMaskAsDisplayFormat = true;
-        this.lblMontoRecibido.Properties.NullValuePrompt = "0";
-        this.lblMontoRecibido.Properties.Padding = new System.Windows.Forms.Padding(10);
-        this.lblMontoRecibido.Size = new System.Drawing.Size(245, 40);
-        this.lblMontoRecibido.TabIndex = 0;
-        this.lblMontoRecibido.EditValueChanged += new System.EventHandler(this.lblMontoPagado_EditValueChanged);
+        this.txtMontoPagado.EnterMoveNextControl = true;
+        this.txtMontoPagado.Location = new System.Drawing.Point(421, 152);
+        this.txtMontoPagado.Name = "lblMontoRecibido";
+        this.txtMontoPagado.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Bold);
+        this.txtMontoPagado.Properties.Appearance.ForeColor = System.Drawing.Color.Green;
+        this.txtMontoPagado.Properties.Appearance.Options.UseFont = true;
+        this.txtMontoPagado.Properties.Appearance.Options.UseForeColor = true;
+        this.txtMontoPagado.Properties.Appearance.Options.UseTextOptions = true;
+        this.txtMontoPagado.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+        this.txtMontoPagado.Properties.Mask.EditMask = "n2";
+        this.txtMontoPagado.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+        this.txtMontoPagado.Properties.Mask.UseMaskAsDisplayFormat = true;
+        this.txtMontoPagado.Properties.NullValuePrompt = "0";
+        this.txtMontoPagado.Properties.Padding = new System.Windows.Forms.Padding(10);
+        this.txtMontoPagado.Size = new System.Drawing.Size(245, 40);
+        this.txtMontoPagado.TabIndex = 0;
+        this.txtMontoPagado.EditValueChanged += new System.EventHandler(this.Montos_EditValueChanged);
         // 
         // lblMontoMaximo
         // 
@@ -385,13 +385,13 @@ sealed partial class WithdrawalPanel
         this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
         this.Controls.Add(this.lblMontoMaximo);
         this.Controls.Add(this.lblMontoMaximoMostrar);
-        this.Controls.Add(this.lblMontoRecibido);
+        this.Controls.Add(this.txtMontoPagado);
         this.Controls.Add(this.labelControl5);
         this.Controls.Add(this.lblVuelto);
         this.Controls.Add(this.lblVueltoMostrar);
         this.Controls.Add(this.labelControl2);
         this.Controls.Add(this.separatorControl1);
-        this.Controls.Add(this.lblMontoPagado);
+        this.Controls.Add(this.txtMontoRecibido);
         this.Controls.Add(this.lblTipo);
         this.Controls.Add(this.lblUsuario);
         this.Controls.Add(this.lblUsuarioMostrar);
@@ -420,13 +420,13 @@ sealed partial class WithdrawalPanel
         this.Controls.SetChildIndex(this.lblUsuarioMostrar, 0);
         this.Controls.SetChildIndex(this.lblUsuario, 0);
         this.Controls.SetChildIndex(this.lblTipo, 0);
-        this.Controls.SetChildIndex(this.lblMontoPagado, 0);
+        this.Controls.SetChildIndex(this.txtMontoRecibido, 0);
         this.Controls.SetChildIndex(this.separatorControl1, 0);
         this.Controls.SetChildIndex(this.labelControl2, 0);
         this.Controls.SetChildIndex(this.lblVueltoMostrar, 0);
         this.Controls.SetChildIndex(this.lblVuelto, 0);
         this.Controls.SetChildIndex(this.labelControl5, 0);
-        this.Controls.SetChildIndex(this.lblMontoRecibido, 0);
+        this.Controls.SetChildIndex(this.txtMontoPagado, 0);
         this.Controls.SetChildIndex(this.lblMontoMaximoMostrar, 0);
         this.Controls.SetChildIndex(this.lblMontoMaximo, 0);
         this.Controls.SetChildIndex(this.panelControl2Base, 0);
@@ -441,8 +441,8 @@ sealed partial class WithdrawalPanel
         ((System.ComponentModel.ISupportInitialize)(this.panelControl2Base)).EndInit();
         ((System.ComponentModel.ISupportInitialize)(this.egresoBindingSource)).EndInit();
         ((System.ComponentModel.ISupportInitialize)(this.separatorControl1)).EndInit();
-        ((System.ComponentModel.ISupportInitialize)(this.lblMontoPagado.Properties)).EndInit();
-        ((System.ComponentModel.ISupportInitialize)(this.lblMontoRecibido.Properties)).EndInit();
+        ((System.ComponentModel.ISupportInitialize)(this.txtMontoRecibido.Properties)).EndInit();
+        ((System.ComponentModel.ISupportInitialize)(this.txtMontoPagado.Properties)).EndInit();
         this.ResumeLayout(false);
         this.PerformLayout();
 
@@ -469,8 +469,8 @@ sealed partial class WithdrawalPanel
     private DevExpress.XtraEditors.LabelControl lblVuelto;
     private DevExpress.XtraEditors.LabelControl lblVueltoMostrar;
     private DevExpress.XtraEditors.LabelControl labelControl5;
-    private DevExpress.XtraEditors.TextEdit lblMontoPagado;
-    private DevExpress.XtraEditors.TextEdit lblMontoRecibido;
+    private DevExpress.XtraEditors.TextEdit txtMontoRecibido;
+    private DevExpress.XtraEditors.TextEdit txtMontoPagado;
     private DevExpress.XtraEditors.LabelControl lblMontoMaximo;
     private DevExpress.XtraEditors.LabelControl lblMontoMaximoMostrar;
 }

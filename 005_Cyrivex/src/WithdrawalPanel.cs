@@ -32,20 +32,19 @@ public sealed partial class WithdrawalPanel : AppBase.XtraUserControlBase
 
     #region "Action Controls"
 
-    private void lblMontoPagado_EditValueChanged(object sender, EventArgs e)
+    private void Montos_EditValueChanged(object sender, EventArgs e)
     {
-        decimal decMontoRecibido = System.Convert.ToDecimal(lblMontoRecibido.EditValue == null ? "0" : lblMontoRecibido.EditValue);
-        decimal decMontoPagado = System.Convert.ToDecimal(lblMontoPagado.EditValue);
-        // Change is paid minus received. For example, lblMontoRecibido 80 and lblMontoPagado 100
+        decimal decMontoPagado = System.Convert.ToDecimal(txtMontoPagado.EditValue == null ? "0" : txtMontoPagado.EditValue);
+        decimal decMontoRecibido = System.Convert.ToDecimal(txtMontoRecibido.EditValue);
+        // Change is received minus paid. For example, txtMontoPagado 80 and txtMontoRecibido 100
         // give 20. It is recomputed when either amount changes.
-        decimal decVuelto = (decMontoRecibido - decMontoPagado) * -1;
-        lblVueltoMostrar.Text = System.Convert.ToDecimal(decVuelto).ToString("n2");
+        decimal decVuelto = (decMontoPagado - decMontoRecibido) * -1;
+        lblVueltoMostrar.Text = decVuelto.ToString("n2");
     }
     private void btOk_Click(object sender, EventArgs e)
     {
-        // 6 is the numeric value of DialogResult.Yes, so the payout is built only when the user
-        // picks Yes.
-        if (System.Convert.ToInt32(XtraMessageBox.Show("".PadRight(5, ' ') + "Estas seguro de realizar el pago de ahorro ? \n\n\n" + "".PadRight(20, ' ') + "Seleccione una opción : \n\n", "Cyrivex - Pago de cliente", MessageBoxButtons.YesNo, MessageBoxIcon.Question)) == 6)
+        // The payout is built only when the user picks Yes.
+        if (System.Convert.ToInt32(XtraMessageBox.Show("".PadRight(5, ' ') + "Estas seguro de realizar el pago de ahorro ? \n\n\n" + "".PadRight(20, ' ') + "Seleccione una opción : \n\n", "Cyrivex - Pago de cliente", MessageBoxButtons.YesNo, MessageBoxIcon.Question)) == (int)DialogResult.Yes)
         {
             AppNeg.CNEgreso oEgreso = new AppNeg.CNEgreso(AppBase.WinAppSession.pAppSession);
 
@@ -53,14 +52,14 @@ public sealed partial class WithdrawalPanel : AppBase.XtraUserControlBase
             myObj.PersonaID = this.mModel.PersonaID;
             myObj.AhorroID = this.mModel.AhorroID;
             myObj.MonedaID = this.mModel.MonedaID;
-            myObj.MontoInicial = System.Convert.ToDecimal(this.lblMontoRecibido.EditValue);
+            myObj.MontoInicial = System.Convert.ToDecimal(this.txtMontoPagado.EditValue);
             myObj.NombresCompletosCliente = this.mModel.NombresCompletosCliente;
             // MontoPagado takes the "Monto entregado" editor and MontoRecibido takes the
             // customer-received editor.
-            myObj.MontoPagado = System.Convert.ToDecimal(this.lblMontoRecibido.EditValue);
-            myObj.MontoRecibido = System.Convert.ToDecimal(this.lblMontoPagado.EditValue);
-            // Vuelto is computed from the current editor values, as paid minus received.
-            myObj.Vuelto = (System.Convert.ToDecimal(this.lblMontoRecibido.EditValue) - System.Convert.ToDecimal(this.lblMontoPagado.EditValue)) * -1;
+            myObj.MontoPagado = System.Convert.ToDecimal(this.txtMontoPagado.EditValue);
+            myObj.MontoRecibido = System.Convert.ToDecimal(this.txtMontoRecibido.EditValue);
+            // Vuelto is computed from the current editor values, as received minus paid.
+            myObj.Vuelto = (System.Convert.ToDecimal(this.txtMontoPagado.EditValue) - System.Convert.ToDecimal(this.txtMontoRecibido.EditValue)) * -1;
             myObj.MontoMaximo = System.Convert.ToDecimal(this.lblMontoMaximo.Text.Trim() == string.Empty ? "0" : this.lblMontoMaximo.Text.Trim());
 
             this.Withdrawal = myObj;
