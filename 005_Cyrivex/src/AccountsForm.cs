@@ -123,9 +123,8 @@ public sealed partial class AccountsForm : XtraFormRibbonBase {
         if (targetNode == null) {
             return;
         }
-        int CuentaCntID_Source = Convert.ToInt32(targetNode.GetValue(colCuentaCntID));
-        ENTGetCuentasCntAll preView = (ENTGetCuentasCntAll)tlCuentas.GetFocusedRow();
-        var jj = Tree.DataSource;
+        int cuentaPadreID = Convert.ToInt32(targetNode.GetValue(colCuentaCntID));
+        ENTGetCuentasCntAll cuentaMovida = (ENTGetCuentasCntAll)tlCuentas.GetFocusedRow();
         List<string> Destinations = new List<string>();
         for (int i = 0; i < Tree.Selection.Count; i++)
         {
@@ -135,7 +134,7 @@ public sealed partial class AccountsForm : XtraFormRibbonBase {
 
 
         // Only an Error status is reported to the user; otherwise the tree is reloaded.
-        AppResult.enStatusCode res = new CNCuenta(WinAppSession.pAppSession).mpAsignarCuentaHijoAPadre(preView.CuentaCntID, CuentaCntID_Source).StatusCode;
+        AppResult.enStatusCode res = new CNCuenta(WinAppSession.pAppSession).mpAsignarCuentaHijoAPadre(cuentaMovida.CuentaCntID, cuentaPadreID).StatusCode;
         if (res == AppResult.enStatusCode.ERROR) {
             DialogLauncher.ShowErrorFlyout();
         } else {

@@ -20,11 +20,11 @@ public sealed partial class CashClosingControl : XtraUserControlBase
 
 	private AppNeg.CNEnumeraciones.enEstadosCaja genEstadoCaja;
 
-	public CashClosingControl(EntResultSaldosCaja unEntRes, AppNeg.CNEnumeraciones.enEstadosCaja genModo)
+	public CashClosingControl(EntResultSaldosCaja saldosCaja, AppNeg.CNEnumeraciones.enEstadosCaja estadoCaja)
 	{
 		mpIniciarComponente();
-		oEntResultSaldosCaja = unEntRes;
-		genEstadoCaja = genModo;
+		oEntResultSaldosCaja = saldosCaja;
+		genEstadoCaja = estadoCaja;
 	}
 
 	public override void mvLoad()

@@ -15,7 +15,7 @@ public sealed partial class ColaboradorAssignmentForm : XtraFormRibbonBase
     List<ENTGetSucursalAll_Result> pm_lst_Sucursals = new List<ENTGetSucursalAll_Result>();
     List<ENTGetPersonaSucursalAll> pm_lst_PersonaSucursals = new List<ENTGetPersonaSucursalAll>();
 
-    ENTGetColaboradorAll pm_lst_Colaborador = new ENTGetColaboradorAll();
+    ENTGetColaboradorAll pm_Colaborador = new ENTGetColaboradorAll();
 
     List<ENTPersonaRol> pm_lst_Rols = new List<ENTPersonaRol>();
 
@@ -127,42 +127,42 @@ public sealed partial class ColaboradorAssignmentForm : XtraFormRibbonBase
         mpPerfilDetalle();
         var _Detalle = GridvColaborador.GetFocusedRow() as ENTGetColaboradorAll;
         if (_Detalle == null) return;
-        pm_lst_Colaborador = _Detalle;
-        mpCargarDatosColabirador();
-        mpCargarDatosColabirador01();
+        pm_Colaborador = _Detalle;
+        mpCargarSucursalesColaborador();
+        mpCargarRolesColaborador();
 
     }
     /// <summary>
     /// Sets every branch switch from the focused member's records; a branch with no record is shown
     /// off with PersonaSucursalID 0.
     /// </summary>
-    private void mpCargarDatosColabirador()
+    private void mpCargarSucursalesColaborador()
     {
         var lst_Switches = (GridcSucursal.DataSource as IEnumerable<EntPersonaSucursal>).ToList();
 
 
-        foreach (var os_Sucurslar in lst_Switches)
+        foreach (var os_Sucursal in lst_Switches)
         {
 
             // Several records can exist for one member and branch; ordering by PersonaSucursalID
             // descending makes the newest record decide the switch state.
-            var lqPS = pm_lst_PersonaSucursals.Where(x => x.PersonaID == pm_lst_Colaborador.PersonaID && x.SucursalID == os_Sucurslar.SucursalID).OrderByDescending(x => x.PersonaSucursalID).ToList();
-            if (lqPS.Count > 0)
+            var asignaciones = pm_lst_PersonaSucursals.Where(x => x.PersonaID == pm_Colaborador.PersonaID && x.SucursalID == os_Sucursal.SucursalID).OrderByDescending(x => x.PersonaSucursalID).ToList();
+            if (asignaciones.Count > 0)
             {
-                os_Sucurslar.PersonaSucursalID = Convert.ToInt32(lqPS[0].PersonaSucursalID);
+                os_Sucursal.PersonaSucursalID = Convert.ToInt32(asignaciones[0].PersonaSucursalID);
 
                 // The branch ID is passed through a byte, so a value above 255 throws
                 // OverflowException here.
-                os_Sucurslar.SucursalID = Convert.ToInt16(Convert.ToByte(lqPS[0].SucursalID));
-                os_Sucurslar.NombreSucursal = lqPS[0].NombreSucursal;
-                os_Sucurslar.FechaInicio = Convert.ToDateTime(lqPS[0].FechaInicio);
-                os_Sucurslar.FechaTermino = Convert.ToDateTime(lqPS[0].FechaTermino);
-                os_Sucurslar.HabilitadoSN = lqPS[0].EstadoID == Parametro.ESTADO_VIGENTE ? true : false;
+                os_Sucursal.SucursalID = Convert.ToInt16(Convert.ToByte(asignaciones[0].SucursalID));
+                os_Sucursal.NombreSucursal = asignaciones[0].NombreSucursal;
+                os_Sucursal.FechaInicio = Convert.ToDateTime(asignaciones[0].FechaInicio);
+                os_Sucursal.FechaTermino = Convert.ToDateTime(asignaciones[0].FechaTermino);
+                os_Sucursal.HabilitadoSN = asignaciones[0].EstadoID == Parametro.ESTADO_VIGENTE ? true : false;
             }
             else
             {
-                os_Sucurslar.PersonaSucursalID = 0;
-                os_Sucurslar.HabilitadoSN = false;
+                os_Sucursal.PersonaSucursalID = 0;
+                os_Sucursal.HabilitadoSN = false;
             }
 
         }
@@ -175,13 +175,13 @@ public sealed partial class ColaboradorAssignmentForm : XtraFormRibbonBase
     /// Sets every role switch from the focused member's active roles; a role with no row is shown
     /// off.
     /// </summary>
-    private void mpCargarDatosColabirador01()
+    private void mpCargarRolesColaborador()
     {
         var lst_Rols = (GridcRols.DataSource as IEnumerable<ENTPersonaRol>).ToList();
 
         foreach (var os_Rol in lst_Rols)
         {
-            var _lista = pm_lst_PersonalRol.Where(x => x.PersonaID == pm_lst_Colaborador.PersonaID && x.RolID == os_Rol.RolID).ToList();
+            var _lista = pm_lst_PersonalRol.Where(x => x.PersonaID == pm_Colaborador.PersonaID && x.RolID == os_Rol.RolID).ToList();
             if (_lista.Count > 0)
             {
                 os_Rol.PersonaID = Convert.ToInt32(_lista[0].PersonaID);
@@ -252,13 +252,13 @@ public sealed partial class ColaboradorAssignmentForm : XtraFormRibbonBase
         pm_lst_PersonaSucursals = lo_CNPersonaSucursal.mpObtenerPersonaSucursal(0);
         if (lo_Resultado.StatusCode == AppResult.enStatusCode.OK)
         {
-            mpCargarDatosColabirador();
+            mpCargarSucursalesColaborador();
 
             return;
         }
 
         // The grid is rebuilt on failure too, before the error flyout is shown.
-        mpCargarDatosColabirador();
+        mpCargarSucursalesColaborador();
         DialogLauncher.ShowErrorFlyout();
 
     }
@@ -307,7 +307,7 @@ public sealed partial class ColaboradorAssignmentForm : XtraFormRibbonBase
             {
                 pm_lst_PersonalRol.RemoveAll(x => x.PersonaID == lo_PersonaActualizada.PersonaID && x.RolID == lo_PersonaActualizada.RolID);
             }
-            mpCargarDatosColabirador01();
+            mpCargarRolesColaborador();
             return;
         }
 

@@ -46,11 +46,11 @@ public sealed class CreditIncomeControl : AppBase.XtraUserControlBase
 	#region Constructor, Destructor
 
 
-		public CreditIncomeControl (AppNeg.ENTGetSolCredNegocio_Result par, AppNeg.ENTGetSolicitudCreditoAll_Result pasc)
+		public CreditIncomeControl (AppNeg.ENTGetSolCredNegocio_Result negocio, AppNeg.ENTGetSolicitudCreditoAll_Result solicitud)
 		{
 			InitializeComponent();
-			solCredNegocio = par;
-			solicitudCredito = pasc;
+			solCredNegocio = negocio;
+			solicitudCredito = solicitud;
 		}
 
 

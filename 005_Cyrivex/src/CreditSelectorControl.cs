@@ -31,11 +31,11 @@ public sealed partial class CreditSelectorControl : XtraUserControlBase
     {
         base.mvLoad();
 
-        CNCliente n = new CNCliente(AppBase.WinAppSession.pAppSession);
+        CNCliente cnCliente = new CNCliente(AppBase.WinAppSession.pAppSession);
 
-        var creditoAhorroxCliente = n.mpObtenerCreditosAhorrosXClienteAll(clienteID);
+        var creditoAhorroxCliente = cnCliente.mpObtenerCreditosAhorrosXClienteAll(clienteID);
 
-        var rltCreditois = new List<ENTGetCreditoAhorroXClienteAll>();
+        var creditosAhorros = new List<ENTGetCreditoAhorroXClienteAll>();
 
         // Any kind other than Credito or Ahorro shows every record for the customer, unfiltered.
         switch (tipoCreditoAhorro)
@@ -44,9 +44,9 @@ public sealed partial class CreditSelectorControl : XtraUserControlBase
                 lblTitulo.Text = "Creditos Disponibles";
                 lblSubtituloBase.Text = "Selecciona el crédito y dale clic en OK";
 
-                rltCreditois = n.mpObtenerCreditosVigentesXCliente(creditoAhorroxCliente);
+                creditosAhorros = cnCliente.mpObtenerCreditosVigentesXCliente(creditoAhorroxCliente);
 
-                rltCreditois = rltCreditois.Where(x => x.IntCatTipoCreditoAhorroID == 1).ToList();
+                creditosAhorros = creditosAhorros.Where(x => x.IntCatTipoCreditoAhorroID == 1).ToList();
 
                 break;
 
@@ -54,7 +54,7 @@ public sealed partial class CreditSelectorControl : XtraUserControlBase
                 lblTitulo.Text = "Ahorros Disponibles";
                 lblSubtituloBase.Text = "Selecciona el ahorro y dale clic en OK";
 
-                rltCreditois = creditoAhorroxCliente.Where(x => x.IntCatTipoCreditoAhorroID == 4).ToList();
+                creditosAhorros = creditoAhorroxCliente.Where(x => x.IntCatTipoCreditoAhorroID == 4).ToList();
 
                 break;
 
@@ -62,14 +62,14 @@ public sealed partial class CreditSelectorControl : XtraUserControlBase
                 lblTitulo.Text = "Creditos-Ahorros Disponibles";
                 lblSubtituloBase.Text = "Selecciona el ahorro y dale clic en OK";
 
-                rltCreditois = creditoAhorroxCliente;
+                creditosAhorros = creditoAhorroxCliente;
 
                 break;
         }
 
         // This replaces the designer's BindingSource as the grid's data source with the filtered
         // list.
-        dgResultado.DataSource = rltCreditois;
+        dgResultado.DataSource = creditosAhorros;
 
         // The view groups rows by vchGroup, so groups are expanded after each load or the rows
         // would start hidden under collapsed headers.

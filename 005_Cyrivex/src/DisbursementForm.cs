@@ -30,14 +30,14 @@ public sealed class DisbursementForm : XtraFormRibbonBase
     int planPagoID;
 
     /// <summary>
-    /// nroCuota is stored as the plan payment ID. It is later written to the payment detail and
+    /// creditoPlanPagoID is stored as the plan payment ID. It is later written to the payment detail and
     /// passed to the save call.
     /// </summary>
-    public DisbursementForm(ENTGetCreditoPlanPagoAll owner, int nroCuota)
+    public DisbursementForm(ENTGetCreditoPlanPagoAll cuota, int creditoPlanPagoID)
     {
         InitializeComponent();
-        CreditPlan = owner;
-        planPagoID = nroCuota;
+        CreditPlan = cuota;
+        planPagoID = creditoPlanPagoID;
     }
 
     #region Inicializacion del Form
@@ -106,11 +106,11 @@ public sealed class DisbursementForm : XtraFormRibbonBase
         CNEgreso cnEgreso = new CNEgreso(WinAppSession.pAppSession);
 
         //Se genera el Egreso
-        ENTEgreso owner = new ENTEgreso();
-        owner.CreditoID = CreditPlan.CreditoID;
-        owner.MedioPagoID = Convert.ToInt16(leMedioPago.EditValue);
-        owner.TipoDocumentoID = new CNCaja(WinAppSession.pAppSession).mpObtenerTipoDocumentoXDefectoXCaja();
-        owner.TipoEgresoID = "D";
+        ENTEgreso egreso = new ENTEgreso();
+        egreso.CreditoID = CreditPlan.CreditoID;
+        egreso.MedioPagoID = Convert.ToInt16(leMedioPago.EditValue);
+        egreso.TipoDocumentoID = new CNCaja(WinAppSession.pAppSession).mpObtenerTipoDocumentoXDefectoXCaja();
+        egreso.TipoEgresoID = "D";
 
         //Datos de Cta Bancaria
         ENTGetCtaBancoAll ctaBanco = (ENTGetCtaBancoAll)gleCtaCorriente.GetSelectedDataRow();
@@ -118,34 +118,34 @@ public sealed class DisbursementForm : XtraFormRibbonBase
         // method. BancoID and CuentaBancoID then keep whatever defaults ENTEgreso gives them.
         if (ctaBanco != null)
         {
-            owner.BancoID = Convert.ToByte(ctaBanco.BancoID);
-            owner.CuentaBancoID = ctaBanco.CuentaBancoID;
+            egreso.BancoID = Convert.ToByte(ctaBanco.BancoID);
+            egreso.CuentaBancoID = ctaBanco.CuentaBancoID;
         }
 
         //Banco destino
         if (Convert.ToByte(lebBancoDestino.EditValue) != 0)
         {
-            owner.BancoIDDestino = Convert.ToByte(lebBancoDestino.EditValue);
+            egreso.BancoIDDestino = Convert.ToByte(lebBancoDestino.EditValue);
             // A blank or whitespace-only account is saved as null instead of an empty string. The
             // cheque number below follows the same rule.
-            owner.CuentaBancoDestino = Convert.ToString(tbCtxBanco.EditValue).Trim() == string.Empty ? null : Convert.ToString(tbCtxBanco.EditValue).Trim();
+            egreso.CuentaBancoDestino = Convert.ToString(tbCtxBanco.EditValue).Trim() == string.Empty ? null : Convert.ToString(tbCtxBanco.EditValue).Trim();
         }
 
         //Numero del Egreso
-        EntSerieNumero serieNumero = cnEgreso.mpObtenerSerieNumero(Convert.ToInt16(owner.TipoDocumentoID), WinAppSession.pAppSession.CajaID, string.Empty);
-        owner.SerieDoc = serieNumero.Serie;
-        owner.NumeroDoc = serieNumero.Numero.ToString();
+        EntSerieNumero serieNumero = cnEgreso.mpObtenerSerieNumero(Convert.ToInt16(egreso.TipoDocumentoID), WinAppSession.pAppSession.CajaID, string.Empty);
+        egreso.SerieDoc = serieNumero.Serie;
+        egreso.NumeroDoc = serieNumero.Numero.ToString();
 
         //Nro de Cheque
-        owner.NroCheque = Convert.ToString(tbCtxCheque.EditValue).Trim() == string.Empty ? null : Convert.ToString(tbCtxCheque.EditValue).Trim();
-        owner.MonedaID = Convert.ToByte(CreditPlan.MonedaID);
+        egreso.NroCheque = Convert.ToString(tbCtxCheque.EditValue).Trim() == string.Empty ? null : Convert.ToString(tbCtxCheque.EditValue).Trim();
+        egreso.MonedaID = Convert.ToByte(CreditPlan.MonedaID);
 
         //Fecha de Proceso
-        owner.FechaProceso = WinAppSession.pAppSession.FechaProceso;
-        owner.PersonaID = CreditPlan.PersonaID;
+        egreso.FechaProceso = WinAppSession.pAppSession.FechaProceso;
+        egreso.PersonaID = CreditPlan.PersonaID;
 
         //Monto Total
-        owner.MontoTotal = CreditPlan.MontoCredito;
+        egreso.MontoTotal = CreditPlan.MontoCredito;
 
         //Detalle de Egreso
         ENTEgresoDetalle Det = new ENTEgresoDetalle();
@@ -156,10 +156,10 @@ public sealed class DisbursementForm : XtraFormRibbonBase
         Det.Cantidad = 1;
         Det.CentroCostoID = 0;
         Det.Descripcion = "Desembolso de Préstamo";
-        owner.EgresoDetalle.Add(Det);
+        egreso.EgresoDetalle.Add(Det);
 
         //Proceso de registro de desembolso
-        int EgresoID = cnEgreso.mpGrabarDesembolsoEgreso(owner, CreditPlan.CreditoID, planPagoID);
+        int EgresoID = cnEgreso.mpGrabarDesembolsoEgreso(egreso, CreditPlan.CreditoID, planPagoID);
 
         //Mensaje de manejo de errores
         if (EgresoID > 0)

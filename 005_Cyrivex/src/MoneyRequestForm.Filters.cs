@@ -7,7 +7,7 @@ partial class MoneyRequestForm
         /// <summary>
         /// Keeps the rows that carry a plan detail; a plan without details has nothing to request.
         /// </summary>
-        public bool ans(ENTGetPlanificarPagoAll plan) => plan.PlanificacionPagoDetalleID.HasValue;
+        public bool TieneDetallePlan(ENTGetPlanificarPagoAll plan) => plan.PlanificacionPagoDetalleID.HasValue;
     }
 
     private sealed partial class RequestHolder
@@ -15,6 +15,6 @@ partial class MoneyRequestForm
         /// <summary>
         /// Keeps the selected plans in the request's currency.
         /// </summary>
-        public bool anu(EntGetEgresoPlanAllAux plan) => plan.MonedaID == Request.MonedaID;
+        public bool EsDeMonedaSolicitud(EntGetEgresoPlanAllAux plan) => plan.MonedaID == Request.MonedaID;
     }
 }

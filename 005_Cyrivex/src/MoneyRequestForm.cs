@@ -172,23 +172,23 @@ public sealed partial class MoneyRequestForm : AppBase.XtraFormRibbonBase
         // The selected plans are filtered by the holder's predicate, and the filtered list
         // replaces the field. A second save attempt after a failure starts from the already
         // reduced list.
-        selectedPlans = selectedPlans.Where(holder.anu).ToList();
+        selectedPlans = selectedPlans.Where(holder.EsDeMonedaSolicitud).ToList();
 
         // Each remaining plan becomes a detail row with only its ID and status. The business layer
         // gets no amount or currency per row, only the request total.
         foreach (EntGetEgresoPlanAllAux item in selectedPlans)
         {
-            ENTPlanificarPagoDetalle plas = new ENTPlanificarPagoDetalle();
+            ENTPlanificarPagoDetalle detalle = new ENTPlanificarPagoDetalle();
 
-            plas.PlanificacionPagoDetalleID = item.PlanificacionPagoDetalleID;
-            plas.EstadoDetalleID = Convert.ToString(item.EstadoDetalleID);
+            detalle.PlanificacionPagoDetalleID = item.PlanificacionPagoDetalleID;
+            detalle.EstadoDetalleID = Convert.ToString(item.EstadoDetalleID);
 
-            holder.Request.PlanificarPagoDetalle.Add(plas);
+            holder.Request.PlanificarPagoDetalle.Add(detalle);
         }
-        CNSolicitudDinero cnEstilo = new CNSolicitudDinero(WinAppSession.pAppSession);
+        CNSolicitudDinero cnSolicitudDinero = new CNSolicitudDinero(WinAppSession.pAppSession);
         // The form closes with DialogResult.OK only on success. On any other status code it stays
         // open with its values intact, so the user can retry.
-        AppResult result = cnEstilo.mpGrabarSolicitud(holder.Request);
+        AppResult result = cnSolicitudDinero.mpGrabarSolicitud(holder.Request);
         if (result.StatusCode == AppResult.enStatusCode.OK)
         {
             DevExpress.XtraEditors.XtraMessageBox.Show(StringResources.aaa(1668264158), StringResources.aaa(1668261132), MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -253,15 +253,15 @@ public sealed partial class MoneyRequestForm : AppBase.XtraFormRibbonBase
         }
         else
         {
-            PersonSearchForm VCManEnt = new PersonSearchForm(CNEnumeraciones.enTipoBusquedaPersona.enPersonasAll);
+            PersonSearchForm busquedaPersona = new PersonSearchForm(CNEnumeraciones.enTipoBusquedaPersona.enPersonasAll);
 
-            if (VCManEnt.ShowDialog() == DialogResult.OK)
+            if (busquedaPersona.ShowDialog() == DialogResult.OK)
             {
-                string vNombres = VCManEnt.SelectedPerson.ApellidoPaterno + StringResources.aaa(1668257398) + VCManEnt.SelectedPerson.ApellidoMaterno + StringResources.aaa(1668257398) + VCManEnt.SelectedPerson.Nombres;
+                string vNombres = busquedaPersona.SelectedPerson.ApellidoPaterno + StringResources.aaa(1668257398) + busquedaPersona.SelectedPerson.ApellidoMaterno + StringResources.aaa(1668257398) + busquedaPersona.SelectedPerson.Nombres;
                 lktxtPersona.Text = vNombres;
-                lktxtPersona.Tag = VCManEnt.SelectedPerson.PersonaID;
+                lktxtPersona.Tag = busquedaPersona.SelectedPerson.PersonaID;
 
-                iPersonaID = VCManEnt.SelectedPerson.PersonaID;
+                iPersonaID = busquedaPersona.SelectedPerson.PersonaID;
 
                 // Choosing a person unlocks currency and amount again. They are locked only if
                 // this person's plans are then accepted in the picker.
@@ -310,7 +310,7 @@ public sealed partial class MoneyRequestForm : AppBase.XtraFormRibbonBase
         // The filter delegate is created once and kept in a static field. Later calls reuse it
         // instead of allocating a new one.
         List<ENTGetPlanificarPagoAll> sList = new CNEgresoPlan(WinAppSession.pAppSession).mpObtenerPlanificacionPagoAll(CNEnumeraciones.enTipoFiltro.enRegistrosTodos, iPersonaID, 0, vDescri)
-            .Where(PredicateCache.Predicate ?? (PredicateCache.Predicate = new Func<ENTGetPlanificarPagoAll, bool>(PredicateCache.Instance.ans)))
+            .Where(PredicateCache.Predicate ?? (PredicateCache.Predicate = new Func<ENTGetPlanificarPagoAll, bool>(PredicateCache.Instance.TieneDetallePlan)))
             .ToList();
 
         sReqList = new List<EntGetEgresoPlanAllAux>();

@@ -131,10 +131,10 @@ public sealed class PaymentPlanForm3 : AppBase.XtraFormRibbonBase
         InitializeComponent();
     }
 
-    protected override void Dispose(bool mpUsandoGestorDependencias)
+    protected override void Dispose(bool disposing)
     {
-        if (mpUsandoGestorDependencias && (components != null)) { components.Dispose(); }
-        base.Dispose(mpUsandoGestorDependencias);
+        if (disposing && (components != null)) { components.Dispose(); }
+        base.Dispose(disposing);
     }
 
     void SetDefaultFilter()

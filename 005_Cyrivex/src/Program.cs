@@ -38,11 +38,8 @@ internal static class Program
             string dateFormat = "dd/MM/yyyy hh:mm:ss";
             var cultureInfo = new System.Globalization.CultureInfo("es-PE");
             var date1 = new DateTime(2001, 7, 13, 4, 0, 0);
-            var UTCDate = date1.ToUniversalTime();
             var LocalDateString = date1.ToString(dateFormat);
-            var UTCDateString = UTCDate.ToString(dateFormat);
             var myLocal_date = DateTime.ParseExact(LocalDateString, dateFormat, cultureInfo.DateTimeFormat);
-            var myUTC_date = DateTime.ParseExact(LocalDateString, dateFormat, cultureInfo.DateTimeFormat, DateTimeStyles.AdjustToUniversal);
 
             // Sets es-PE as the current culture on the UI thread for all later formatting and
             // parsing.
@@ -79,9 +76,6 @@ internal static class Program
     /// </summary>
     private static void ShowLogin(string st)
     {
-        var csys = new CNSistema(new AppSession());
-        string path1 = System.Windows.Forms.Application.StartupPath;
-
         LocalizedResources.GetStringResource();
 
         // Mandatory update run with elevation, started before the splash closes and the login

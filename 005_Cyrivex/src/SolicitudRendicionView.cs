@@ -336,7 +336,7 @@ public sealed class SolicitudRendicionView : XtraUserControlBase
 
     private void InitializeComponent()
     {
-        ComponentResourceManager xChargedPageResources = new ComponentResourceManager(typeof(SolicitudRendicionView));
+        ComponentResourceManager resources = new ComponentResourceManager(typeof(SolicitudRendicionView));
         DevExpress.XtraEditors.Controls.EditorButtonImageOptions series = new DevExpress.XtraEditors.Controls.EditorButtonImageOptions();
         DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject = new DevExpress.Utils.SerializableAppearanceObject();
         DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject2 = new DevExpress.Utils.SerializableAppearanceObject();
@@ -404,12 +404,12 @@ public sealed class SolicitudRendicionView : XtraUserControlBase
         this.separatorControl2Base.Size = new System.Drawing.Size(579, 23);
 
         this.btClose.ImageOptions.ImageToTextAlignment = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
-        this.btClose.ImageOptions.SvgImage = (DevExpress.Utils.Svg.SvgImage)xChargedPageResources.GetObject("btClose.ImageOptions.SvgImage");
+        this.btClose.ImageOptions.SvgImage = (DevExpress.Utils.Svg.SvgImage)resources.GetObject("btClose.ImageOptions.SvgImage");
         this.btClose.ImageOptions.SvgImageSize = new System.Drawing.Size(20, 20);
         this.btClose.Location = new System.Drawing.Point(316, 515);
 
         this.btOk.ImageOptions.ImageToTextAlignment = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
-        this.btOk.ImageOptions.SvgImage = (DevExpress.Utils.Svg.SvgImage)xChargedPageResources.GetObject("btOk.ImageOptions.SvgImage");
+        this.btOk.ImageOptions.SvgImage = (DevExpress.Utils.Svg.SvgImage)resources.GetObject("btOk.ImageOptions.SvgImage");
         this.btOk.ImageOptions.SvgImageSize = new System.Drawing.Size(20, 20);
         this.btOk.Location = new System.Drawing.Point(224, 515);
         this.btOk.Click += new System.EventHandler(this.OnOkClick);
@@ -436,7 +436,7 @@ public sealed class SolicitudRendicionView : XtraUserControlBase
 
         this.txtNombreProveedor.Location = new System.Drawing.Point(132, 127);
         this.txtNombreProveedor.Name = "txtNombreProveedor";
-        series.Image = (System.Drawing.Image)xChargedPageResources.GetObject("series.Image");
+        series.Image = (System.Drawing.Image)resources.GetObject("series.Image");
         this.txtNombreProveedor.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
         new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Left, string.Empty, -1, true, true, false, series, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject, serializableAppearanceObject2, serializableAppearanceObject3, serializableAppearanceObject4, string.Empty, null, null, DevExpress.Utils.ToolTipAnchor.Default)});
         this.txtNombreProveedor.Properties.NullValuePrompt = "Ingrese nombre de Proveedor";

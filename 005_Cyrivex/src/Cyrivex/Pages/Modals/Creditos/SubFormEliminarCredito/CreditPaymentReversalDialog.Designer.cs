@@ -6,7 +6,7 @@ namespace Cyrivex.Pages.Modals.Creditos.SubFormEliminarCredito
         private DevExpress.XtraEditors.LabelControl lblCodigo;
         private System.Windows.Forms.BindingSource creditoPlanPagoAllBindingSource;
         private DevExpress.XtraEditors.LabelControl lblCliente;
-        private DevExpress.XtraEditors.LabelControl lblCodPago;
+        private DevExpress.XtraEditors.LabelControl lblNombreCliente;
         private DevExpress.XtraEditors.LabelControl lblTotalDeuda;
         private DevExpress.XtraEditors.LabelControl lblIDIngreso;
         private DevExpress.XtraEditors.LabelControl lblIDIngresoD;
@@ -30,7 +30,7 @@ namespace Cyrivex.Pages.Modals.Creditos.SubFormEliminarCredito
             lblCodigo = new DevExpress.XtraEditors.LabelControl();
             creditoPlanPagoAllBindingSource = new System.Windows.Forms.BindingSource(components);
             lblCliente = new DevExpress.XtraEditors.LabelControl();
-            lblCodPago = new DevExpress.XtraEditors.LabelControl();
+            lblNombreCliente = new DevExpress.XtraEditors.LabelControl();
             lblTotalDeuda = new DevExpress.XtraEditors.LabelControl();
             lblIDIngreso = new DevExpress.XtraEditors.LabelControl();
             lblIDIngresoD = new DevExpress.XtraEditors.LabelControl();
@@ -74,7 +74,7 @@ namespace Cyrivex.Pages.Modals.Creditos.SubFormEliminarCredito
             btOk.Location = new System.Drawing.Point(84, 409);
             btOk.Size = new System.Drawing.Size(245, 40);
             btOk.Text = "Eliminar  Credito";
-            btOk.Click += se;
+            btOk.Click += btOk_Click;
             // 
             // lblSubtituloBase
             // 
@@ -127,19 +127,19 @@ namespace Cyrivex.Pages.Modals.Creditos.SubFormEliminarCredito
             lblCliente.TabIndex = 87;
             lblCliente.Text = "Código Credito: ";
             // 
-            // lblCodPago
+            // lblNombreCliente
             // 
-            lblCodPago.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
-            lblCodPago.Appearance.Options.UseFont = true;
-            lblCodPago.Appearance.Options.UseTextOptions = true;
-            lblCodPago.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            lblCodPago.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
-            lblCodPago.DataBindings.Add(new System.Windows.Forms.Binding("Text", creditoPlanPagoAllBindingSource, "NombresCompletosCliente", true));
-            lblCodPago.Location = new System.Drawing.Point(48, 142);
-            lblCodPago.Name = "lblCodPago";
-            lblCodPago.Size = new System.Drawing.Size(316, 30);
-            lblCodPago.TabIndex = 86;
-            lblCodPago.Text = "JUAN PEREZ GOMEZ";
+            lblNombreCliente.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+            lblNombreCliente.Appearance.Options.UseFont = true;
+            lblNombreCliente.Appearance.Options.UseTextOptions = true;
+            lblNombreCliente.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            lblNombreCliente.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            lblNombreCliente.DataBindings.Add(new System.Windows.Forms.Binding("Text", creditoPlanPagoAllBindingSource, "NombresCompletosCliente", true));
+            lblNombreCliente.Location = new System.Drawing.Point(48, 142);
+            lblNombreCliente.Name = "lblCodPago";
+            lblNombreCliente.Size = new System.Drawing.Size(316, 30);
+            lblNombreCliente.TabIndex = 86;
+            lblNombreCliente.Text = "JUAN PEREZ GOMEZ";
             // 
             // lblTotalDeuda
             // 
@@ -197,10 +197,10 @@ namespace Cyrivex.Pages.Modals.Creditos.SubFormEliminarCredito
             Controls.Add(lblTotalDeudaPagar);
             Controls.Add(lblCodigo);
             Controls.Add(lblCliente);
-            Controls.Add(lblCodPago);
+            Controls.Add(lblNombreCliente);
             Name = "CreditPaymentReversalDialog";
             Size = new System.Drawing.Size(413, 538);
-            Controls.SetChildIndex(lblCodPago, 0);
+            Controls.SetChildIndex(lblNombreCliente, 0);
             Controls.SetChildIndex(lblCliente, 0);
             Controls.SetChildIndex(lblCodigo, 0);
             Controls.SetChildIndex(lblTotalDeudaPagar, 0);

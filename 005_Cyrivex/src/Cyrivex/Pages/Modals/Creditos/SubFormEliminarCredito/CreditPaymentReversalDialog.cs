@@ -15,27 +15,27 @@ namespace Cyrivex.Pages.Modals.Creditos.SubFormEliminarCredito
         List<ENTGetCreditoPlanPagoAll> lCreditoPlanPago;
         public decimal ReversalAmount;
         public decimal PendingAmount;
-        List<ENTGetCreditoPlanPagoAll> _celd = new List<ENTGetCreditoPlanPagoAll>();
+        List<ENTGetCreditoPlanPagoAll> _PlanPagoCredito = new List<ENTGetCreditoPlanPagoAll>();
         ENTIngreso oEntIngreso;
  
-        public CreditPaymentReversalDialog(List<ENTGetCreditoPlanPagoAll> lISC)
+        public CreditPaymentReversalDialog(List<ENTGetCreditoPlanPagoAll> planPagoCredito)
         {
             InitializeComponent();
-            _celd = lISC;
+            _PlanPagoCredito = planPagoCredito;
         }
         public override void mvLoad()
         {
             base.mvLoad();
             // With an empty list nothing is shown and oEntIngreso stays null.
-            if (_celd.Count>0)
+            if (_PlanPagoCredito.Count>0)
             {
                 // Only the latest payment of the first credit in the list is loaded; later entries
                 // are ignored.
-                var entIngreso = new CNIngreso(WinAppSession.pAppSession).mpObtenerUltimoIngresoCredito(_celd[0].CreditoID);
+                var entIngreso = new CNIngreso(WinAppSession.pAppSession).mpObtenerUltimoIngresoCredito(_PlanPagoCredito[0].CreditoID);
                 if (entIngreso != null)
                 {
-                    this.lblCodPago.Text = _celd[0].NombresCompletosCliente;
-                    this.lblCodigo.Text = _celd[0].CodigoCredito;
+                    this.lblNombreCliente.Text = _PlanPagoCredito[0].NombresCompletosCliente;
+                    this.lblCodigo.Text = _PlanPagoCredito[0].CodigoCredito;
                     this.lblIDIngreso.Text = entIngreso.IngresoID.ToString();
                     this.lblTotalDeudaPagar.Text = entIngreso.MontoTotal.ToString();
                     // In this state the payment cannot be reversed, so the button is disabled.
@@ -50,7 +50,7 @@ namespace Cyrivex.Pages.Modals.Creditos.SubFormEliminarCredito
             }
         }
 
-        void se(object sender, EventArgs e)
+        void btOk_Click(object sender, EventArgs e)
         {
             if (System.Convert.ToInt32(XtraMessageBox.Show("¿Está seguro de eliminar los plan de pago que fueron generados después de ingresar el monto total?", "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question)) == (int)DialogResult.Yes)
             {
@@ -65,7 +65,7 @@ namespace Cyrivex.Pages.Modals.Creditos.SubFormEliminarCredito
 
                 // Reverses by payment ID and its processing date; a null FechaProceso converts to
                 // DateTime.MinValue.
-                if (new CNIngreso(WinAppSession.pAppSession).mpExtornarMovimientoCredito(_celd[0].CreditoID,oEntIngreso.IngresoID,Convert.ToDateTime(oEntIngreso.FechaProceso)))
+                if (new CNIngreso(WinAppSession.pAppSession).mpExtornarMovimientoCredito(_PlanPagoCredito[0].CreditoID,oEntIngreso.IngresoID,Convert.ToDateTime(oEntIngreso.FechaProceso)))
                 {
                     // Same flyout-parent assumption as the evaluation dialog; OK tells the caller
                     // to refresh.
