@@ -254,14 +254,12 @@ namespace AppNeg
                         break;
                 }
 
-                // The rounding is worked out again once the total is rebuilt below.
-                decimal _Redondeo = CNFunciones.mpObtenerRedondoDecimal(Convert.ToDecimal(ENTGetCreditoPlanPagoAll.TotalGeneralDetalle)) - Convert.ToDecimal(ENTGetCreditoPlanPagoAll.TotalGeneralDetalle);
                 ENTGetCreditoPlanPagoAll.EstadoIDDetalle = CNEnumeraciones.EstadosCreditoDetalle.enPendiente;
                 ENTGetCreditoPlanPagoAll.DescriEstadoDetalle = CNEnumeraciones.DescEstCred.enPendiente;
-                ENTGetCreditoPlanPagoAll.Redondeo = _Redondeo;
 
                 ENTGetCreditoPlanPagoAll.TotalGeneralDetalle = ENTGetCreditoPlanPagoAll.AmortizacionDetalle + ENTGetCreditoPlanPagoAll.InteresDetalle + ENTGetCreditoPlanPagoAll.SeguroDesgDetalle + ENTGetCreditoPlanPagoAll.ITF + ENTGetCreditoPlanPagoAll.InteresCompDetalle + ENTGetCreditoPlanPagoAll.InteresMoraDetalle;
-                _Redondeo = CNFunciones.mpObtenerRedondoDecimal(Convert.ToDecimal(ENTGetCreditoPlanPagoAll.TotalGeneralDetalle)) - Convert.ToDecimal(ENTGetCreditoPlanPagoAll.TotalGeneralDetalle);
+                // The rounding is worked out from the rebuilt total.
+                decimal _Redondeo = CNFunciones.mpObtenerRedondoDecimal(Convert.ToDecimal(ENTGetCreditoPlanPagoAll.TotalGeneralDetalle)) - Convert.ToDecimal(ENTGetCreditoPlanPagoAll.TotalGeneralDetalle);
                 ENTGetCreditoPlanPagoAll.Redondeo = _Redondeo;
 
                 // The payoff amount is the capital balance left after the paid entry, plus this
