@@ -217,8 +217,8 @@ public sealed class CreditPaymentPlanForm2 : XtraFormRibbonBase
         CNIngreso oCNIngreso = new CNIngreso(WinAppSession.pAppSession);
 
         // These snapshots are taken before the dialog opens because the dialog receives the live
-        // plan list and entity and may change them. The cancel branch below restores from these
-        // copies.
+        // plan list and entity and may change them. A cancelled or failed payment is restored from
+        // these copies.
         List<ENTGetCreditoPlanPagoAll> olstPlanPagoPago = ((IEnumerable<ENTGetCreditoPlanPagoAll>)txgPlanPago.DataSource).ToList();
         List<ENTGetCreditoPlanPagoAll> olstPlanPagoOld = oCNPlanPago.mpRecuperarPlanPagoOriginal(olstPlanPagoPago);
         List<ENTGetCreditoPlanPagoAll> olstPlanPagoFieldOld = oCNPlanPago.mpRecuperarPlanPagoOriginal(olstPlanPago);
@@ -228,6 +228,7 @@ public sealed class CreditPaymentPlanForm2 : XtraFormRibbonBase
         FlyoutAction action1 = new FlyoutAction();
         FlyoutProperties flyoutProps = new FlyoutProperties();
         flyoutProps.Style = FlyoutStyle.Default;
+        bool pagado = false;
         if (FlyoutDialog.Show(this, ofly, action1, flyoutProps) == DialogResult.OK)
         {                                
             // This is read after the dialog closes, so it uses whatever instalment count the
@@ -276,20 +277,17 @@ public sealed class CreditPaymentPlanForm2 : XtraFormRibbonBase
                 // After a successful payment the whole screen resets, so the cashier must pick the
                 // client and credit again to see the updated plan.
                 mpLoad();
+                pagado = true;
             }   
             else
             {
                 DialogLauncher.ShowErrorFlyout();
-                txgPlanPago.DataSource = null;
-                txgPlanPago.DataSource = olstPlanPagoOld;
-                olstPlanPago = olstPlanPagoFieldOld;
-                oENTPlanPago = oCNPlanPago.mpRecuperarPlanPagoOriginal(oENTPlanPagoOld);
             }
         }
-        else
+        if (!pagado)
         {
-            // Clearing the source first makes the grid rebind even when the restored list has the
-            // same shape.
+            // A cancelled or failed payment puts the grid, plan and entity back. Clearing the source
+            // first makes the grid rebind even when the restored list has the same shape.
             txgPlanPago.DataSource = null;
             txgPlanPago.DataSource = olstPlanPagoOld;
             olstPlanPago = olstPlanPagoFieldOld;
