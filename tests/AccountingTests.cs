@@ -127,6 +127,8 @@ namespace Tests
             }
         }
 
+        static string bancoElegido;
+
         /// <summary>Saves a bank account through the edit form opened by <paramref name="boton"/> (bank and
         /// currency the first of their lists); returns the error flyout's text, if one shows.</summary>
         static string GrabarCuentaBanco(BankAccountForm form, string boton, string numero, string nombre)
@@ -135,6 +137,7 @@ namespace Tests
             EnDialogo<Cyrivex.BankAccountEditForm>(() => Pulsar(form, boton), d =>
             {
                 Campo<LookUpEdit>(d, "cboBank").ItemIndex = 0;
+                bancoElegido = Campo<LookUpEdit>(d, "cboBank").Text;
                 Campo<LookUpEdit>(d, "cboCurrency").ItemIndex = 0;
                 Campo<TextEdit>(d, "txtAccountNumber").EditValue = numero;
                 Campo<TextEdit>(d, "txtAccountName").EditValue = nombre;
@@ -155,6 +158,9 @@ namespace Tests
                 Action enfocar = () => cuentas.FocusedRowHandle = ((List<ENTGetCtaBancoAll>)Campo<GridControl>(form, "accountGridControl").DataSource).FindIndex(c => c.NroCuenta == numero);
 
                 Assert.Null(GrabarCuentaBanco(form, "newButton", numero, "CTA CTE"));
+                // The bank is chosen from the banks, and the list names it.
+                Assert.Equal("BANCO DE CREDITO DEL PERU", bancoElegido);
+                Assert.Equal(bancoElegido, ((List<ENTGetCtaBancoAll>)Campo<GridControl>(form, "accountGridControl").DataSource).Single(c => c.NroCuenta == numero).DescriBanco);
                 enfocar();
                 Assert.Null(GrabarCuentaBanco(form, "editButton", numero, "CTA CTE SOLES"));
                 Assert.Equal(1L, TestDb.Scalar("SELECT COUNT(*) FROM CtaBanco WHERE NroCuenta = @p0", numero));

@@ -51,6 +51,11 @@ namespace Tests
                 producto.Properties.DataSource = new List<ENTGetProductosAll_Result> { new ENTGetProductosAll_Result { ProductoID = 600, NombreProducto = "CREDITO MYPE", PorIntMor = 0.1m } };
                 producto.Properties.ValueMember = "ProductoID";
                 producto.EditValue = (short)600;
+                // Clearing the product clears its late-interest rate.
+                Assert.Equal(0.1m, Campo<BaseEdit>(form, "lateInterestTextEdit").EditValue);
+                producto.EditValue = null;
+                Assert.Null(Campo<BaseEdit>(form, "lateInterestTextEdit").EditValue);
+                producto.EditValue = (short)600;
                 Campo<BaseEdit>(form, "installmentTypeComboEdit").EditValue = "1";
                 Campo<BaseEdit>(form, "paymentFormComboEdit").EditValue = "1";
                 Campo<BaseEdit>(form, "installmentCountSpinEdit").EditValue = 6m;
@@ -98,6 +103,14 @@ namespace Tests
                 Assert.Equal(300m, filas.Single(f => f.Descripcion == "ALQUILER DE CUARTO").MontoSoles);
                 Assert.Equal(300m, filas.Single(f => f.Descripcion == "OTROS INGRESOS").MontoSoles);
 
+                // An expense cell's editor, chosen while a summary row is focused, leaves that row's amounts alone.
+                var egresosTree = Campo<TreeList>(form, "gvTreeEvaluacionEgresos");
+                resumen.FocusedNode = Nodos(resumen.Nodes).First(n => "ALQUILER DE CUARTO".Equals(n.GetValue("Descripcion")));
+                var celda = Activator.CreateInstance(typeof(GetCustomNodeCellEditEventArgs), BindingFlags.NonPublic | BindingFlags.Instance, null,
+                    new object[] { egresosTree.Columns[0], Nodos(egresosTree.Nodes).First(), null }, null);
+                Llamar(form, "gvTreeEvaluacionEgresos_CustomNodeCellEdit", egresosTree, celda);
+                Assert.Equal(300m, filas.Single(f => f.Descripcion == "ALQUILER DE CUARTO").MontoSoles);
+
                 // An item added under "GASTOS OPERATIVOS" through its detail button's dialog.
                 resumen.FocusedNode = Nodos(resumen.Nodes).First(n => Convert.ToInt16(n.GetValue("ID")) == 22 && n.GetValue("Descripcion").Equals("GASTOS OPERATIVOS"));
                 Respondiendo(() => Llamar(form, "repositoryResumenDetalle_ButtonClick", null, null), f =>
@@ -108,6 +121,11 @@ namespace Tests
                     ((SimpleButton)f.Controls.Find("acceptButton", true)[0]).PerformClick();
                 });
                 Assert.Equal(150m, TestDb.Scalar("SELECT Monto FROM SolCreEvaluacion WHERE SolicitudCreditoID = @p0 AND ParentID = 22 AND Descripcion = @p1", Pendiente, item));
+                // An edit of that entry updates it.
+                int entrada = Convert.ToInt32(TestDb.Scalar("SELECT SolCreEvaluacionID FROM SolCreEvaluacion WHERE SolicitudCreditoID = @p0 AND Descripcion = @p1", Pendiente, item));
+                var editada = new ENTSolCreEvaluacion { SolCreEvaluacionID = entrada, SolicitudCreditoID = Pendiente, ParentID = 22, MonedaID = 1, Monto = 175, Descripcion = item };
+                Assert.Equal(AppResult.enStatusCode.OK, new CNSolicitudCreditoEvaluacion(sesion).mlGrabarItemBalance(editada).StatusCode);
+                Assert.Equal(175m, TestDb.Scalar("SELECT Monto FROM SolCreEvaluacion WHERE SolCreEvaluacionID = @p0", entrada));
 
                 Respondiendo(() => Campo<BarItem>(form, "btEnviarAprobacion").PerformClick(), Aceptar);
                 Assert.Equal("A_VALIDAR", TestDb.Scalar("SELECT EstadoID FROM SolicitudCredito WHERE SolicitudCreditoID = @p0", Pendiente));

@@ -117,6 +117,8 @@ namespace Tests
             Assert.Equal("ADMINISTRADOR", tablas.mpLlenarTabla(enTabla.Roles).Rows[0]["_Descripcion"]);
             Assert.Equal("1", tablas.mpLlenarTabla(enTabla.Sucursal).Rows[0]["_Codigo"]);
             Assert.Equal(4, tablas.mpLlenarTabla(enTabla.TablaGenerica, ConstTG.Tg000004.identificador).Rows.Count);
+            // The expense document types are the ones configured for expenses, not those for income.
+            Assert.Equal(new object[] { "RECIBO DE EGRESO" }, tablas.mpLlenarTabla(enTabla.TipoDocumentoEgresos).Rows.Cast<DataRow>().Select(r => r["_Descripcion"]));
         }
 
         [Fact]

@@ -119,6 +119,12 @@ namespace Tests
                 Assert.All(lineas, l => Assert.Equal(100m, l.MontoPlanificadoDetalle));
                 // "Monto General" is the month's total.
                 Assert.Equal(200m, meses.GetRowCellValue(meses.FocusedRowHandle, Campo<DevExpress.XtraGrid.Columns.GridColumn>(form, "colMontoPlanificadoPlan").FieldName));
+
+                // "Vista Preliminar" previews the months and leaves the form open.
+                bool vista = false;
+                EnDialogo<PrintPreviewDialog>(() => Respondiendo(() => Campo<BarItem>(form, "previewButton").PerformClick(), f => { if (!(f is PrintPreviewDialog)) f.Close(); }), d => vista = true);
+                Assert.True(vista);
+                Assert.True(form.Visible);
             }
         }
     }

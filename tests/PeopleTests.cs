@@ -107,6 +107,36 @@ namespace Tests
         }
 
         [Fact]
+        public void TheLegalPersonEditorKeepsTheStoredPlaceAndItsEditButtonEdits()
+        {
+            TestDb.Sesion();
+            var cliente = new ENTGetClientesAll { PersonaID = 100, TipoDocumentoID = 6, NroDocumento = "20100100100", Nombres = "BODEGA SOL SAC", UbigeoID = "PE150122" };
+            using (var form = new ClientEditForm(cliente, enTipoPersona.Juridica))
+            {
+                form.Show();
+                // A client loaded for editing keeps its stored place unless the picker replaces it.
+                Assert.Equal("PE150122", Campo<Control>(form, "ubigeoEdit").Tag);
+                // "Editar" looks the document up (its client search is hidden) instead of closing the form.
+                Record.Exception(() => Campo<BarItem>(form, "editButton").PerformClick());
+                Assert.True(form.Visible);
+            }
+        }
+
+        [Fact]
+        public void AnotherCountryOrDepartmentClearsThePlaceLevelsBelowIt()
+        {
+            TestDb.Sesion();
+            var picker = new UbigeoPicker();
+            var niveles = new[] { "luPais", "luDepa", "luProv", "luDist" }.Select(n => Campo<LookUpEdit>(picker, n)).ToArray();
+            string[] codigos = { "PE", "15", "01", "22" };
+            for (int i = 0; i < niveles.Length; i++) niveles[i].EditValue = codigos[i];
+            niveles[1].EditValue = "16";
+            Assert.Equal(new object[] { "PE", "16", null, null }, niveles.Select(n => n.EditValue));
+            niveles[0].EditValue = "CL";
+            Assert.Equal(new object[] { "CL", null, null, null }, niveles.Select(n => n.EditValue));
+        }
+
+        [Fact]
         public void AContactIsStoredThenEdited()
         {
             // The contact as ContactEditorControl builds it; its ID box is empty for a new one.

@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Data;
 using System.Data.Entity;
 using EntityFramework.MariaDb;
@@ -50,7 +51,7 @@ namespace AppNeg
         public static string mpConnectionStringFake()
         {
             string metadataLocal = "res://*/SIFModelEntities.csdl|res://*/SIFModelEntities.ssdl|res://*/SIFModelEntities.msl";
-            string CDB = "Data Source=DESKTOP-605793V\\SQLEXPRESS;Initial Catalog=BDCONTROL;Persist Security Info=True;User ID=sa;Password=123";
+            string CDB = ConfigurationManager.ConnectionStrings["BDCONTROL"].ConnectionString;
             string providerLocal = "MySqlConnector";
             System.Data.Entity.Core.EntityClient.EntityConnectionStringBuilder entityBuilderLocal
                 = new System.Data.Entity.Core.EntityClient.EntityConnectionStringBuilder();
@@ -82,7 +83,7 @@ namespace AppNeg
         public static string mpConnectionStringGen()
         {
             string metadataLocal = "res://*/SIFModelEntities.csdl|res://*/SIFModelEntities.ssdl|res://*/SIFModelEntities.msl";
-            string CLocal = "Data Source=DESKTOP-605793V\\SQLEXPRESS;Initial Catalog=BDSIFISA;Persist Security Info=True;User ID=sa;Password=123";
+            string CLocal = ConfigurationManager.ConnectionStrings["BDSIFISA"].ConnectionString;
 
             string providerLocal = "MySqlConnector";
             System.Data.Entity.Core.EntityClient.EntityConnectionStringBuilder entityBuilderLocal

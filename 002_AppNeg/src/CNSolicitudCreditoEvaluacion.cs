@@ -291,7 +291,7 @@ namespace AppNeg
                     }
                 }
                 else {
-                    db.uspSolCreEvaluacionUpdate(dato.SolicitudCreditoID
+                    db.uspSolCreEvaluacionUpdate(dato.SolCreEvaluacionID
                                                 , dato.MonedaID
                                                 , dato.Monto
                                                 , dato.Descripcion

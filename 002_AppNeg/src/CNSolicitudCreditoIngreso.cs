@@ -206,9 +206,7 @@ namespace AppNeg
                                                                                   this.appSession.UsuarioID).SingleOrDefault());
                             if (codigo > 0)
                             {
-                                // Convert.ToInt16 throws for keys above 32767. The catch then
-                                // records the error, and the insert is rolled back.
-                                solicitudCreditoIngreso.SolCredNegocioID = Convert.ToInt16(codigo);
+                                solicitudCreditoIngreso.SolCredNegocioID = codigo;
                                 this.appResult.IDResult = solicitudCreditoIngreso.SolCredNegocioID;
                             }
                         }

@@ -352,8 +352,8 @@ namespace AppNeg
                     dtTipoDocumentoEgresos.Columns.Add("_Descripcion");
                     dtTipoDocumentoEgresos.Columns.Add("_Codigo");
 
-                    Int16 gITipoDocumentoEgresosEfectivo = Convert.ToInt16(cnConfigSistem.mpObtenerValorSisConfig(ConstValorSisConfig.ConstSisConfig.i_tipodocumentoingresosefectivo));
-                    Int16 gITipoDocumentoEgresosDiferido = Convert.ToInt16(cnConfigSistem.mpObtenerValorSisConfig(ConstValorSisConfig.ConstSisConfig.i_tipodocumentoingresosdiferido));
+                    Int16 gITipoDocumentoEgresosEfectivo = Convert.ToInt16(cnConfigSistem.mpObtenerValorSisConfig(ConstValorSisConfig.ConstSisConfig.i_tipodocumentoegresosefectivo));
+                    Int16 gITipoDocumentoEgresosDiferido = Convert.ToInt16(cnConfigSistem.mpObtenerValorSisConfig(ConstValorSisConfig.ConstSisConfig.i_tipodocumentoegresosdiferido));
                     foreach (ENTGetTipoDocumentoAll_Result elem in CNSistema.pTipoDocumento.Where(x => x.TipoDocumentoID == gITipoDocumentoEgresosEfectivo))
                     {
                         var drRow = dtTipoDocumentoEgresos.NewRow();
@@ -557,6 +557,9 @@ namespace AppNeg
                 case enTabla.TipoCaja:
                     // The desk types are their catalogue group (TablaId "TCJ").
                     return mpLlenarTabla(enTabla.TablaGenerica, CNSistema.pTablaGenerica.First(x => x.TablaId == "TCJ").Identificador);
+                case enTabla.Banco:
+                    // The banks are their catalogue group (TablaId "BCO").
+                    return mpLlenarTabla(enTabla.TablaGenerica, CNSistema.pTablaGenerica.First(x => x.TablaId == "BCO").Identificador);
                 default:
                     return new DataTable();
             }
@@ -599,6 +602,8 @@ namespace AppNeg
                     // The expense combos pass the active-state filter; the expense list takes none.
                 case enTabla.Moneda:
                     // The currency list has none of the columns that the combos' filters name.
+                case enTabla.Banco:
+                    // Nor has the bank list.
                 case enTabla.TipoCaja:
                     // The desk-type combo passes a state filter; its catalogue group is listed whole.
                     return mpLlenarTabla(Opcion);

@@ -41,6 +41,8 @@ namespace AppNeg
         {
             public const string i_tipodocumentoingresosefectivo = "i_tipodocumentoingresosefectivo";
             public const string i_tipodocumentoingresosdiferido = "i_tipodocumentoingresosdiferido";
+            public const string i_tipodocumentoegresosefectivo = "i_tipodocumentoegresosefectivo";
+            public const string i_tipodocumentoegresosdiferido = "i_tipodocumentoegresosdiferido";
         }
     }
 

@@ -67,6 +67,8 @@ SELECT `OpcionID`, 1, 1, 1, NOW() FROM `Opcion`;
 INSERT INTO `SisConfig` (`Codigo`, `Valor`, `Descripcion`, `TipoControl`, `Visualizado`, `ValorPredeterminado`, `GrupoID`) VALUES
 ('i_tipodocumentoingresosefectivo', '1', 'Tipo de documento de ingresos en efectivo', 'T', 'S', '1', 'CAJA'),
 ('i_tipodocumentoingresosdiferido', '2', 'Tipo de documento de ingresos diferidos', 'T', 'S', '2', 'CAJA'),
+('i_tipodocumentoegresosefectivo', '2', 'Tipo de documento de egresos en efectivo', 'T', 'S', '2', 'CAJA'),
+('i_tipodocumentoegresosdiferido', '0', 'Tipo de documento de egresos diferidos', 'T', 'S', '0', 'CAJA'),
 ('FechaIngresoCorta', 'True', 'Fechas en formato corto', 'C', 'S', 'True', 'GENERAL'),
 ('PorcentajeIgv', '18', 'Porcentaje del IGV', 'T', 'S', '18', 'GENERAL'),
 ('Acti_SUJETO_DL1106', '0', 'Control de depositos segun DL 1106', 'C', 'S', '0', 'AHORROS'),

@@ -13,6 +13,12 @@ CREATE TABLE `CTA_BancoDoc` (
     PRIMARY KEY (`CuentaBancoDocID`)
 ) ENGINE=InnoDB;
 
+-- Generic tables: banks (CtaBanco.BancoID).
+INSERT INTO `TabGen` (`RegID`, `CampoTitulo`, `Identificador`, `CampoID`, `Descripcion`, `Valor`, `Orden`, `DescripcionAux`, `Visible`, `CodSun`) VALUES
+(300, 1, 'TG000000', 'TG000017', 'Bancos', 'BCO', 17, NULL, 1, NULL),
+(301, 0, 'TG000017', '1', 'BANCO DE CREDITO DEL PERU', NULL, 1, NULL, 1, NULL),
+(302, 0, 'TG000017', '2', 'BANCO DE LA NACION', NULL, 2, NULL, 1, NULL);
+
 -- A few accounts for the account pickers, a cost centre with one key.
 INSERT INTO `CuentaCnt` (`CuentaCntID`, `PlanCuentaID`, `GrupoID`, `Codigo`, `NombreCuenta`, `UsuarioAltaID`, `FechaAlta`) VALUES
 (300, NULL, 0, '10', 'EFECTIVO Y EQUIVALENTES DE EFECTIVO', 1, NOW()),
@@ -122,9 +128,8 @@ BEGIN
     UPDATE CuentaCnt SET GrupoID = p_GrupoID, FechaUltMod = NOW() WHERE CuentaCntID = p_CuentaCntID;
 END $$
 
--- 0 (or NULL) lists the accounts of every bank. Bank and currency are both chosen from the
--- currency list (the bank combo lists what enTabla.Moneda lists), so both descriptions come from
--- that catalogue group (TablaId MON).
+-- 0 (or NULL) lists the accounts of every bank. The bank's description comes from the bank
+-- catalogue group (TablaId BCO), the currency's from the currency group (TablaId MON).
 CREATE PROCEDURE uspGetCtaBancoAll(IN p_BancoID SMALLINT)
 BEGIN
     SELECT c.CuentaBancoID, c.CuentaBancoID AS IdCtaBco, c.BancoID, b.Descripcion AS DescriBanco,
@@ -132,7 +137,8 @@ BEGIN
            c.CuentaBancoID AS BancosCuentaID, c.NroCuenta AS NroCuentaBanco, b.Descripcion AS NombreBanco
     FROM CtaBanco c
     LEFT JOIN TabGen g ON g.CampoTitulo = 1 AND g.Valor = 'MON'
-    LEFT JOIN TabGen b ON b.CampoTitulo = 0 AND b.Identificador = g.CampoID AND b.CampoID = CAST(c.BancoID AS CHAR)
+    LEFT JOIN TabGen gb ON gb.CampoTitulo = 1 AND gb.Valor = 'BCO'
+    LEFT JOIN TabGen b ON b.CampoTitulo = 0 AND b.Identificador = gb.CampoID AND b.CampoID = CAST(c.BancoID AS CHAR)
     LEFT JOIN TabGen m ON m.CampoTitulo = 0 AND m.Identificador = g.CampoID AND m.CampoID = CAST(c.MonedaID AS CHAR)
     WHERE IFNULL(p_BancoID, 0) = 0 OR c.BancoID = p_BancoID
     ORDER BY c.CuentaBancoID;
@@ -160,7 +166,8 @@ BEGIN
     FROM CTA_BancoDoc d
     JOIN CtaBanco c ON c.CuentaBancoID = d.CuentaBancoID
     LEFT JOIN TabGen g ON g.CampoTitulo = 1 AND g.Valor = 'MON'
-    LEFT JOIN TabGen b ON b.CampoTitulo = 0 AND b.Identificador = g.CampoID AND b.CampoID = CAST(c.BancoID AS CHAR)
+    LEFT JOIN TabGen gb ON gb.CampoTitulo = 1 AND gb.Valor = 'BCO'
+    LEFT JOIN TabGen b ON b.CampoTitulo = 0 AND b.Identificador = gb.CampoID AND b.CampoID = CAST(c.BancoID AS CHAR)
     WHERE IFNULL(p_CuentaBancoID, 0) = 0 OR d.CuentaBancoID = p_CuentaBancoID
     ORDER BY d.CuentaBancoID, CAST(d.NroCheque AS UNSIGNED), d.CuentaBancoDocID;
 END $$

@@ -203,7 +203,7 @@ sealed partial class ClientEditForm
         this.editButton.ImageOptions.ImageUri.Uri = "Edit";
         this.editButton.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("nu.ImageOptions.SvgImage")));
         this.editButton.Name = "nu";
-        this.editButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.closeForm_ItemClick);
+        this.editButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.editButton_ItemClick);
         // 
         // qq
         // 

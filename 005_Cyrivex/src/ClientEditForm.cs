@@ -96,9 +96,10 @@ public sealed partial class ClientEditForm : AppBase.XtraFormRibbonBase
         startDateEdit.DateTime = Convert.ToDateTime(ClientData.FechaNacimiento);
 
         cnFunciones = new AppNeg.CNFunciones(WinAppSession.pAppSession);
-        // Only the description text is written to the editor. Its Tag, which mmSave reads as the
-        // ubigeo code, is set only by the ubigeo picker.
+        // The description is shown; the Tag keeps the stored code, which mmSave reads back unless
+        // the ubigeo picker replaces it.
         this.ubigeoEdit.EditValue = cnFunciones.mpDevolverDescripcionUbigeoCompleto(this.ClientData.UbigeoID);
+        this.ubigeoEdit.Tag = this.ClientData.UbigeoID;
 
         // A null address type becomes an empty string so that Trim does not fail.
         addressTypeCombo.EditValue = Convert.ToString(ClientData.TipoDireccionID == null ? string.Empty : ClientData.TipoDireccionID).Trim();
@@ -178,7 +179,7 @@ public sealed partial class ClientEditForm : AppBase.XtraFormRibbonBase
         AppNeg.ENTCliente infoNegClientesJuridica = new AppNeg.ENTCliente();
         // An empty id becomes 0. Any other text must parse as an integer, or Convert throws.
         infoNegClientesPersonaNatural.PersonaID =   Convert.ToInt32(personIdEdit.Text.Trim()==string.Empty?"0":personIdEdit.Text);
-        infoNegClientesPersonaNatural.TipoPersonaID = "J";
+        infoNegClientesPersonaNatural.TipoPersonaID = ((char)personType).ToString();
         infoNegClientesPersonaNatural.TipoDocumentoID = Convert.ToInt16(this.documentTypeCombo.EditValue);
         infoNegClientesPersonaNatural.NroDocumento = documentNumberEdit.Text;
         infoNegClientesPersonaNatural.Nombres = businessNameEdit.Text.Trim();
@@ -233,6 +234,11 @@ public sealed partial class ClientEditForm : AppBase.XtraFormRibbonBase
     }
 
     private void acceptButton_Click(object sender, EventArgs e)
+    {
+        mmEditarCliente();
+    }
+
+    private void editButton_ItemClick(object sender, ItemClickEventArgs e)
     {
         mmEditarCliente();
     }

@@ -368,10 +368,10 @@ public sealed class CreditDisbursementForm : XtraFormRibbonBase
 
 	private void productLookUpEdit_EditValueChanged(object sender, EventArgs e)
 	{
-		// When the product is cleared, for example by ClearFields, GetSelectedDataRow can return
-		// null, and this cast would then fail on the null product.
+		// When the product is cleared, for example by ClearFields, GetSelectedDataRow returns null
+		// and the late-interest rate is cleared with it.
 		ENTGetProductosAll_Result product = (ENTGetProductosAll_Result)productLookUpEdit.GetSelectedDataRow();
-		lateInterestTextEdit.EditValue = ((uspGetProductosAll_Result)product).PorIntMor;
+		lateInterestTextEdit.EditValue = ((uspGetProductosAll_Result)product)?.PorIntMor;
 	}
 
 	private void creditRequestButtonEdit_ButtonClick(object sender, ButtonPressedEventArgs e)

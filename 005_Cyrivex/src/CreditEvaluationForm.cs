@@ -290,12 +290,11 @@ public sealed class CreditEvaluationForm : XtraFormRibbonBase
 
     /// <summary>
     /// The amount editors here are the editable soles and dollars editors, so only enabled rows
-    /// accept input. Before choosing, the cell's amounts are copied into the row focused in the
-    /// summary tree.
+    /// accept input. Before choosing, the cell's amounts are copied into the node's own row.
     /// </summary>
     private void gvTreeEvaluacionEgresos_CustomNodeCellEdit(object sender, DevExpress.XtraTreeList.GetCustomNodeCellEditEventArgs e)
     {
-        ENTGetSolicitudCreditoTipoEvalAll_Result entEval = (ENTGetSolicitudCreditoTipoEvalAll_Result)gvEvaluacionResumen.GetFocusedRow();
+        ENTGetSolicitudCreditoTipoEvalAll_Result entEval = (ENTGetSolicitudCreditoTipoEvalAll_Result)gvTreeEvaluacionEgresos.GetDataRecordByNode(e.Node);
         entEval.MontoSoles = Convert.ToDecimal(e.Node.GetValue(colMontoSoles));
         entEval.MontoDolares = Convert.ToDecimal(e.Node.GetValue(colMontoDolares));
 

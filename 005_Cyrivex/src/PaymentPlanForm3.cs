@@ -229,7 +229,7 @@ public sealed class PaymentPlanForm3 : AppBase.XtraFormRibbonBase
 
     void PreviewButton_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
     {
-        Close();
+        monthsGrid.ShowPrintPreview();
     }
 
     void ExportExcelButton_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

@@ -149,6 +149,8 @@ public sealed class SavingsAccountForm : XtraFormRibbonBase
     private void ProductLookUp_EditValueChanged(object sender, EventArgs e)
     {
         ENTGetProductosAll_Result product = (ENTGetProductosAll_Result) this.lkpProduct.GetSelectedDataRow();
+        // A cleared product (no selected row) leaves the fields as they are.
+        if (product == null) return;
         this.cboCurrency.EditValue = Convert.ToString(product.MonedaID).Trim();
         this.cboCurrency.Enabled = false;
         this.txtTrea.EditValue = product.TreaNormal;

@@ -45,11 +45,13 @@ public sealed partial class UbigeoPicker : XtraUserControlBase
     {
         var Cod_Ubi = Convert.ToString(luPais.EditValue).Trim();
         // Each level is loaded from the codes of all levels above it; a later level keeps its old
-        // list until its parent changes.
+        // list until its parent changes. A new parent clears the level's choice, and so the
+        // choices below it.
         var ent = cnUbigeo.mpObtenerDepartamentos(Cod_Ubi);
         luDepa.Properties.DataSource = ent;
         luDepa.Properties.DisplayMember = "Nombre";
         luDepa.Properties.ValueMember = "DepartamentoID";
+        luDepa.EditValue = null;
     }
 
     /// <summary>
@@ -66,6 +68,7 @@ public sealed partial class UbigeoPicker : XtraUserControlBase
         luProv.Properties.DataSource = ent;
         luProv.Properties.DisplayMember = "Nombre";
         luProv.Properties.ValueMember = "ProvinciaID";
+        luProv.EditValue = null;
     }
 
     /// <summary>
@@ -82,6 +85,7 @@ public sealed partial class UbigeoPicker : XtraUserControlBase
         luDist.Properties.DataSource = ent;
         luDist.Properties.DisplayMember = "Nombre";
         luDist.Properties.ValueMember = "DistritoID";
+        luDist.EditValue = null;
     }
 
     private void btOk_Click(Object sender, EventArgs e)

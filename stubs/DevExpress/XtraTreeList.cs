@@ -235,6 +235,8 @@ namespace DevExpress.XtraTreeList
 
         public object GetFocusedRow() => focusedNode?.Row;
 
+        public object GetDataRecordByNode(TreeListNode node) => node?.Row;
+
         // The editor of a cell: the column's, unless CustomNodeCellEdit picks another.
         RepositoryItem CellEdit(TreeListNode node, TreeListColumn column)
         {

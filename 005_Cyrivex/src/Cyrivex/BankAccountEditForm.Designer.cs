@@ -599,7 +599,7 @@ namespace Cyrivex
             this.cboBank.MenuManager = this.ribbonControl;
             this.cboBank.Name = "cboBank";
             this.cboBank.pAbrirEnSetFocus = true;
-            this.cboBank.pCaptionDisplay = "Moneda:";
+            this.cboBank.pCaptionDisplay = "Banco:";
             this.cboBank.pDisplayMember = "Descripcion";
             this.cboBank.pFiltro1 = "Activo = \'Activo\'";
             this.cboBank.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
@@ -608,8 +608,8 @@ namespace Cyrivex
             this.cboBank.Properties.NullValuePrompt = "Seleccione el Tipo de Línea";
             this.cboBank.Properties.NullValuePromptShowForEmptyValue = true;
             this.cboBank.Properties.ShowNullValuePromptWhenFocused = true;
-            this.cboBank.pTabla = AppNeg.enTabla.Moneda;
-            this.cboBank.pValueMember = "MonedaID";
+            this.cboBank.pTabla = AppNeg.enTabla.Banco;
+            this.cboBank.pValueMember = "BancoID";
             this.cboBank.Size = new System.Drawing.Size(376, 20);
             this.cboBank.TabIndex = 0;
             // 
