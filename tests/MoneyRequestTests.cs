@@ -121,8 +121,12 @@ namespace Tests
                 Assert.Equal(200m, meses.GetRowCellValue(meses.FocusedRowHandle, Campo<DevExpress.XtraGrid.Columns.GridColumn>(form, "colMontoPlanificadoPlan").FieldName));
 
                 // "Vista Preliminar" previews the months and leaves the form open.
+                // The preview and its printer message are closed (again, until they go) as a user would.
                 bool vista = false;
-                EnDialogo<PrintPreviewDialog>(() => Respondiendo(() => Campo<BarItem>(form, "previewButton").PerformClick(), f => { if (!(f is PrintPreviewDialog)) f.Close(); }), d => vista = true);
+                var cerrar = new Timer { Interval = 300 };
+                cerrar.Tick += (o, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).ToList()) { vista |= f is PrintPreviewDialog; f.Close(); } };
+                cerrar.Start();
+                try { Campo<BarItem>(form, "previewButton").PerformClick(); } finally { cerrar.Stop(); }
                 Assert.True(vista);
                 Assert.True(form.Visible);
             }
