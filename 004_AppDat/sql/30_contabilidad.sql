@@ -165,7 +165,6 @@ BEGIN
            CAST(NULL AS INT) AS EgresoID, d.NroCheque, d.FechaAlta AS FechaCreacion, d.Estado AS EstadoID, d.FechaAlta
     FROM CTA_BancoDoc d
     JOIN CtaBanco c ON c.CuentaBancoID = d.CuentaBancoID
-    LEFT JOIN TabGen g ON g.CampoTitulo = 1 AND g.Valor = 'MON'
     LEFT JOIN TabGen gb ON gb.CampoTitulo = 1 AND gb.Valor = 'BCO'
     LEFT JOIN TabGen b ON b.CampoTitulo = 0 AND b.Identificador = gb.CampoID AND b.CampoID = CAST(c.BancoID AS CHAR)
     WHERE IFNULL(p_CuentaBancoID, 0) = 0 OR d.CuentaBancoID = p_CuentaBancoID
