@@ -169,6 +169,11 @@ namespace Tests
                 enfocar();
                 EnDialogo<BankAccountDocumentForm>(() => Pulsar(form, "addChequeBookButton"), d =>
                 {
+                    // Saving before a generate, or a quantity that is no number, leaves the dialog as it is.
+                    Pulsar(d, "rbtnGrabar");
+                    Campo<TextEdit>(d, "txtCantidadacrear").EditValue = "cinco";
+                    Campo<SimpleButton>(d, "btnGenerar").PerformClick();
+                    Assert.Empty((List<ENTCtaBancoDoc>)Campo<GridControl>(d, "gdCtaBancariaDoc").DataSource);
                     Campo<TextEdit>(d, "txtCantidadacrear").EditValue = "50";
                     Campo<TextEdit>(d, "txtSecuenciaini").EditValue = "1001";
                     Campo<SimpleButton>(d, "btnGenerar").PerformClick();

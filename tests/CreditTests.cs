@@ -11,6 +11,7 @@ using DevExpress.XtraBars.Docking2010.Customization;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraTreeList;
+using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraTreeList.Nodes;
 using Xunit;
 using static Tests.TestDb;
@@ -63,6 +64,24 @@ namespace Tests
                 Campo<BaseEdit>(form, "teaTextEdit").EditValue = "24.0000";
                 Campo<BaseEdit>(form, "multiRiskInsuranceTextEdit").EditValue = "0.20";
                 Campo<GridControl>(form, "planGridControl").DataSource = new CNPlanPago(sesion).mpGenerarPlanPago(CNEnumeraciones.enTipoCuota.enCuotaFija, 1000, 24, 30, 6, sesion.FechaProceso, 0, 1, 0.2, 0, 0);
+                // With a payment form of 30 days (as its combo row gives it), the plan of 1000 is not saved
+                // for an amount raised to 1200: the plan is made again from the terms, and this installment
+                // type gives none, so the save is refused.
+                var formas = new System.Data.DataTable();
+                formas.Columns.Add("Valor"); formas.Columns.Add("_Codigo");
+                formas.Rows.Add("1", "30");
+                var forma = Campo<AppComboEdit>(form, "paymentFormComboEdit");
+                forma.Properties.DataSource = formas.DefaultView;
+                forma.Properties.ValueMember = "Valor";
+                forma.EditValue = "1";
+                Campo<BaseEdit>(form, "amountTextEdit").EditValue = "1200.00";
+                Campo<BaseEdit>(form, "creditRequestButtonEdit").EditValue = Aprobada;
+                Respondiendo(() => Llamar(form, "SaveDisbursement"));
+                Assert.Equal(antes, Convert.ToInt64(TestDb.Scalar("SELECT COUNT(*) FROM Credito WHERE SolicitudCreditoID = @p0", Aprobada)));
+                Campo<BaseEdit>(form, "creditRequestButtonEdit").EditValue = null;
+                forma.Properties.DataSource = null;
+                Campo<BaseEdit>(form, "amountTextEdit").EditValue = "1000.00";
+                Campo<GridControl>(form, "planGridControl").DataSource = new CNPlanPago(sesion).mpGenerarPlanPago(CNEnumeraciones.enTipoCuota.enCuotaFija, 1000, 24, 30, 6, sesion.FechaProceso, 0, 1, 0.2, 0, 0);
                 // With no request chosen the save is refused and the error flyout says why.
                 string mostrado = null;
                 Respondiendo(() => Llamar(form, "SaveDisbursement"), f => { mostrado = CNError.mpShowErrors(); f.Close(); });
@@ -110,6 +129,20 @@ namespace Tests
                     new object[] { egresosTree.Columns[0], Nodos(egresosTree.Nodes).First(), null }, null);
                 Llamar(form, "gvTreeEvaluacionEgresos_CustomNodeCellEdit", egresosTree, celda);
                 Assert.Equal(300m, filas.Single(f => f.Descripcion == "ALQUILER DE CUARTO").MontoSoles);
+
+                // A dollar amount typed in an expense row's cell: its dialog, cancelled, leaves that row focused.
+                TreeListNode fila = Nodos(egresosTree.Nodes).Last(n => n.Nodes.Count == 0);
+                egresosTree.FocusedNode = fila;
+                Respondiendo(() => Llamar(form, "SolicitudCreditoEvaluacion_MontoEvaluacion_Entercell", new TextEdit { EditValue = 40m }, EventArgs.Empty));
+                Assert.Same(fila, egresosTree.FocusedNode);
+                // Enter on that dollar cell, with no editor opened, saves the expense in dollars; Enter
+                // again on the last row keeps it focused and saves again.
+                egresosTree.FocusedColumn = Campo<TreeListColumn>(form, "colMontoDolares");
+                Llamar(form, "repositoryMontoDolares_KeyDown", egresosTree, new KeyEventArgs(Keys.Enter));
+                Llamar(form, "repositoryMontoDolares_KeyDown", egresosTree, new KeyEventArgs(Keys.Enter));
+                Llamar(form, "repositoryMontoDolares_KeyDown", egresosTree, new KeyEventArgs(Keys.Enter));
+                Assert.Same(fila, egresosTree.FocusedNode);
+                Assert.Equal("2", Convert.ToString(TestDb.Scalar("SELECT GROUP_CONCAT(DISTINCT MonedaID) FROM SolCredEgreso WHERE SolicitudCreditoID = @p0 AND MontoEgreso = 40", Pendiente)));
 
                 // An item added under "GASTOS OPERATIVOS" through its detail button's dialog.
                 resumen.FocusedNode = Nodos(resumen.Nodes).First(n => Convert.ToInt16(n.GetValue("ID")) == 22 && n.GetValue("Descripcion").Equals("GASTOS OPERATIVOS"));

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using AppBase;
 using AppNeg;
 using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
@@ -55,6 +56,15 @@ namespace Tests
             TestDb.Sesion();
             var solicitud = new CNSolicitudDinero(WinAppSession.pAppSession)
                 .mpObtenerSolicitudesDineroAll(CNEnumeraciones.enTipoFiltro.enRegistrosTodos, 400, string.Empty).Single(s => s.SolicitudID == 401);
+            // With the tax toggle off, the view's total follows quantity × price.
+            using (var vista = new SolicitudRendicionView(null, 401))
+            {
+                Campo<BaseEdit>(vista, "cboTipoDoc").EditValue = (short)1;
+                Campo<BaseEdit>(vista, "tsIncluyeIgv").EditValue = false;
+                Campo<BaseEdit>(vista, "txtCantidad").EditValue = 2;
+                Campo<BaseEdit>(vista, "txtPrecio").EditValue = 50m;
+                Assert.Equal(100m, Convert.ToDecimal(Campo<Control>(vista, "txtImporte").Text));
+            }
             // The line as SolicitudRendicionView builds it.
             var linea = new ENTGetSolicitudRendicionAll
             {
@@ -129,6 +139,19 @@ namespace Tests
                 try { Campo<BarItem>(form, "previewButton").PerformClick(); } finally { cerrar.Stop(); }
                 Assert.True(vista);
                 Assert.True(form.Visible);
+
+                // "Exportar Excel" writes the months to the workbook named in its save dialog.
+                string libro = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xlsx");
+                Respondiendo(() => Campo<BarItem>(form, "exportExcelButton").PerformClick(), f =>
+                {
+                    IEnumerable<Control> todos(Control c) => c.Controls.Cast<Control>().SelectMany(h => new[] { h }.Concat(todos(h)));
+                    ComboBox nombre = todos(f).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                    if (nombre == null || f.AcceptButton == null) { f.Close(); return; }
+                    nombre.Text = libro;
+                    f.AcceptButton.PerformClick();
+                });
+                Assert.True(System.IO.File.Exists(libro));
+                System.IO.File.Delete(libro);
             }
         }
     }

@@ -59,7 +59,10 @@ namespace Tests
             Assert.Equal("PE150101", TestDb.Scalar("SELECT UbigeoID FROM Cliente WHERE PersonaID = @p0", id));
             Assert.Equal(1L, TestDb.Scalar("SELECT COUNT(*) FROM Imagenes WHERE PersonaID = @p0 AND TipoImagenID = 'PER'", id));
 
-            Assert.NotNull(new CNCliente(TestDb.Sesion()).mpGrabarPersonaNatural(PersonaNatural(id, dni, "TORRES", "AV. LUNA 2")));
+            // A birth date on January 1 is a date like any other.
+            ENTPersona editada = PersonaNatural(id, dni, "TORRES", "AV. LUNA 2");
+            editada.FechaNacimiento = new DateTime(1990, 1, 1);
+            Assert.NotNull(new CNCliente(TestDb.Sesion()).mpGrabarPersonaNatural(editada));
             Assert.Equal("AV. LUNA 2", TestDb.Scalar("SELECT Direccion FROM Persona WHERE PersonaID = @p0", id));
             Assert.Equal(1L, TestDb.Scalar("SELECT COUNT(*) FROM Persona WHERE NroDocumento = @p0", dni));
             Assert.Equal(1L, TestDb.Scalar("SELECT COUNT(*) FROM Cliente WHERE PersonaID = @p0", id));

@@ -112,6 +112,15 @@ namespace Tests
         }
 
         [Fact]
+        public void TheOneDecimalCutTakesWholeAndOneDigitAmounts()
+        {
+            var cn = new CNCredito(new AppSession());
+            Assert.Equal(12.3m, cn.mpObtenerRedondeo(12.37m));
+            Assert.Equal(12m, cn.mpObtenerRedondeo(12m));
+            Assert.Equal(12.5m, cn.mpObtenerRedondeo(12.5m));
+        }
+
+        [Fact]
         public void AFullSettlementLeavesNoCapitalOwed()
         {
             List<ENTGetCreditoPlanPagoAll> guardado = PlanGuardado();

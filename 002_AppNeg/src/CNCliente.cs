@@ -198,9 +198,8 @@ namespace AppNeg
             // Convert.ToString turns a null into an empty string, so both null and blank values
             // are reported as missing.
             if (Convert.ToString(_Persona.Sexo).Trim() == string.Empty) { appResult.Msg.Add("Ingrese sexo"); }
-            // A date whose text starts with "01/01/" counts as unentered. This depends on the
-            // culture's date format and also rejects a real January 1 birth date.
-            if (_Persona.FechaNacimiento.ToString().StartsWith("01/01/")) { appResult.Msg.Add("Ingrese  Fecha Nacimiento."); }
+            // An empty date or the first day of year 1 counts as unentered.
+            if (_Persona.FechaNacimiento.GetValueOrDefault().Date == DateTime.MinValue) { appResult.Msg.Add("Ingrese  Fecha Nacimiento."); }
             if (Convert.ToString(_Persona.EstadoCivil).Trim() == string.Empty) { appResult.Msg.Add("Ingrese estado civil"); }
 
             if (appResult.Msg.Count > 0)

@@ -57,7 +57,7 @@ namespace AppNeg
                 = new System.Data.Entity.Core.EntityClient.EntityConnectionStringBuilder();
             entityBuilderLocal.Metadata = metadataLocal;
             entityBuilderLocal.Provider = providerLocal;
-            entityBuilderLocal.ProviderConnectionString = "data source=" + CDB;
+            entityBuilderLocal.ProviderConnectionString = CDB;
             _providerServicesType = typeof(MariaDbProviderServices);
             return entityBuilderLocal.ConnectionString;
         }
@@ -90,7 +90,7 @@ namespace AppNeg
                 = new System.Data.Entity.Core.EntityClient.EntityConnectionStringBuilder();
             entityBuilderLocal.Metadata = metadataLocal;
             entityBuilderLocal.Provider = providerLocal;
-            entityBuilderLocal.ProviderConnectionString = "data source=" + CLocal;
+            entityBuilderLocal.ProviderConnectionString = CLocal;
             _providerServicesType = typeof(MariaDbProviderServices);
             return entityBuilderLocal.ConnectionString;
         }

@@ -428,17 +428,16 @@ namespace AppNeg
         }
 
         /// <summary>
-        /// Cuts a value down to one decimal place by reading its text form: 12.37 becomes "0.37",
-        /// which gives 12.30. The fractional part must show at least two digits after "0.", or
-        /// Substring throws. Whole numbers and one-digit fractions such as 12.5 therefore fail.
-        /// Negative values put "-0." first, which moves the digits that are read.
+        /// Cuts a value down to one decimal place by reading its text form: 12.37 becomes
+        /// "0.3700…", which gives 12.30; 12 and 12.5 give 12.00 and 12.50. Negative values put
+        /// "-0." first, which moves the digits that are read.
         /// </summary>
         public decimal mpObtenerRedondeo(decimal _Decimal)
         {
             int _Entero = (int)_Decimal;
             var _Resto = _Decimal - _Entero;
-            string _Red = _Resto.ToString().Substring(2, 1);
-            string _Decima = _Resto.ToString().Substring(3, 1);
+            string _Red = _Resto.ToString("F28").Substring(2, 1);
+            string _Decima = _Resto.ToString("F28").Substring(3, 1);
             // The second decimal digit is always replaced with zero, so the digit read just above
             // never reaches the result.
             _Decima = "0";

@@ -103,11 +103,9 @@ namespace AppNeg
             if (_Egreso.NumeroDoc == string.Empty) { appResult.Msg.Add("Debes ingrese un numero de egreso"); }
 
             CNIngreso _Dinero = new CNIngreso(appSession);
-            // Only cash income (MedioPagoID 1) is summed. This check only requires the total to be
-            // positive; it does not compare it with MontoTotal the way the disbursement validation
-            // does.
+            // Only cash income (MedioPagoID 1) is summed, and it must cover the outflow's MontoTotal.
             decimal _TotalDisponible = Convert.ToDecimal(_Dinero.mpObtenerIngresosXCajaYFecha(Convert.ToInt16(_Egreso.CajaID), _Egreso.FechaProceso).Where(o => o.MedioPagoID == ConstMedioPago.Efectivo).Sum(o => o.MontoDetalle));
-            if (_TotalDisponible <= 0)
+            if (_TotalDisponible < _Egreso.MontoTotal)
             {
                 appResult.Msg.Add("No hay efectivo para pagar el egreso");
             }

@@ -691,11 +691,11 @@ namespace AppNeg
             _CuotaActual.SeguroDesgDetalle = Convert.ToDecimal(Convert.ToDecimal(Convert.ToDouble(_CuotaActual.SaldoCapitalDetalle) * Convert.ToDouble(_CuotaActual.SeguroDesg) / 100).ToString(StringResource.Get(-1033927976)));
             decimal _MontoCuota = Convert.ToDecimal(Convert.ToDecimal(Convert.ToDouble(_CuotaActual.AmortizacionDetalle) + Convert.ToDouble(_CuotaActual.InteresDetalle) + Convert.ToDouble(_CuotaActual.SeguroDesgDetalle) + Convert.ToDouble(_CuotaActual.OtrosCargos)).ToString(StringResource.Get(-1033927976)));
 
-            _CuotaActual.ITF = Convert.ToDecimal(Convert.ToDecimal(Convert.ToDouble(_MontoCuota) * Convert.ToDouble(_CuotaActual.ITF) / 100).ToString(StringResource.Get(-1033927976)));
+            _CuotaActual.ITFDetalle = Convert.ToDecimal(Convert.ToDecimal(Convert.ToDouble(_MontoCuota) * Convert.ToDouble(_CuotaActual.ITF) / 100).ToString(StringResource.Get(-1033927976)));
 
             //------------> Consultar lista general de multas.
             _CuotaActual.OtrosCargos = 0;
-            _CuotaActual.MontoCuotaDetalle = _MontoCuota + _CuotaActual.ITF + _CuotaActual.OtrosCargos;
+            _CuotaActual.MontoCuotaDetalle = _MontoCuota + _CuotaActual.ITFDetalle + _CuotaActual.OtrosCargos;
 
             // Redondeo is the rounded instalment minus the exact one, so exact + Redondeo gives
             // the amount collected. For 100.237 rounded to 100.24, Redondeo is 0.003.

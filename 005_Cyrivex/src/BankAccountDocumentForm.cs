@@ -51,9 +51,9 @@ public sealed class BankAccountDocumentForm : XtraFormRibbonBase
     {
         ENTCtaBancoDoc list = new ENTCtaBancoDoc();
         CNCtaBancariaDoc cNCtaBancariaDoc = new CNCtaBancariaDoc(WinAppSession.pAppSession);
-        // This cast holds only after the generate button has replaced the designer's binding
-        // source with a list, so save must follow a generate.
-        List<ENTCtaBancoDoc> docs = (List<ENTCtaBancoDoc>)gdCtaBancariaDoc.DataSource;
+        // Before a generate the grid still holds the designer's binding source, so there is no
+        // list and an empty one is sent, which the data layer refuses.
+        List<ENTCtaBancoDoc> docs = gdCtaBancariaDoc.DataSource as List<ENTCtaBancoDoc> ?? new List<ENTCtaBancoDoc>();
         // The whole generated list goes to the data layer in one call, and its boolean result
         // decides between closing the form and showing the error flyout.
         if (cNCtaBancariaDoc.mpGrabarCtaBancariaDoc(docs))
@@ -77,13 +77,11 @@ public sealed class BankAccountDocumentForm : XtraFormRibbonBase
 
     private void btnGenerar_Click(object sender, EventArgs e)
     {
-        // A blank box counts as zero, but any other non-numeric text or a value outside the Int32
-        // range makes Convert.ToInt32 throw, since nothing catches it here.
-        int cantidademitir = Convert.ToInt32(txtCantidadacrear.Text.Trim() == string.Empty ? "0" : txtCantidadacrear.Text.Trim());
+        // A blank box, non-numeric text or a value outside the Int32 range counts as zero.
+        int.TryParse(txtCantidadacrear.Text.Trim(), out int cantidademitir);
 
-        // The start number follows the same rule: blank becomes 0, and other text must parse as an
-        // Int32.
-        int secuenciaini = Convert.ToInt32(txtSecuenciaini.Text.Trim() == string.Empty ? "0" : txtSecuenciaini.Text.Trim());
+        // The start number follows the same rule.
+        int.TryParse(txtSecuenciaini.Text.Trim(), out int secuenciaini);
 
         List<ENTCtaBancoDoc> aa = new List<ENTCtaBancoDoc>();
         // The data layer builds the numbered run for this account from the quantity and start

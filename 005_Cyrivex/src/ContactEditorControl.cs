@@ -21,9 +21,8 @@ public sealed partial class ContactEditorControl : XtraUserControl
 
     private void bbtnGuardar_Click(object sender, EventArgs e)
     {
-        this.Grabar();
-        // This reload runs whatever the save result was, so the list refreshes even when Grabar
-        // reported nothing.
+        // A failed save leaves the dialog open, after Grabar has shown why.
+        if (!this.Grabar()) return;
         _frmPersona.LoadContacts(_PersonaID);
         Form parentForm = this.Parent as DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog;
         parentForm.DialogResult = DialogResult.OK;
@@ -34,7 +33,7 @@ public sealed partial class ContactEditorControl : XtraUserControl
         this.Grabar();
     }
 
-    private void Grabar()
+    private bool Grabar()
     {
         CNContacto cn = new CNContacto(WinAppSession.pAppSession);
         ENTContacto entity = new ENTContacto();
@@ -49,12 +48,15 @@ public sealed partial class ContactEditorControl : XtraUserControl
         entity.Nombres = tbNombres.Text.Trim();
         AppResult pResult = cn.mpGrabarContacto(entity);
 
-        // On any status other than Success, no message is shown and the list is not reloaded here.
+        // On any status other than Success, the error flyout shows the messages and the list is not reloaded.
         if (pResult.StatusCode == AppResult.enStatusCode.OK)
         {
             XtraMessageBox.Show("Se registro el contacto satisfactoriamente.", "Operación culminada", MessageBoxButtons.OK, MessageBoxIcon.Information);
             _frmPersona.LoadContacts(Convert.ToInt32(entity.PersonaID));
         }
+        else
+            DialogLauncher.ShowErrorFlyout();
+        return pResult.StatusCode == AppResult.enStatusCode.OK;
     }
 
     private void ContactEditorControl_Load(object sender, EventArgs e)

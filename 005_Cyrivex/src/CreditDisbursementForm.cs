@@ -216,17 +216,16 @@ public sealed class CreditDisbursementForm : XtraFormRibbonBase
 		((Credito)credit).ITF = Convert.ToDecimal(itfTextEdit.EditValue);
 		((Credito)credit).DiaPago = Convert.ToByte(paymentDaySpinEdit.EditValue);
 		((Credito)credit).MontoCredito = Convert.ToDecimal(amountTextEdit.EditValue);
-		// Saving is refused when no plan has been generated, because the credit would otherwise be
-		// stored with no installments.
+		// The plan is generated again from the current terms, so the saved installments match the
+		// header fields above even when a term changed after the last generate. Saving is refused
+		// when no plan results, because the credit would otherwise be stored with no installments.
+		generatePlanButton_Click(null, null);
 		if (planGridView.DataRowCount == 0)
 		{
 			XtraMessageBox.Show("No hay planillas generadas", StringResources.aaa(1668261132), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 		}
 		else
 		{
-			// The rows saved are the ones currently bound to the grid, so the plan must be
-			// regenerated after any change to the terms; otherwise the saved installments no
-			// longer match the header fields above.
 			foreach (PlanPagoAux item in planGridControl.DataSource as IEnumerable<PlanPagoAux>)
 			{
 				ENTCreditoPlanPago installment = new ENTCreditoPlanPago();

@@ -300,7 +300,7 @@ public sealed class CreditEvaluationForm : XtraFormRibbonBase
 
         if (e.Column.FieldName == StringResources.Get(1668256532))
         {
-            if (Convert.ToBoolean(e.Node.GetValue(colResumenHabilitado)))
+            if (Convert.ToBoolean(e.Node.GetValue(colHabilitado)))
                 e.RepositoryItem = repositoryMontoSoles;
             else
                 e.RepositoryItem = repositoryResumenVacio;
@@ -308,7 +308,7 @@ public sealed class CreditEvaluationForm : XtraFormRibbonBase
 
         if (e.Column.FieldName == StringResources.Get(1668256547))
         {
-            if (Convert.ToBoolean(e.Node.GetValue(colResumenHabilitado)))
+            if (Convert.ToBoolean(e.Node.GetValue(colHabilitado)))
                 e.RepositoryItem = repositoryMontoDolares;
             else
                 e.RepositoryItem = repositoryResumenVacio;
@@ -362,11 +362,12 @@ public sealed class CreditEvaluationForm : XtraFormRibbonBase
     }
 
     /// <summary>
-    /// The handler is attached to the editor instance shown at that moment. It is not attached to
-    /// the repository item, so it only covers that edit session.
+    /// The handler is attached to the editor instance shown at that moment. The tree reuses that
+    /// instance, so a handler left from an earlier session is taken off first.
     /// </summary>
     private void repository_ShowingEditor(object sender, EventArgs e)
     {
+        ((TreeList)sender).ActiveEditor.KeyDown -= new System.Windows.Forms.KeyEventHandler(repository_KeyDown);
         ((TreeList)sender).ActiveEditor.KeyDown += new System.Windows.Forms.KeyEventHandler(repository_KeyDown);
     }
 
@@ -397,7 +398,7 @@ public sealed class CreditEvaluationForm : XtraFormRibbonBase
 
     /// <summary>
     /// Tree-level key handler for when no cell editor is active. It advances the same way but skips
-    /// the ListActualizacionEvaluacion gate.
+    /// the ListActualizacionEvaluacion gate. The save currency is that of the focused cell.
     /// </summary>
     private void repositoryMontoDolares_KeyDown(object sender, KeyEventArgs e)
     {
@@ -406,6 +407,7 @@ public sealed class CreditEvaluationForm : XtraFormRibbonBase
         if ((e.KeyCode == Keys.Return) || (e.KeyCode == Keys.Tab))
         {
             e.SuppressKeyPress = true;
+            TipoMonedaEvaluacion = (byte)(tl.FocusedColumn == colMontoSoles ? 1 : 2);
             RedireccionarDatosPosterior(tl);
         }
     }
@@ -438,8 +440,8 @@ public sealed class CreditEvaluationForm : XtraFormRibbonBase
         }
         else if (GrabarEvaluacionEgreso())
         {
-            // NextVisibleNode is null on the last row.
-            tl.FocusedNode = tl.FocusedNode.NextVisibleNode;
+            // NextVisibleNode is null on the last row, where focus stays.
+            tl.FocusedNode = tl.FocusedNode.NextVisibleNode ?? tl.FocusedNode;
             tl.FocusedColumn = tl.Columns[1];
         }
     }
@@ -464,9 +466,8 @@ public sealed class CreditEvaluationForm : XtraFormRibbonBase
         _entEgreso.EspecificacionEgreso = x.Descripcion;
         _entEgreso.MonedaID = TipoMonedaEvaluacion;
 
-        // TipoMonedaEvaluacion is 1 after entering the soles cell and 2 after entering the dollars
-        // cell. Any other value, including the initial 0, takes the dollars amount. MonedaID above
-        // gets that same raw value.
+        // TipoMonedaEvaluacion is 1 after entering the soles cell, or Enter on it, and 2 for the
+        // dollars cell. Any other value takes the dollars amount. MonedaID above gets that value.
         if (TipoMonedaEvaluacion == 1)
             _entEgreso.MontoEgreso = x.MontoSoles;
         else
@@ -521,8 +522,7 @@ public sealed class CreditEvaluationForm : XtraFormRibbonBase
     /// <summary>
     /// Runs on every change of the dollars editor value. It pushes the typed amount into the
     /// focused expense row and opens the item dialog with the current currency flag. Afterwards it
-    /// refocuses the sixth child of the first root. That assumes the first root has at least six
-    /// children, or the Nodes indexer throws.
+    /// refocuses that row, found again by its ID after a reload.
     /// </summary>
     private void SolicitudCreditoEvaluacion_MontoEvaluacion_Entercell(object sender, EventArgs e)
     {
@@ -547,7 +547,7 @@ public sealed class CreditEvaluationForm : XtraFormRibbonBase
             ((TextEdit)sender).EditValue = _MontoEvaluacion;
         }
 
-        gvTreeEvaluacionEgresos.FocusedNode = gvTreeEvaluacionEgresos.Nodes.FirstOrDefault().Nodes[5];
+        gvTreeEvaluacionEgresos.FocusedNode = gvTreeEvaluacionEgresos.FindNodeByKeyID(entEval.ID);
     }
 
     /// <summary>

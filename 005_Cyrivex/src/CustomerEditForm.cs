@@ -306,8 +306,7 @@ public sealed class CustomerEditForm : AppBase.XtraFormRibbonBase
                 CurrentCustomer = new ENTGetClientesAll();
             }
 
-            ((uspGetClientesAll_Result)CurrentCustomer).PersonaID = 
-                Convert.ToInt32(teNroCliente.Text.Trim() == string.Empty ? "0" : teNroCliente.Text);
+            ((uspGetClientesAll_Result)CurrentCustomer).PersonaID = respuesta.IDResult;
             ((uspGetClientesAll_Result)CurrentCustomer).TipoDocumentoID = Convert.ToInt16(appComboTipoDocumento.EditValue);
             ((uspGetClientesAll_Result)CurrentCustomer).NroDocumento = teNumDocumento.Text;
             ((uspGetClientesAll_Result)CurrentCustomer).ApellidoPaterno = txtApePaterno.Text.Trim();

@@ -234,7 +234,10 @@ public sealed class PaymentPlanForm3 : AppBase.XtraFormRibbonBase
 
     void ExportExcelButton_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
     {
-        monthsGrid.ShowPrintPreview();
+        using (SaveFileDialog dialog = new SaveFileDialog { Filter = "Excel (*.xlsx)|*.xlsx" })
+        {
+            if (dialog.ShowDialog(this) == DialogResult.OK) monthsGrid.ExportToXlsx(dialog.FileName);
+        }
     }
     #endregion
     #region InicializarFormulario

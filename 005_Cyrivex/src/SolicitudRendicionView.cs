@@ -215,11 +215,11 @@ public sealed class SolicitudRendicionView : XtraUserControlBase
 
         if (Convert.ToInt16(this.cboTipoDoc.EditValue) == 1)
         {
-            // With the tax toggle off, the method returns before writing any field. The subtotal
-            // and tax fields, which are then enabled, keep whatever the user typed, and the total
-            // is left unchanged.
+            // With the tax toggle off, only the total is written, as quantity × price. The subtotal
+            // and tax fields, which are then enabled, keep whatever the user typed.
             if (!Convert.ToBoolean(this.tsIncluyeIgv.EditValue))
             {
+                this.txtImporte.Text = CNFunciones.mpDevolverDecimal(importe, 2).ToString();
                 return;
             }
 

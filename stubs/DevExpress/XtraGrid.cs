@@ -295,6 +295,25 @@ namespace DevExpress.XtraGrid
             if (View != null) CellData.PrintPreview(Table, (row, column) => View.DisplayText(row, column), FindForm());
         }
 
+        // The shown columns' captions, then each row's display texts, as one worksheet.
+        public void ExportToXlsx(string filePath)
+        {
+            var columns = Table.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).ToList();
+            using (var document = DocumentFormat.OpenXml.Packaging.SpreadsheetDocument.Create(filePath, DocumentFormat.OpenXml.SpreadsheetDocumentType.Workbook))
+            {
+                var book = document.AddWorkbookPart();
+                var sheet = book.AddNewPart<DocumentFormat.OpenXml.Packaging.WorksheetPart>();
+                var data = new DocumentFormat.OpenXml.Spreadsheet.SheetData();
+                DocumentFormat.OpenXml.Spreadsheet.Row Line(IEnumerable<string> texts) => new DocumentFormat.OpenXml.Spreadsheet.Row(texts.Select(t =>
+                    new DocumentFormat.OpenXml.Spreadsheet.Cell { DataType = DocumentFormat.OpenXml.Spreadsheet.CellValues.InlineString, InlineString = new DocumentFormat.OpenXml.Spreadsheet.InlineString(new DocumentFormat.OpenXml.Spreadsheet.Text(t ?? string.Empty)) }));
+                data.AppendChild(Line(columns.Select(c => c.HeaderText)));
+                for (int row = 0; row < Table.RowCount; row++) data.AppendChild(Line(columns.Select(c => View?.DisplayText(row, c.Index))));
+                sheet.Worksheet = new DocumentFormat.OpenXml.Spreadsheet.Worksheet(data);
+                book.Workbook = new DocumentFormat.OpenXml.Spreadsheet.Workbook(new DocumentFormat.OpenXml.Spreadsheet.Sheets(
+                    new DocumentFormat.OpenXml.Spreadsheet.Sheet { Id = book.GetIdOfPart(sheet), SheetId = 1, Name = "Hoja1" }));
+            }
+        }
+
         void OnListChanged(object sender, ListChangedEventArgs e)
         {
             if (View == null || View.Writing) return;

@@ -236,6 +236,7 @@ namespace DevExpress.XtraTreeList
         public object GetFocusedRow() => focusedNode?.Row;
 
         public object GetDataRecordByNode(TreeListNode node) => node?.Row;
+        public TreeListNode FindNodeByKeyID(object keyID) => All(Nodes).FirstOrDefault(n => Convert.ToString(DataFields.Get(n.Row, KeyFieldName)) == Convert.ToString(keyID));
 
         // The editor of a cell: the column's, unless CustomNodeCellEdit picks another.
         RepositoryItem CellEdit(TreeListNode node, TreeListColumn column)
