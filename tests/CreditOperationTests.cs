@@ -37,9 +37,9 @@ namespace Tests
             var vistos = new List<string>();
             TestDb.Respondiendo(paso, f =>
             {
-                vistos.Add(string.Join(" ", Controles(f).Select(c => c.Text)));
+                vistos.Add(string.Join(" ", TestDb.Controles(f).Select(c => c.Text)));
                 if (atender != null && atender(f)) return;
-                Button primero = f.GetType().Name == "MessageBoxForm" ? Controles(f).OfType<Button>().FirstOrDefault() : null;
+                Button primero = f.GetType().Name == "MessageBoxForm" ? TestDb.Controles(f).OfType<Button>().FirstOrDefault() : null;
                 if (primero != null) primero.PerformClick(); else f.Close();
             });
             return vistos;
@@ -63,8 +63,6 @@ namespace Tests
                 return vistos;
             }
         }
-
-        static IEnumerable<Control> Controles(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Controles(x)));
 
         static int Egresos() => Convert.ToInt32(TestDb.Scalar("SELECT COUNT(*) FROM Egreso WHERE CreditoID = 800"));
 

@@ -144,8 +144,7 @@ namespace Tests
                 string libro = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xlsx");
                 Respondiendo(() => Campo<BarItem>(form, "exportExcelButton").PerformClick(), f =>
                 {
-                    IEnumerable<Control> todos(Control c) => c.Controls.Cast<Control>().SelectMany(h => new[] { h }.Concat(todos(h)));
-                    ComboBox nombre = todos(f).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                    ComboBox nombre = Controles(f).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
                     if (nombre == null || f.AcceptButton == null) { f.Close(); return; }
                     nombre.Text = libro;
                     f.AcceptButton.PerformClick();

@@ -110,6 +110,9 @@ namespace Tests
         /// <summary>Answers a message box with its first button (Yes, OK).</summary>
         public static void Aceptar(Form f) => f.Controls.OfType<Button>().FirstOrDefault()?.PerformClick();
 
+        /// <summary>Every control inside <paramref name="c"/>, children after their parent.</summary>
+        public static IEnumerable<Control> Controles(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Controles(x)));
+
         /// <summary>Every node of a tree, children after their parent.</summary>
         public static IEnumerable<TreeListNode> Nodos(IEnumerable<TreeListNode> nodos) => nodos.SelectMany(n => new[] { n }.Concat(Nodos(n.Nodes)));
 

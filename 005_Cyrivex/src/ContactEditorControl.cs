@@ -21,9 +21,9 @@ public sealed partial class ContactEditorControl : XtraUserControl
 
     private void bbtnGuardar_Click(object sender, EventArgs e)
     {
-        // A failed save leaves the dialog open, after Grabar has shown why.
+        // A failed save leaves the dialog open, after Grabar has shown why; a save that worked has
+        // already reloaded the list there.
         if (!this.Grabar()) return;
-        _frmPersona.LoadContacts(_PersonaID);
         Form parentForm = this.Parent as DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog;
         parentForm.DialogResult = DialogResult.OK;
         parentForm.Close();

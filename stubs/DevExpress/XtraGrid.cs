@@ -18,6 +18,8 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
+using DocumentFormat.OpenXml.Packaging;
+using Xlsx = DocumentFormat.OpenXml.Spreadsheet;
 
 namespace DevExpress.XtraGrid
 {
@@ -167,9 +169,13 @@ namespace DevExpress.XtraGrid
         }
 
         // Prints the columns and rows of a table, page by page.
+        // The columns a table shows, in their shown order.
+        public static List<DataGridViewColumn> ShownColumns(DataGridView table) =>
+            table.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).ToList();
+
         public static void PrintPreview(DataGridView table, Func<int, int, string> text, IWin32Window owner)
         {
-            var columns = table.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).ToList();
+            var columns = ShownColumns(table);
             int next = 0;
             using (var doc = new PrintDocument())
             using (var dialog = new PrintPreviewDialog { Document = doc })
@@ -298,19 +304,18 @@ namespace DevExpress.XtraGrid
         // The shown columns' captions, then each row's display texts, as one worksheet.
         public void ExportToXlsx(string filePath)
         {
-            var columns = Table.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).ToList();
-            using (var document = DocumentFormat.OpenXml.Packaging.SpreadsheetDocument.Create(filePath, DocumentFormat.OpenXml.SpreadsheetDocumentType.Workbook))
+            var columns = CellData.ShownColumns(Table);
+            using (var document = SpreadsheetDocument.Create(filePath, DocumentFormat.OpenXml.SpreadsheetDocumentType.Workbook))
             {
                 var book = document.AddWorkbookPart();
-                var sheet = book.AddNewPart<DocumentFormat.OpenXml.Packaging.WorksheetPart>();
-                var data = new DocumentFormat.OpenXml.Spreadsheet.SheetData();
-                DocumentFormat.OpenXml.Spreadsheet.Row Line(IEnumerable<string> texts) => new DocumentFormat.OpenXml.Spreadsheet.Row(texts.Select(t =>
-                    new DocumentFormat.OpenXml.Spreadsheet.Cell { DataType = DocumentFormat.OpenXml.Spreadsheet.CellValues.InlineString, InlineString = new DocumentFormat.OpenXml.Spreadsheet.InlineString(new DocumentFormat.OpenXml.Spreadsheet.Text(t ?? string.Empty)) }));
+                var sheet = book.AddNewPart<WorksheetPart>();
+                var data = new Xlsx.SheetData();
+                Xlsx.Row Line(IEnumerable<string> texts) => new Xlsx.Row(texts.Select(t =>
+                    new Xlsx.Cell { DataType = Xlsx.CellValues.InlineString, InlineString = new Xlsx.InlineString(new Xlsx.Text(t ?? string.Empty)) }));
                 data.AppendChild(Line(columns.Select(c => c.HeaderText)));
                 for (int row = 0; row < Table.RowCount; row++) data.AppendChild(Line(columns.Select(c => View?.DisplayText(row, c.Index))));
-                sheet.Worksheet = new DocumentFormat.OpenXml.Spreadsheet.Worksheet(data);
-                book.Workbook = new DocumentFormat.OpenXml.Spreadsheet.Workbook(new DocumentFormat.OpenXml.Spreadsheet.Sheets(
-                    new DocumentFormat.OpenXml.Spreadsheet.Sheet { Id = book.GetIdOfPart(sheet), SheetId = 1, Name = "Hoja1" }));
+                sheet.Worksheet = new Xlsx.Worksheet(data);
+                book.Workbook = new Xlsx.Workbook(new Xlsx.Sheets(new Xlsx.Sheet { Id = book.GetIdOfPart(sheet), SheetId = 1, Name = "Hoja1" }));
             }
         }
 
